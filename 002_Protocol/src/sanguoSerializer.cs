@@ -1,0 +1,751 @@
+// sanguoSerializer
+using System;
+using System.Collections.Generic;
+using ProtoBuf;
+using ProtoBuf.Meta;
+using sanguoprotocol;
+
+public sealed partial class sanguoSerializer : TypeModel
+{
+  private readonly Type[] knownTypes;
+  
+  private static void Write(point2 value, ProtoWriter writer)
+  {
+    if (value.GetType() != typeof(point2))
+      TypeModel.ThrowUnexpectedSubtype(typeof(point2), value.GetType());
+    float single1 = value.x;
+    ProtoWriter.WriteFieldHeader(1, WireType.Fixed32, writer);
+    ProtoWriter.WriteSingle(single1, writer);
+    float single2 = value.z;
+    ProtoWriter.WriteFieldHeader(2, WireType.Fixed32, writer);
+    ProtoWriter.WriteSingle(single2, writer);
+  }
+  
+  private static point2 Read(point2 instance, ProtoReader reader)
+  {
+    int num;
+    while ((num = reader.ReadFieldHeader()) > 0)
+    {
+      switch (num)
+      {
+        case 1:
+          if (instance == null)
+          {
+            point2 obj = new point2();
+            ProtoReader.NoteObject(obj, reader);
+            instance = obj;
+          }
+          instance.x = reader.ReadSingle();
+          continue;
+        case 2:
+          if (instance == null)
+          {
+            point2 obj = new point2();
+            ProtoReader.NoteObject(obj, reader);
+            instance = obj;
+          }
+          instance.z = reader.ReadSingle();
+          continue;
+      }
+      if (instance == null)
+      {
+        point2 obj = new point2();
+        ProtoReader.NoteObject(obj, reader);
+        instance = obj;
+      }
+      reader.SkipField();
+    }
+    if (instance == null)
+    {
+      point2 obj = new point2();
+      ProtoReader.NoteObject(obj, reader);
+      instance = obj;
+    }
+    return instance;
+  }
+  
+  private static void Write(NCSLogin value, ProtoWriter writer)
+  {
+    if (value.GetType() != typeof(sanguoprotocol.NCSLogin))
+      TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.NCSLogin), value.GetType());
+    int uid = value.uid;
+    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteInt32(uid, writer);
+    int aid = value.aid;
+    ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+    ProtoWriter.WriteInt32(aid, writer);
+    string strMac = value.strMac;
+    if (strMac != null)
+    {
+      ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+      ProtoWriter.WriteString(strMac, writer);
+    }
+    int reqid = value.reqid;
+    ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+    ProtoWriter.WriteInt32(reqid, writer);
+    int serverid = value.serverid;
+    ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+    ProtoWriter.WriteInt32(serverid, writer);
+    int vesionid = value.vesionid;
+    ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+    ProtoWriter.WriteInt32(vesionid, writer);
+    string strAid = value.strAID;
+    if (strAid != null)
+    {
+      ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
+      ProtoWriter.WriteString(strAid, writer);
+    }
+    string strSesionId = value.strSesionID;
+    if (strSesionId != null)
+    {
+      ProtoWriter.WriteFieldHeader(8, WireType.String, writer);
+      ProtoWriter.WriteString(strSesionId, writer);
+    }
+    string jsonParam = value.jsonParam;
+    if (jsonParam == null)
+      return;
+    ProtoWriter.WriteFieldHeader(9, WireType.String, writer);
+    ProtoWriter.WriteString(jsonParam, writer);
+  }
+  
+  private static NCSLogin Read(NCSLogin instance, ProtoReader reader)
+  {
+    int num;
+    while ((num = reader.ReadFieldHeader()) > 0)
+    {
+      switch (num)
+      {
+        case 1:
+          if (instance == null)
+          {
+            sanguoprotocol.NCSLogin obj = new sanguoprotocol.NCSLogin();
+            ProtoReader.NoteObject(obj, reader);
+            instance = obj;
+          }
+          instance.uid = reader.ReadInt32();
+          continue;
+        case 2:
+          if (instance == null)
+          {
+            sanguoprotocol.NCSLogin obj = new sanguoprotocol.NCSLogin();
+            ProtoReader.NoteObject(obj, reader);
+            instance = obj;
+          }
+          instance.aid = reader.ReadInt32();
+          continue;
+        case 3:
+          if (instance == null)
+          {
+            sanguoprotocol.NCSLogin obj = new sanguoprotocol.NCSLogin();
+            ProtoReader.NoteObject(obj, reader);
+            instance = obj;
+          }
+          sanguoprotocol.NCSLogin ncsLogin1 = instance;
+          string str1 = reader.ReadString();
+          if (str1 == null)
+            continue;
+          ncsLogin1.strMac = str1;
+          continue;
+        case 4:
+          if (instance == null)
+          {
+            sanguoprotocol.NCSLogin obj = new sanguoprotocol.NCSLogin();
+            ProtoReader.NoteObject(obj, reader);
+            instance = obj;
+          }
+          instance.reqid = reader.ReadInt32();
+          continue;
+        case 5:
+          if (instance == null)
+          {
+            sanguoprotocol.NCSLogin obj = new sanguoprotocol.NCSLogin();
+            ProtoReader.NoteObject(obj, reader);
+            instance = obj;
+          }
+          instance.serverid = reader.ReadInt32();
+          continue;
+        case 6:
+          if (instance == null)
+          {
+            sanguoprotocol.NCSLogin obj = new sanguoprotocol.NCSLogin();
+            ProtoReader.NoteObject(obj, reader);
+            instance = obj;
+          }
+          instance.vesionid = reader.ReadInt32();
+          continue;
+        case 7:
+          if (instance == null)
+          {
+            sanguoprotocol.NCSLogin obj = new sanguoprotocol.NCSLogin();
+            ProtoReader.NoteObject(obj, reader);
+            instance = obj;
+          }
+          sanguoprotocol.NCSLogin ncsLogin2 = instance;
+          string str2 = reader.ReadString();
+          if (str2 == null)
+            continue;
+          ncsLogin2.strAID = str2;
+          continue;
+        case 8:
+          if (instance == null)
+          {
+            sanguoprotocol.NCSLogin obj = new sanguoprotocol.NCSLogin();
+            ProtoReader.NoteObject(obj, reader);
+            instance = obj;
+          }
+          sanguoprotocol.NCSLogin ncsLogin3 = instance;
+          string str3 = reader.ReadString();
+          if (str3 == null)
+            continue;
+          ncsLogin3.strSesionID = str3;
+          continue;
+        case 9:
+          if (instance == null)
+          {
+            sanguoprotocol.NCSLogin obj = new sanguoprotocol.NCSLogin();
+            ProtoReader.NoteObject(obj, reader);
+            instance = obj;
+          }
+          sanguoprotocol.NCSLogin ncsLogin4 = instance;
+          string str4 = reader.ReadString();
+          if (str4 == null)
+            continue;
+          ncsLogin4.jsonParam = str4;
+          continue;
+      }
+      if (instance == null)
+      {
+        sanguoprotocol.NCSLogin obj = new sanguoprotocol.NCSLogin();
+        ProtoReader.NoteObject(obj, reader);
+        instance = obj;
+      }
+      reader.SkipField();
+    }
+    if (instance == null)
+    {
+      sanguoprotocol.NCSLogin obj = new sanguoprotocol.NCSLogin();
+      ProtoReader.NoteObject(obj, reader);
+      instance = obj;
+    }
+    return instance;
+  }
+  
+  private static void Write(NSCLogin value, ProtoWriter writer)
+  {
+    if (value.GetType() != typeof(sanguoprotocol.NSCLogin))
+      TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.NSCLogin), value.GetType());
+    int result = value.result;
+    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteInt32(result, writer);
+    int uid = value.uid;
+    ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+    ProtoWriter.WriteInt32(uid, writer);
+    int aid = value.aid;
+    ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+    ProtoWriter.WriteInt32(aid, writer);
+    int reqid = value.reqid;
+    ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+    ProtoWriter.WriteInt32(reqid, writer);
+    int playerid = value.playerid;
+    ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+    ProtoWriter.WriteInt32(playerid, writer);
+    int serverid = value.serverid;
+    ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+    ProtoWriter.WriteInt32(serverid, writer);
+    string strMac = value.strMac;
+    if (strMac != null)
+    {
+      ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
+      ProtoWriter.WriteString(strMac, writer);
+    }
+    string accountId = value.accountID;
+    if (accountId != null)
+    {
+      ProtoWriter.WriteFieldHeader(8, WireType.String, writer);
+      ProtoWriter.WriteString(accountId, writer);
+    }
+    string jsonParam = value.jsonParam;
+    if (jsonParam == null)
+      return;
+    ProtoWriter.WriteFieldHeader(9, WireType.String, writer);
+    ProtoWriter.WriteString(jsonParam, writer);
+  }
+  
+  private static NSCLogin Read(NSCLogin instance, ProtoReader reader)
+  {
+    int num;
+    while ((num = reader.ReadFieldHeader()) > 0)
+    {
+      switch (num)
+      {
+        case 1:
+          if (instance == null)
+          {
+            sanguoprotocol.NSCLogin obj = new sanguoprotocol.NSCLogin();
+            ProtoReader.NoteObject(obj, reader);
+            instance = obj;
+          }
+          instance.result = reader.ReadInt32();
+          continue;
+        case 2:
+          if (instance == null)
+          {
+            sanguoprotocol.NSCLogin obj = new sanguoprotocol.NSCLogin();
+            ProtoReader.NoteObject(obj, reader);
+            instance = obj;
+          }
+          instance.uid = reader.ReadInt32();
+          continue;
+        case 3:
+          if (instance == null)
+          {
+            sanguoprotocol.NSCLogin obj = new sanguoprotocol.NSCLogin();
+            ProtoReader.NoteObject(obj, reader);
+            instance = obj;
+          }
+          instance.aid = reader.ReadInt32();
+          continue;
+        case 4:
+          if (instance == null)
+          {
+            sanguoprotocol.NSCLogin obj = new sanguoprotocol.NSCLogin();
+            ProtoReader.NoteObject(obj, reader);
+            instance = obj;
+          }
+          instance.reqid = reader.ReadInt32();
+          continue;
+        case 5:
+          if (instance == null)
+          {
+            sanguoprotocol.NSCLogin obj = new sanguoprotocol.NSCLogin();
+            ProtoReader.NoteObject(obj, reader);
+            instance = obj;
+          }
+          instance.playerid = reader.ReadInt32();
+          continue;
+        case 6:
+          if (instance == null)
+          {
+            sanguoprotocol.NSCLogin obj = new sanguoprotocol.NSCLogin();
+            ProtoReader.NoteObject(obj, reader);
+            instance = obj;
+          }
+          instance.serverid = reader.ReadInt32();
+          continue;
+        case 7:
+          if (instance == null)
+          {
+            sanguoprotocol.NSCLogin obj = new sanguoprotocol.NSCLogin();
+            ProtoReader.NoteObject(obj, reader);
+            instance = obj;
+          }
+          sanguoprotocol.NSCLogin nscLogin1 = instance;
+          string str1 = reader.ReadString();
+          if (str1 == null)
+            continue;
+          nscLogin1.strMac = str1;
+          continue;
+        case 8:
+          if (instance == null)
+          {
+            sanguoprotocol.NSCLogin obj = new sanguoprotocol.NSCLogin();
+            ProtoReader.NoteObject(obj, reader);
+            instance = obj;
+          }
+          sanguoprotocol.NSCLogin nscLogin2 = instance;
+          string str2 = reader.ReadString();
+          if (str2 == null)
+            continue;
+          nscLogin2.accountID = str2;
+          continue;
+        case 9:
+          if (instance == null)
+          {
+            sanguoprotocol.NSCLogin obj = new sanguoprotocol.NSCLogin();
+            ProtoReader.NoteObject(obj, reader);
+            instance = obj;
+          }
+          sanguoprotocol.NSCLogin nscLogin3 = instance;
+          string str3 = reader.ReadString();
+          if (str3 == null)
+            continue;
+          nscLogin3.jsonParam = str3;
+          continue;
+      }
+      if (instance == null)
+      {
+        sanguoprotocol.NSCLogin obj = new sanguoprotocol.NSCLogin();
+        ProtoReader.NoteObject(obj, reader);
+        instance = obj;
+      }
+      reader.SkipField();
+    }
+    if (instance == null)
+    {
+      sanguoprotocol.NSCLogin obj = new sanguoprotocol.NSCLogin();
+      ProtoReader.NoteObject(obj, reader);
+      instance = obj;
+    }
+    return instance;
+  }
+  
+  private static void Write(NEnterGame value, ProtoWriter writer)
+  {
+    if (value.GetType() != typeof(sanguoprotocol.NEnterGame))
+      TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.NEnterGame), value.GetType());
+    int uid = value.uid;
+    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteInt32(uid, writer);
+    int playerid = value.playerid;
+    ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+    ProtoWriter.WriteInt32(playerid, writer);
+    int bDebug = value.bDebug;
+    ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+    ProtoWriter.WriteInt32(bDebug, writer);
+    int serverid = value.serverid;
+    ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+    ProtoWriter.WriteInt32(serverid, writer);
+    string accountId = value.accountID;
+    if (accountId != null)
+    {
+      ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
+      ProtoWriter.WriteString(accountId, writer);
+    }
+    string jsonParam = value.jsonParam;
+    if (jsonParam == null)
+      return;
+    ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
+    ProtoWriter.WriteString(jsonParam, writer);
+  }
+  
+  private static NEnterGame Read(NEnterGame instance, ProtoReader reader)
+  {
+    int num;
+    while ((num = reader.ReadFieldHeader()) > 0)
+    {
+      switch (num)
+      {
+        case 1:
+          if (instance == null)
+          {
+            sanguoprotocol.NEnterGame obj = new sanguoprotocol.NEnterGame();
+            ProtoReader.NoteObject(obj, reader);
+            instance = obj;
+          }
+          instance.uid = reader.ReadInt32();
+          continue;
+        case 2:
+          if (instance == null)
+          {
+            sanguoprotocol.NEnterGame obj = new sanguoprotocol.NEnterGame();
+            ProtoReader.NoteObject(obj, reader);
+            instance = obj;
+          }
+          instance.playerid = reader.ReadInt32();
+          continue;
+        case 3:
+          if (instance == null)
+          {
+            sanguoprotocol.NEnterGame obj = new sanguoprotocol.NEnterGame();
+            ProtoReader.NoteObject(obj, reader);
+            instance = obj;
+          }
+          instance.bDebug = reader.ReadInt32();
+          continue;
+        case 4:
+          if (instance == null)
+          {
+            sanguoprotocol.NEnterGame obj = new sanguoprotocol.NEnterGame();
+            ProtoReader.NoteObject(obj, reader);
+            instance = obj;
+          }
+          instance.serverid = reader.ReadInt32();
+          continue;
+        case 5:
+          if (instance == null)
+          {
+            sanguoprotocol.NEnterGame obj = new sanguoprotocol.NEnterGame();
+            ProtoReader.NoteObject(obj, reader);
+            instance = obj;
+          }
+          sanguoprotocol.NEnterGame neg1 = instance;
+          string str1 = reader.ReadString();
+          if (str1 == null)
+            continue;
+          neg1.accountID = str1;
+          continue;
+        case 6:
+          if (instance == null)
+          {
+            sanguoprotocol.NEnterGame obj = new sanguoprotocol.NEnterGame();
+            ProtoReader.NoteObject(obj, reader);
+            instance = obj;
+          }
+          sanguoprotocol.NEnterGame neg2 = instance;
+          string str2 = reader.ReadString();
+          if (str2 == null)
+            continue;
+          neg2.jsonParam = str2;
+          continue;
+      }
+      if (instance == null)
+      {
+        sanguoprotocol.NEnterGame obj = new sanguoprotocol.NEnterGame();
+        ProtoReader.NoteObject(obj, reader);
+        instance = obj;
+      }
+      reader.SkipField();
+    }
+    if (instance == null)
+    {
+      sanguoprotocol.NEnterGame obj = new sanguoprotocol.NEnterGame();
+      ProtoReader.NoteObject(obj, reader);
+      instance = obj;
+    }
+    return instance;
+  }
+  
+  private static void Write(CSLogout value, ProtoWriter writer)
+  {
+    if (value.GetType() != typeof(sanguoprotocol.CSLogout))
+      TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.CSLogout), value.GetType());
+    int prototype = value.prototype;
+    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteInt32(prototype, writer);
+    int sizetooshort = value.sizetooshort;
+    ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+    ProtoWriter.WriteInt32(sizetooshort, writer);
+  }
+  
+  private static CSLogout Read(CSLogout instance, ProtoReader reader)
+  {
+    int num;
+    while ((num = reader.ReadFieldHeader()) > 0)
+    {
+      switch (num)
+      {
+        case 1:
+          if (instance == null)
+          {
+            sanguoprotocol.CSLogout obj = new sanguoprotocol.CSLogout();
+            ProtoReader.NoteObject(obj, reader);
+            instance = obj;
+          }
+          instance.prototype = reader.ReadInt32();
+          continue;
+        case 2:
+          if (instance == null)
+          {
+            sanguoprotocol.CSLogout obj = new sanguoprotocol.CSLogout();
+            ProtoReader.NoteObject(obj, reader);
+            instance = obj;
+          }
+          instance.sizetooshort = reader.ReadInt32();
+          continue;
+      }
+      if (instance == null)
+      {
+        sanguoprotocol.CSLogout obj = new sanguoprotocol.CSLogout();
+        ProtoReader.NoteObject(obj, reader);
+        instance = obj;
+      }
+      reader.SkipField();
+    }
+    if (instance == null)
+    {
+      sanguoprotocol.CSLogout obj = new sanguoprotocol.CSLogout();
+      ProtoReader.NoteObject(obj, reader);
+      instance = obj;
+    }
+    return instance;
+  }
+  
+  private static void Write(SCViewPositionDiffData value, ProtoWriter writer)
+  {
+    if (value.GetType() != typeof(sanguoprotocol.SCViewPositionDiffData))
+      TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.SCViewPositionDiffData), value.GetType());
+    int playerid = value.playerid;
+    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteInt32(playerid, writer);
+    float destposx = value.destposx;
+    ProtoWriter.WriteFieldHeader(2, WireType.Fixed32, writer);
+    ProtoWriter.WriteSingle(destposx, writer);
+    float destposz = value.destposz;
+    ProtoWriter.WriteFieldHeader(3, WireType.Fixed32, writer);
+    ProtoWriter.WriteSingle(destposz, writer);
+    int zhanLevel = value.zhanLevel;
+    if (zhanLevel == 0)
+      return;
+    ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+    ProtoWriter.WriteInt32(zhanLevel, writer);
+  }
+  
+  private static SCViewPositionDiffData Read(SCViewPositionDiffData instance, ProtoReader reader)
+  {
+    int num;
+    while ((num = reader.ReadFieldHeader()) > 0)
+    {
+      switch (num)
+      {
+        case 1:
+          if (instance == null)
+          {
+            sanguoprotocol.SCViewPositionDiffData obj = new sanguoprotocol.SCViewPositionDiffData();
+            ProtoReader.NoteObject(obj, reader);
+            instance = obj;
+          }
+          instance.playerid = reader.ReadInt32();
+          continue;
+        case 2:
+          if (instance == null)
+          {
+            sanguoprotocol.SCViewPositionDiffData obj = new sanguoprotocol.SCViewPositionDiffData();
+            ProtoReader.NoteObject(obj, reader);
+            instance = obj;
+          }
+          instance.destposx = reader.ReadSingle();
+          continue;
+        case 3:
+          if (instance == null)
+          {
+            sanguoprotocol.SCViewPositionDiffData obj = new sanguoprotocol.SCViewPositionDiffData();
+            ProtoReader.NoteObject(obj, reader);
+            instance = obj;
+          }
+          instance.destposz = reader.ReadSingle();
+          continue;
+        case 4:
+          if (instance == null)
+          {
+            sanguoprotocol.SCViewPositionDiffData obj = new sanguoprotocol.SCViewPositionDiffData();
+            ProtoReader.NoteObject(obj, reader);
+            instance = obj;
+          }
+          instance.zhanLevel = reader.ReadInt32();
+          continue;
+      }
+      if (instance == null)
+      {
+        sanguoprotocol.SCViewPositionDiffData obj = new sanguoprotocol.SCViewPositionDiffData();
+        ProtoReader.NoteObject(obj, reader);
+        instance = obj;
+      }
+      reader.SkipField();
+    }
+    if (instance == null)
+    {
+      sanguoprotocol.SCViewPositionDiffData obj = new sanguoprotocol.SCViewPositionDiffData();
+      ProtoReader.NoteObject(obj, reader);
+      instance = obj;
+    }
+    return instance;
+  }
+  
+  private static void Write(SCViewPlayerRemoveList value, ProtoWriter writer)
+  {
+    if (value.GetType() != typeof(sanguoprotocol.SCViewPlayerRemoveList))
+      TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.SCViewPlayerRemoveList), value.GetType());
+    List<int> playerid = value.playerid;
+    if (playerid == null)
+      return;
+    List<int>.Enumerator enumerator = playerid.GetEnumerator();
+    try
+    {
+      while (enumerator.MoveNext())
+      {
+        int current = enumerator.Current;
+        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteInt32(current, writer);
+      }
+    }
+    finally
+    {
+      enumerator.Dispose();
+    }
+  }
+  
+  private static SCViewPlayerRemoveList Read(SCViewPlayerRemoveList instance, ProtoReader reader)
+  {
+    int num;
+    while ((num = reader.ReadFieldHeader()) > 0)
+    {
+      switch (num)
+      {
+        case 1:
+          if (instance == null)
+          {
+            sanguoprotocol.SCViewPlayerRemoveList obj = new sanguoprotocol.SCViewPlayerRemoveList();
+            ProtoReader.NoteObject(obj, reader);
+            instance = obj;
+          }
+          sanguoprotocol.SCViewPlayerRemoveList viewPlayerRemoveList = instance;
+          List<int> original = viewPlayerRemoveList.playerid;
+          List<int> intList = original;
+          if (original == null)
+            original = new List<int>();
+          if (reader.WireType != WireType.String)
+          {
+            int fieldNumber = reader.FieldNumber;
+            do
+            {
+              original.Add(reader.ReadInt32());
+            }
+            while (reader.TryReadFieldHeader(fieldNumber));
+          }
+          else
+          {
+            SubItemToken token = ProtoReader.StartSubItem(reader);
+            while (ProtoReader.HasSubValue(WireType.Varint, reader))
+              original.Add(reader.ReadInt32());
+            ProtoReader.EndSubItem(token, reader);
+          }
+          List<int> intList1 = intList == original ? null : original;
+          if (intList1 == null)
+            continue;
+          viewPlayerRemoveList.playerid = intList1;
+          continue;
+      }
+      if (instance == null)
+      {
+        sanguoprotocol.SCViewPlayerRemoveList obj = new sanguoprotocol.SCViewPlayerRemoveList();
+        ProtoReader.NoteObject(obj, reader);
+        instance = obj;
+      }
+      reader.SkipField();
+    }
+    if (instance == null)
+    {
+      sanguoprotocol.SCViewPlayerRemoveList obj = new sanguoprotocol.SCViewPlayerRemoveList();
+      ProtoReader.NoteObject(obj, reader);
+      instance = obj;
+    }
+    return instance;
+  }
+  
+  private static void Write(RemotePlayerInfo value, ProtoWriter writer)
+  {
+    if (value.GetType() != typeof(sanguoprotocol.RemotePlayerInfo))
+      TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.RemotePlayerInfo), value.GetType());
+    int playerid = value.playerid;
+    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteInt32(playerid, writer);
+    int zhanLevel = value.zhanLevel;
+    ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+    ProtoWriter.WriteInt32(zhanLevel, writer);
+    int avatarid = value.avatarid;
+    ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+    ProtoWriter.WriteInt32(avatarid, writer);
+    string playername = value.playername;
+    if (playername != null)
+    {
+      ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
+      ProtoWriter.WriteString(playername, writer);
+    }
+    int coreWarriorCardId = value.coreWarriorCardId;
+    ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+    ProtoWriter.WriteInt32(coreWarriorCardId, writer);
+    int coreWarriorSkillId = value.coreWarriorSkillId;
+    ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+    ProtoWriter.WriteInt32(coreWarriorSkillId, writer);
+  }
+}
