@@ -2,7 +2,889 @@ using System;
 using ProtoBuf;
 public sealed partial class sanguoSerializer:ProtoBuf.Meta.TypeModel
 {
-	protected internal override object Deserialize(int key, object value, ProtoReader source)
+	protected override void Serialize(int key, object value, ProtoWriter dest)
+	{
+		switch (key)
+		{
+			case 0:
+				Write(((sanguoprotocol.point2)value), dest);
+				return;
+			case 1:
+				Write(((sanguoprotocol.NCSLogin)value), dest);
+				return;
+			case 2:
+				Write(((sanguoprotocol.NSCLogin)value), dest);
+				return;
+			case 3:
+				Write(((sanguoprotocol.NEnterGame)value), dest);
+				return;
+			case 4:
+				Write(((sanguoprotocol.CSLogout)value), dest);
+				return;
+			case 5:
+				Write(((sanguoprotocol.SCViewPositionDiffData)value), dest);
+				return;
+			case 6:
+				Write(((sanguoprotocol.SCViewPlayerRemoveList)value), dest);
+				return;
+			case 7:
+				Write(((sanguoprotocol.RemotePlayerInfo)value), dest);
+				return;
+			case 8:
+				Write(((sanguoprotocol.ShrinkedCard)value), dest);
+				return;
+			case 9:
+				Write(((sanguoprotocol.SCRemotePlayerDetailedInfo)value), dest);
+				return;
+			case 10:
+				Write(((sanguoprotocol.SCViewPlayerAddList)value), dest);
+				return;
+			case 11:
+				Write(((sanguoprotocol.CSMove)value), dest);
+				return;
+			case 12:
+				Write(((sanguoprotocol.CSBattle)value), dest);
+				return;
+			case 13:
+				Write(((sanguoprotocol.SCBattleResult)value), dest);
+				return;
+			case 14:
+				Write(((sanguoprotocol.SCBattleResult.Action)value), dest);
+				return;
+			case 15:
+				Write(((sanguoprotocol.SCBattleResult.Action.TargetDetail)value), dest);
+				return;
+			case 16:
+				Write(((sanguoprotocol.SCBattleResult.Frame)value), dest);
+				return;
+			case 17:
+				Write(((sanguoprotocol.SCDataUser)value), dest);
+				return;
+			case 18:
+				Write(((sanguoprotocol.SCDataLevels)value), dest);
+				return;
+			case 19:
+				Write(((sanguoprotocol.SCDataSoldiresTech)value), dest);
+				return;
+			case 20:
+				Write(((sanguoprotocol.SCDataSoldiresTech.OneSoldireTech)value), dest);
+				return;
+			case 21:
+				Write(((sanguoprotocol.CSTechClean)value), dest);
+				return;
+			case 22:
+				Write(((sanguoprotocol.SCDataTroops)value), dest);
+				return;
+			case 23:
+				Write(((sanguoprotocol.SCDataTroops.OneTroop)value), dest);
+				return;
+			case 24:
+				Write(((sanguoprotocol.SCDataCards)value), dest);
+				return;
+			case 25:
+				Write(((sanguoprotocol.SCDataCards.OneCard)value), dest);
+				return;
+			case 26:
+				Write(((sanguoprotocol.OneMagicWeapon)value), dest);
+				return;
+			case 27:
+				Write(((sanguoprotocol.SCDataMagicWeapons)value), dest);
+				return;
+			case 28:
+				Write(((sanguoprotocol.SCTopItem)value), dest);
+				return;
+			case 29:
+				Write(((sanguoprotocol.SCTopList)value), dest);
+				return;
+			case 30:
+				Write(((sanguoprotocol.CSTroopsBuzhenInfo)value), dest);
+				return;
+			case 31:
+				Write(((sanguoprotocol.CSTroopsBuzhenInfo.vector2)value), dest);
+				return;
+			case 32:
+				Write(((sanguoprotocol.CSTroopsSetSkillPriority)value), dest);
+				return;
+			case 33:
+				Write(((sanguoprotocol.CSTroopsRoleChanged)value), dest);
+				return;
+			case 34:
+				Write(((sanguoprotocol.CSReqBattleSetting)value), dest);
+				return;
+			case 35:
+				Write(((sanguoprotocol.SCAckBattleSetting)value), dest);
+				return;
+			case 36:
+				Write(((sanguoprotocol.CSHeartBeat)value), dest);
+				return;
+			case 37:
+				Write(((sanguoprotocol.CSTaskFinished)value), dest);
+				return;
+			case 38:
+				Write(((sanguoprotocol.SCDataMyTasks)value), dest);
+				return;
+			case 39:
+				Write(((sanguoprotocol.CSSoldireTechUpgrade)value), dest);
+				return;
+			case 40:
+				Write(((sanguoprotocol.SCDataMyAssets)value), dest);
+				return;
+			case 41:
+				Write(((sanguoprotocol.OneSpecialLot)value), dest);
+				return;
+			case 42:
+				Write(((sanguoprotocol.SCDataSpecialLotterys)value), dest);
+				return;
+			case 43:
+				Write(((sanguoprotocol.CSCardDecompose)value), dest);
+				return;
+			case 44:
+				Write(((sanguoprotocol.CSCardUpgrade)value), dest);
+				return;
+			case 45:
+				Write(((sanguoprotocol.CSCardAdvanced)value), dest);
+				return;
+			case 46:
+				Write(((sanguoprotocol.SCCardAdvSuccessResult)value), dest);
+				return;
+			case 47:
+				Write(((sanguoprotocol.CSLotteryCard)value), dest);
+				return;
+			case 48:
+				Write(((sanguoprotocol.SCLotteryCard)value), dest);
+				return;
+			case 49:
+				Write(((sanguoprotocol.CSCardSmritiRequest)value), dest);
+				return;
+			case 50:
+				Write(((sanguoprotocol.CSCardAdvStarRequest)value), dest);
+				return;
+			case 51:
+				Write(((sanguoprotocol.CSCardCompoundRequest)value), dest);
+				return;
+			case 52:
+				Write(((sanguoprotocol.CSCreateChar)value), dest);
+				return;
+			case 53:
+				Write(((sanguoprotocol.SCCreateCharResult)value), dest);
+				return;
+			case 54:
+				Write(((sanguoprotocol.CSPickFirstCard)value), dest);
+				return;
+			case 55:
+				Write(((sanguoprotocol.CSReqShopBuy)value), dest);
+				return;
+			case 56:
+				Write(((sanguoprotocol.SCShopCardData)value), dest);
+				return;
+			case 57:
+				Write(((sanguoprotocol.SCRechargeReward)value), dest);
+				return;
+			case 58:
+				Write(((sanguoprotocol.SCDataGuide)value), dest);
+				return;
+			case 59:
+				Write(((sanguoprotocol.CSFinishGuide)value), dest);
+				return;
+			case 60:
+				Write(((sanguoprotocol.SCTuituRewardAsset)value), dest);
+				return;
+			case 61:
+				Write(((sanguoprotocol.CSDailyFreeDiamond)value), dest);
+				return;
+			case 62:
+				Write(((sanguoprotocol.CSAdventureRequest)value), dest);
+				return;
+			case 63:
+				Write(((sanguoprotocol.SCAdventureResult)value), dest);
+				return;
+			case 64:
+				Write(((sanguoprotocol.SCTimeAdventureInit)value), dest);
+				return;
+			case 65:
+				Write(((sanguoprotocol.SCTimeAdventureInit.OneTimeAdventure)value), dest);
+				return;
+			case 66:
+				Write(((sanguoprotocol.SCAdventureArchive)value), dest);
+				return;
+			case 67:
+				Write(((sanguoprotocol.SCAdventureArchive.SCOneTimeAdventure)value), dest);
+				return;
+			case 68:
+				Write(((sanguoprotocol.CSOpenResUnit)value), dest);
+				return;
+			case 69:
+				Write(((sanguoprotocol.CSHarvestResUnit)value), dest);
+				return;
+			case 70:
+				Write(((sanguoprotocol.CSSetResUnitAttribute)value), dest);
+				return;
+			case 71:
+				Write(((sanguoprotocol.SCResourceProduceAsset)value), dest);
+				return;
+			case 72:
+				Write(((sanguoprotocol.SCResourceProduceAsset.ResUnit)value), dest);
+				return;
+			case 73:
+				Write(((sanguoprotocol.LimitAsset)value), dest);
+				return;
+			case 74:
+				Write(((sanguoprotocol.EnemyItem)value), dest);
+				return;
+			case 75:
+				Write(((sanguoprotocol.EnemyAsset)value), dest);
+				return;
+			case 76:
+				Write(((sanguoprotocol.ReservedDataAsset)value), dest);
+				return;
+			case 77:
+				Write(((sanguoprotocol.ChallengeDataAsset)value), dest);
+				return;
+			case 78:
+				Write(((sanguoprotocol.CSChallengeIndex)value), dest);
+				return;
+			case 79:
+				Write(((sanguoprotocol.CSPvPFindTarget)value), dest);
+				return;
+			case 80:
+				Write(((sanguoprotocol.SCPVPBattleRankInfo)value), dest);
+				return;
+			case 81:
+				Write(((sanguoprotocol.SPvPWarriorInfo)value), dest);
+				return;
+			case 82:
+				Write(((sanguoprotocol.SCPvPInfo)value), dest);
+				return;
+			case 83:
+				Write(((sanguoprotocol.CSStartPvP)value), dest);
+				return;
+			case 84:
+				Write(((sanguoprotocol.GameEvent)value), dest);
+				return;
+			case 85:
+				Write(((sanguoprotocol.WarriorDesc)value), dest);
+				return;
+			case 86:
+				Write(((sanguoprotocol.DamageParams)value), dest);
+				return;
+			case 87:
+				Write(((sanguoprotocol.SkillDesc)value), dest);
+				return;
+			case 88:
+				Write(((sanguoprotocol.SkillDescList)value), dest);
+				return;
+			case 89:
+				Write(((sanguoprotocol.Path)value), dest);
+				return;
+			case 90:
+				Write(((sanguoprotocol.PathList)value), dest);
+				return;
+			case 91:
+				Write(((sanguoprotocol.MiliRestraint)value), dest);
+				return;
+			case 92:
+				Write(((sanguoprotocol.SpecialAttack)value), dest);
+				return;
+			case 93:
+				Write(((sanguoprotocol.SpecialAttack.Item)value), dest);
+				return;
+			case 94:
+				Write(((sanguoprotocol.Zhanfa)value), dest);
+				return;
+			case 95:
+				Write(((sanguoprotocol.Zhanfa.Item)value), dest);
+				return;
+			case 96:
+				Write(((sanguoprotocol.SkillCastQueue)value), dest);
+				return;
+			case 97:
+				Write(((sanguoprotocol.SkillCastQueue.Item)value), dest);
+				return;
+			case 98:
+				Write(((sanguoprotocol.TechRestraint)value), dest);
+				return;
+			case 99:
+				Write(((sanguoprotocol.BattleTroop)value), dest);
+				return;
+			case 100:
+				Write(((sanguoprotocol.BattleData)value), dest);
+				return;
+			case 101:
+				Write(((sanguoprotocol.TroopAbstract)value), dest);
+				return;
+			case 102:
+				Write(((sanguoprotocol.BattleAbstract)value), dest);
+				return;
+			case 103:
+				Write(((sanguoprotocol.PVPRegister)value), dest);
+				return;
+			case 104:
+				Write(((sanguoprotocol.BattleInfo)value), dest);
+				return;
+			case 105:
+				Write(((sanguoprotocol.CSReqBuyGoods)value), dest);
+				return;
+			case 106:
+				Write(((sanguoprotocol.SCRltBuyGoods)value), dest);
+				return;
+			case 107:
+				Write(((sanguoprotocol.GMCommand)value), dest);
+				return;
+			case 108:
+				Write(((sanguoprotocol.ActivityPlayerData)value), dest);
+				return;
+			case 109:
+				Write(((sanguoprotocol.ActivityAsset)value), dest);
+				return;
+			case 110:
+				Write(((sanguoprotocol.AccumulationActivityPlayerData)value), dest);
+				return;
+			case 111:
+				Write(((sanguoprotocol.AccumulationActivityAsset)value), dest);
+				return;
+			case 112:
+				Write(((sanguoprotocol.ActivityInfoData)value), dest);
+				return;
+			case 113:
+				Write(((sanguoprotocol.ActivityInfo)value), dest);
+				return;
+			case 114:
+				Write(((sanguoprotocol.MailAffixData)value), dest);
+				return;
+			case 115:
+				Write(((sanguoprotocol.MailBaseData)value), dest);
+				return;
+			case 116:
+				Write(((sanguoprotocol.MailBaseAesst)value), dest);
+				return;
+			case 117:
+				Write(((sanguoprotocol.OneAttachment)value), dest);
+				return;
+			case 118:
+				Write(((sanguoprotocol.MailForm)value), dest);
+				return;
+			case 119:
+				Write(((sanguoprotocol.OneMailAsset)value), dest);
+				return;
+			case 120:
+				Write(((sanguoprotocol.MailAssets)value), dest);
+				return;
+			case 121:
+				Write(((sanguoprotocol.MailRewards)value), dest);
+				return;
+			case 122:
+				Write(((sanguoprotocol.FriendData)value), dest);
+				return;
+			case 123:
+				Write(((sanguoprotocol.FriendAesst)value), dest);
+				return;
+			case 124:
+				Write(((sanguoprotocol.FriendReqList)value), dest);
+				return;
+			case 125:
+				Write(((sanguoprotocol.InviteAesst)value), dest);
+				return;
+			case 126:
+				Write(((sanguoprotocol.ArenaAesst)value), dest);
+				return;
+			case 127:
+				Write(((sanguoprotocol.ArenaBattleInfo)value), dest);
+				return;
+			case 128:
+				Write(((sanguoprotocol.ArenaTotalRankData)value), dest);
+				return;
+			case 129:
+				Write(((sanguoprotocol.ArenaTotalRank)value), dest);
+				return;
+			case 130:
+				Write(((sanguoprotocol.ArenaBattleInfoData)value), dest);
+				return;
+			case 131:
+				Write(((sanguoprotocol.ArenaBattleRecordInfo)value), dest);
+				return;
+			case 132:
+				Write(((sanguoprotocol.ClientInfo)value), dest);
+				return;
+			case 133:
+				Write(((sanguoprotocol.ClientIdentifyInfo)value), dest);
+				return;
+			case 134:
+				Write(((sanguoprotocol.IdentifyInfo)value), dest);
+				return;
+			case 135:
+				Write(((sanguoprotocol.GMLoginRequest)value), dest);
+				return;
+			case 136:
+				Write(((sanguoprotocol.GMCharSet)value), dest);
+				return;
+			case 137:
+				Write(((sanguoprotocol.GMLoginResult)value), dest);
+				return;
+			case 138:
+				Write(((sanguoprotocol.GMClientUpdateRequest)value), dest);
+				return;
+			case 139:
+				Write(((sanguoprotocol.GMServerUpdateResult)value), dest);
+				return;
+			case 140:
+				Write(((sanguoprotocol.GameConnectGMRequest)value), dest);
+				return;
+			case 141:
+				Write(((sanguoprotocol.GMMailFileCreate)value), dest);
+				return;
+			case 142:
+				Write(((sanguoprotocol.GMMailFileData)value), dest);
+				return;
+			case 143:
+				Write(((sanguoprotocol.GMMailFileEnd)value), dest);
+				return;
+			case 144:
+				Write(((sanguoprotocol.GMDealResult)value), dest);
+				return;
+			case 145:
+				Write(((sanguoprotocol.GMPlayerCardQuery)value), dest);
+				return;
+			case 146:
+				Write(((sanguoprotocol.GMPlayerCardQueryResult)value), dest);
+				return;
+			case 147:
+				Write(((sanguoprotocol.GMPlayerDiamondQuery)value), dest);
+				return;
+			case 148:
+				Write(((sanguoprotocol.GMPlayerDiamondQueryResult)value), dest);
+				return;
+			case 149:
+				Write(((sanguoprotocol.GMPlayerDiamondQueryResult.GMOnePlayerDiamondQueryResult)value), dest);
+				return;
+			case 150:
+				Write(((sanguoprotocol.EPlayerAssetType)value), dest);
+				return;
+			case 151:
+				Write(((sanguoprotocol.GMPlayerAssetQuery)value), dest);
+				return;
+			case 152:
+				Write(((sanguoprotocol.GMPlayerAssetQueryResult)value), dest);
+				return;
+			case 153:
+				Write(((sanguoprotocol.GMPlayerAssetQueryResult.GMOnePlayerAsset)value), dest);
+				return;
+			case 154:
+				Write(((sanguoprotocol.GMPlatformAccountQuery)value), dest);
+				return;
+			case 155:
+				Write(((sanguoprotocol.GMPlatformAccountQueryResult)value), dest);
+				return;
+			case 156:
+				Write(((sanguoprotocol.SCYellowBattlePlayerRecord)value), dest);
+				return;
+			case 157:
+				Write(((sanguoprotocol.SCYellowBattleActivityInfo)value), dest);
+				return;
+			case 158:
+				Write(((sanguoprotocol.SCYellowBattlePlayerInfo)value), dest);
+				return;
+			case 159:
+				Write(((sanguoprotocol.SCYellowBattleOneNotice)value), dest);
+				return;
+			case 160:
+				Write(((sanguoprotocol.SCYellowBattleNotices)value), dest);
+				return;
+			case 161:
+				Write(((sanguoprotocol.ChatItem)value), dest);
+				return;
+			case 162:
+				Write(((sanguoprotocol.ChatMsg)value), dest);
+				return;
+			case 163:
+				Write(((sanguoprotocol.SingleCard)value), dest);
+				return;
+			case 164:
+				Write(((sanguoprotocol.CardAttr)value), dest);
+				return;
+			case 165:
+				Write(((sanguoprotocol.CSCharActive)value), dest);
+				return;
+			case 166:
+				Write(((sanguoprotocol.SCPositionAsset)value), dest);
+				return;
+			case 167:
+				Write(((sanguoprotocol.SCRechargeBackAsset)value), dest);
+				return;
+			case 168:
+				Write(((sanguoprotocol.SCLunaCardData)value), dest);
+				return;
+			case 169:
+				Write(((sanguoprotocol.SCLunaCardAsset)value), dest);
+				return;
+			case 170:
+				Write(((sanguoprotocol.SCGiftPackageBuyCount)value), dest);
+				return;
+			case 171:
+				Write(((sanguoprotocol.SCGiftPackageRefresh)value), dest);
+				return;
+			case 172:
+				Write(((sanguoprotocol.SCGiftPackageLoginRecord)value), dest);
+				return;
+			case 173:
+				Write(((sanguoprotocol.SCGiftPackgeAsset)value), dest);
+				return;
+			case 174:
+				Write(((sanguoprotocol.RepeatBattleResult)value), dest);
+				return;
+			case 175:
+				Write(((sanguoprotocol.RepeatBattleResultList)value), dest);
+				return;
+			case 176:
+				Write(((sanguoprotocol.GuildApplicantInfo)value), dest);
+				return;
+			case 177:
+				Write(((sanguoprotocol.GuildDetailInfo)value), dest);
+				return;
+			case 178:
+				Write(((sanguoprotocol.GuildMemberInfo)value), dest);
+				return;
+			case 179:
+				Write(((sanguoprotocol.GuildNewsInfo)value), dest);
+				return;
+			case 180:
+				Write(((sanguoprotocol.SCGuildList)value), dest);
+				return;
+			case 181:
+				Write(((sanguoprotocol.CSReqCreateGuild)value), dest);
+				return;
+			case 182:
+				Write(((sanguoprotocol.SCCreateGuild)value), dest);
+				return;
+			case 183:
+				Write(((sanguoprotocol.CSReqApplyGuild)value), dest);
+				return;
+			case 184:
+				Write(((sanguoprotocol.SCApplyGuild)value), dest);
+				return;
+			case 185:
+				Write(((sanguoprotocol.SCGuildBaseInfo)value), dest);
+				return;
+			case 186:
+				Write(((sanguoprotocol.SCReqGuildMemberList)value), dest);
+				return;
+			case 187:
+				Write(((sanguoprotocol.CSReqDonateToGuild)value), dest);
+				return;
+			case 188:
+				Write(((sanguoprotocol.SCDonateToGuild)value), dest);
+				return;
+			case 189:
+				Write(((sanguoprotocol.SCQuitGuild)value), dest);
+				return;
+			case 190:
+				Write(((sanguoprotocol.CSReqModifyGuildDesc)value), dest);
+				return;
+			case 191:
+				Write(((sanguoprotocol.SCModifyGuildDesc)value), dest);
+				return;
+			case 192:
+				Write(((sanguoprotocol.SCDismissGuild)value), dest);
+				return;
+			case 193:
+				Write(((sanguoprotocol.CSReqPassGuildApplicant)value), dest);
+				return;
+			case 194:
+				Write(((sanguoprotocol.SCGetGuildTech)value), dest);
+				return;
+			case 195:
+				Write(((sanguoprotocol.CSReqVisitGuildMember)value), dest);
+				return;
+			case 196:
+				Write(((sanguoprotocol.SCVisitGuildMember)value), dest);
+				return;
+			case 197:
+				Write(((sanguoprotocol.CSReqKickoffGuildMember)value), dest);
+				return;
+			case 198:
+				Write(((sanguoprotocol.CSReqViceMasterTitleChange)value), dest);
+				return;
+			case 199:
+				Write(((sanguoprotocol.SCViceMasterTitleChange)value), dest);
+				return;
+			case 200:
+				Write(((sanguoprotocol.SCGuildActivityInfo)value), dest);
+				return;
+			case 201:
+				Write(((sanguoprotocol.SCGainRewardJubaopen)value), dest);
+				return;
+			case 202:
+				Write(((sanguoprotocol.SCReqGuildApplicants)value), dest);
+				return;
+			case 203:
+				Write(((sanguoprotocol.SCReqGuildNews)value), dest);
+				return;
+			case 204:
+				Write(((sanguoprotocol.SCGuildMemberInfo)value), dest);
+				return;
+			case 205:
+				Write(((sanguoprotocol.CSReqModifyGuildNotice)value), dest);
+				return;
+			case 206:
+				Write(((sanguoprotocol.SCModifyGuildNotice)value), dest);
+				return;
+			case 207:
+				Write(((sanguoprotocol.CompetitorData)value), dest);
+				return;
+			case 208:
+				Write(((sanguoprotocol.CompetitorInfo)value), dest);
+				return;
+			case 209:
+				Write(((sanguoprotocol.GuildHuangjinRankingNode)value), dest);
+				return;
+			case 210:
+				Write(((sanguoprotocol.SCGuildHuangjinRankingInfo)value), dest);
+				return;
+			case 211:
+				Write(((sanguoprotocol.AccreditCardRequestNode)value), dest);
+				return;
+			case 212:
+				Write(((sanguoprotocol.CSReqAccreditCard)value), dest);
+				return;
+			case 213:
+				Write(((sanguoprotocol.AccreditCardNode)value), dest);
+				return;
+			case 214:
+				Write(((sanguoprotocol.AccreditMapNode)value), dest);
+				return;
+			case 215:
+				Write(((sanguoprotocol.SCAccreditCardInfo)value), dest);
+				return;
+			case 216:
+				Write(((sanguoprotocol.CSReqCompleteEvent)value), dest);
+				return;
+			case 217:
+				Write(((sanguoprotocol.SCNotifyEventShow)value), dest);
+				return;
+			case 218:
+				Write(((sanguoprotocol.CSReqGetCompleteEventRewards)value), dest);
+				return;
+			case 219:
+				Write(((sanguoprotocol.SCAccreditEventList)value), dest);
+				return;
+			case 220:
+				Write(((sanguoprotocol.SCCardTransferInfo)value), dest);
+				return;
+			case 221:
+				Write(((sanguoprotocol.SCTransferCardToBlood)value), dest);
+				return;
+			case 222:
+				Write(((sanguoprotocol.CardTransferBloodRankingNode)value), dest);
+				return;
+			case 223:
+				Write(((sanguoprotocol.SCCardTransferBloodRankingList)value), dest);
+				return;
+			case 224:
+				Write(((sanguoprotocol.CardTransferBloodNode)value), dest);
+				return;
+			case 225:
+				Write(((sanguoprotocol.SCHammerBeat)value), dest);
+				return;
+			case 226:
+				Write(((sanguoprotocol.SCCardTransferBloodFeedList)value), dest);
+				return;
+			case 227:
+				Write(((sanguoprotocol.RepeatChallengeResult)value), dest);
+				return;
+			case 228:
+				Write(((sanguoprotocol.RepeatChallengeResultList)value), dest);
+				return;
+			case 229:
+				Write(((sanguoprotocol.GuildWarBidSimpleNode)value), dest);
+				return;
+			case 230:
+				Write(((sanguoprotocol.GuildWarBidFeedNode)value), dest);
+				return;
+			case 231:
+				Write(((sanguoprotocol.SCGetAllGuildWarBidInfo)value), dest);
+				return;
+			case 232:
+				Write(((sanguoprotocol.CSReqBidForGuildWar)value), dest);
+				return;
+			case 233:
+				Write(((sanguoprotocol.SCBidForGuildWar)value), dest);
+				return;
+			case 234:
+				Write(((sanguoprotocol.BuildingPlayerNode)value), dest);
+				return;
+			case 235:
+				Write(((sanguoprotocol.GuildWarPlayerState)value), dest);
+				return;
+			case 236:
+				Write(((sanguoprotocol.GuildWarGuildSimpleInfo)value), dest);
+				return;
+			case 237:
+				Write(((sanguoprotocol.GuildWarPairNode)value), dest);
+				return;
+			case 238:
+				Write(((sanguoprotocol.BuildingConquereState)value), dest);
+				return;
+			case 239:
+				Write(((sanguoprotocol.BuildingStateNode)value), dest);
+				return;
+			case 240:
+				Write(((sanguoprotocol.GuildWarGlobalInfo)value), dest);
+				return;
+			case 241:
+				Write(((sanguoprotocol.BuildingBattlePairNode)value), dest);
+				return;
+			case 242:
+				Write(((sanguoprotocol.GuildWarSingleServerGuilds)value), dest);
+				return;
+			case 243:
+				Write(((sanguoprotocol.SCGroupServerGuilds)value), dest);
+				return;
+			case 244:
+				Write(((sanguoprotocol.CSReqGlobalGuildInfo)value), dest);
+				return;
+			case 245:
+				Write(((sanguoprotocol.SCGlobalGuildInfo)value), dest);
+				return;
+			case 246:
+				Write(((sanguoprotocol.GuildWarRoundPairNode)value), dest);
+				return;
+			case 247:
+				Write(((sanguoprotocol.GuildWarMasterCmdNode)value), dest);
+				return;
+			case 248:
+				Write(((sanguoprotocol.CSReqGuildWarInfo)value), dest);
+				return;
+			case 249:
+				Write(((sanguoprotocol.SCGuildWarInfo)value), dest);
+				return;
+			case 250:
+				Write(((sanguoprotocol.CSReqGuildWarPairInfo)value), dest);
+				return;
+			case 251:
+				Write(((sanguoprotocol.SCGuildWarPairInfo)value), dest);
+				return;
+			case 252:
+				Write(((sanguoprotocol.CSReqGuildWarGuildBattleInfo)value), dest);
+				return;
+			case 253:
+				Write(((sanguoprotocol.GuildWarBattleRlt)value), dest);
+				return;
+			case 254:
+				Write(((sanguoprotocol.SCGuildWarGuildBattleInfo)value), dest);
+				return;
+			case 255:
+				Write(((sanguoprotocol.GuildWarGuildScore)value), dest);
+				return;
+			case 256:
+				Write(((sanguoprotocol.SCGuildWarGlobalGuildRanking)value), dest);
+				return;
+			case 257:
+				Write(((sanguoprotocol.GuildWarPlayerScore)value), dest);
+				return;
+			case 258:
+				Write(((sanguoprotocol.SCGuildWarGlobalPlayerRanking)value), dest);
+				return;
+			case 259:
+				Write(((sanguoprotocol.CSReqGuildWarAct)value), dest);
+				return;
+			case 260:
+				Write(((sanguoprotocol.SCViewBuilding)value), dest);
+				return;
+			case 261:
+				Write(((sanguoprotocol.CSReqGuildWarRoundGuildPlayerRanking)value), dest);
+				return;
+			case 262:
+				Write(((sanguoprotocol.SCGuildWarRoundGuildPlayerRanking)value), dest);
+				return;
+			case 263:
+				Write(((sanguoprotocol.CSReqGuildWarRoundGlobalPlayerRanking)value), dest);
+				return;
+			case 264:
+				Write(((sanguoprotocol.SCGuildWarRoundGlobalPlayerRanking)value), dest);
+				return;
+			case 265:
+				Write(((sanguoprotocol.GuildWarBattleFeed)value), dest);
+				return;
+			case 266:
+				Write(((sanguoprotocol.CSReqGuildWarBattleFeed)value), dest);
+				return;
+			case 267:
+				Write(((sanguoprotocol.SCGuildWarBattleFeed)value), dest);
+				return;
+			case 268:
+				Write(((sanguoprotocol.SCNotifyPlayerBattle)value), dest);
+				return;
+			case 269:
+				Write(((sanguoprotocol.SCNotifyBuildingConquereState)value), dest);
+				return;
+			case 270:
+				Write(((sanguoprotocol.SCNotifyBuildingState)value), dest);
+				return;
+			case 271:
+				Write(((sanguoprotocol.SCNotifyGuildWarPlayerState)value), dest);
+				return;
+			case 272:
+				Write(((sanguoprotocol.SCNotifyGuildWarStage)value), dest);
+				return;
+			case 273:
+				Write(((sanguoprotocol.SCNotifyGuildWarBattleRlt)value), dest);
+				return;
+			case 274:
+				Write(((sanguoprotocol.CSReqGuildWarMasterCmd)value), dest);
+				return;
+			case 275:
+				Write(((sanguoprotocol.SCGuildWarMasterCmd)value), dest);
+				return;
+			case 276:
+				Write(((sanguoprotocol.SSReqGuildWarAct)value), dest);
+				return;
+			case 277:
+				Write(((sanguoprotocol.SSNotifyBuildingState)value), dest);
+				return;
+			case 278:
+				Write(((sanguoprotocol.SSNotifyGuildWarPlayerState)value), dest);
+				return;
+			case 279:
+				Write(((sanguoprotocol.SSNotifyGuildWarStage)value), dest);
+				return;
+			case 280:
+				Write(((sanguoprotocol.SSNotifyPlayerBattle)value), dest);
+				return;
+			case 281:
+				Write(((sanguoprotocol.SSNotifyBuildingConquereState)value), dest);
+				return;
+			case 282:
+				Write(((sanguoprotocol.SSNotifyGuildWarBattleRlt)value), dest);
+				return;
+			case 283:
+				Write(((sanguoprotocol.GuildWarGuildRanking)value), dest);
+				return;
+			case 284:
+				Write(((sanguoprotocol.SSNotifyGuildWarRanking)value), dest);
+				return;
+			case 285:
+				Write(((sanguoprotocol.SSNotifyGuildWarBattleFeed)value), dest);
+				return;
+			case 286:
+				Write(((sanguoprotocol.SSReqBuyBattleCount)value), dest);
+				return;
+			case 287:
+				Write(((sanguoprotocol.GiftPackageReq)value), dest);
+				return;
+			case 288:
+				Write(((sanguoprotocol.GiftPackageRsp)value), dest);
+				return;
+			case 289:
+				Write(((sanguoprotocol.GiftPackageBuyCountReset)value), dest);
+				return;
+			case 290:
+				Write(((sanguoprotocol.CSGetPlayerBasicInfo)value), dest);
+				return;
+			case 291:
+				Write(((sanguoprotocol.SCGetPlayerBasicInfo)value), dest);
+				return;
+		}
+	}
+	protected override object Deserialize(int key, object value, ProtoReader source)
 	{
 		switch (key)
 		{

@@ -6,14 +6,14 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel {
  private static void Write(sanguoprotocol.SCBattleResult.Action a, ProtoBuf.ProtoWriter b) {
  if((object)((object)a).GetType() != (object)typeof(sanguoprotocol.SCBattleResult.Action)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.SCBattleResult.Action), ((object)a).GetType());
  int field2 = a.warriorID;
- ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+ ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
  ProtoBuf.ProtoWriter.WriteInt32(field2, b);
  int field3 = a.actionType;
- ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+ ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
  ProtoBuf.ProtoWriter.WriteInt32(field3, b);
  int field4 = a.actionValue;
  if(field4 != (int)0) {
-  ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, b);
+  ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
   ProtoBuf.ProtoWriter.WriteInt32(field4, b);
  }
  {
@@ -104,11 +104,11 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel {
  private static void Write(sanguoprotocol.SCBattleResult.Action.TargetDetail a, ProtoBuf.ProtoWriter b) {
  if((object)((object)a).GetType() != (object)typeof(sanguoprotocol.SCBattleResult.Action.TargetDetail)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.SCBattleResult.Action.TargetDetail), ((object)a).GetType());
  int field2 = a.targetID;
- ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+ ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
  ProtoBuf.ProtoWriter.WriteInt32(field2, b);
  int field3 = a.nSkillIndex;
  if(field3 != (int)0) {
-  ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+  ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
   ProtoBuf.ProtoWriter.WriteInt32(field3, b);
  }
  float field4 = a.detailValue;
@@ -146,7 +146,7 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel {
  private static void Write(sanguoprotocol.SCBattleResult.Frame a, ProtoBuf.ProtoWriter b) {
  if((object)((object)a).GetType() != (object)typeof(sanguoprotocol.SCBattleResult.Frame)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.SCBattleResult.Frame), ((object)a).GetType());
  int field2 = a.index;
- ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+ ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
  ProtoBuf.ProtoWriter.WriteInt32(field2, b);
  {
   List<sanguoprotocol.SCBattleResult.Action> field3 = a.actions, list = field3;
@@ -462,16 +462,16 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel {
  private static void Write(sanguoprotocol.SCDataUser a, ProtoBuf.ProtoWriter b) {
  if((object)((object)a).GetType() != (object)typeof(sanguoprotocol.SCDataUser)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.SCDataUser), ((object)a).GetType());
  int field3 = a.prototype;
- ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+ ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
  ProtoBuf.ProtoWriter.WriteInt32(field3, b);
  int field4 = a.uiUID;
- ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+ ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
  ProtoBuf.ProtoWriter.WriteInt32(field4, b);
  int field5 = a.uiPlayerID;
- ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, b);
+ ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
  ProtoBuf.ProtoWriter.WriteInt32(field5, b);
  int field6 = a.avatarmodel;
- ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, b);
+ ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
  ProtoBuf.ProtoWriter.WriteInt32(field6, b);
  string field7 = a.playername;
  if(field7 != null) {
@@ -524,7 +524,7 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel {
  private static void Write(sanguoprotocol.SCDataLevels a, ProtoBuf.ProtoWriter b) {
  if((object)((object)a).GetType() != (object)typeof(sanguoprotocol.SCDataLevels)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.SCDataLevels), ((object)a).GetType());
  int field3 = a.prototype;
- ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+ ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
  ProtoBuf.ProtoWriter.WriteInt32(field3, b);
  {
   List<int> field4 = a.normalopen;
@@ -533,7 +533,7 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel {
    try {
     while(enumerator.MoveNext()) {
      int item = enumerator.Current;
-     ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+     ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
      ProtoBuf.ProtoWriter.WriteInt32(item, b);
     }
    } finally {
@@ -548,7 +548,7 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel {
    try {
     while(enumerator0.MoveNext()) {
      int item0 = enumerator0.Current;
-     ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, b);
+     ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
      ProtoBuf.ProtoWriter.WriteInt32(item0, b);
     }
    } finally {
@@ -563,7 +563,7 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel {
    try {
     while(enumerator1.MoveNext()) {
      int item1 = enumerator1.Current;
-     ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, b);
+     ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
      ProtoBuf.ProtoWriter.WriteInt32(item1, b);
     }
    } finally {

@@ -69,10 +69,10 @@ public sealed partial class sanguoSerializer : TypeModel
     if (value.GetType() != typeof(sanguoprotocol.NCSLogin))
       TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.NCSLogin), value.GetType());
     int uid = value.uid;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoWriter.WriteInt32(uid, writer);
     int aid = value.aid;
-    ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
     ProtoWriter.WriteInt32(aid, writer);
     string strMac = value.strMac;
     if (strMac != null)
@@ -81,13 +81,13 @@ public sealed partial class sanguoSerializer : TypeModel
       ProtoWriter.WriteString(strMac, writer);
     }
     int reqid = value.reqid;
-    ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
     ProtoWriter.WriteInt32(reqid, writer);
     int serverid = value.serverid;
-    ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
     ProtoWriter.WriteInt32(serverid, writer);
     int vesionid = value.vesionid;
-    ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
     ProtoWriter.WriteInt32(vesionid, writer);
     string strAid = value.strAID;
     if (strAid != null)
@@ -235,22 +235,22 @@ public sealed partial class sanguoSerializer : TypeModel
     if (value.GetType() != typeof(sanguoprotocol.NSCLogin))
       TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.NSCLogin), value.GetType());
     int result = value.result;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoWriter.WriteInt32(result, writer);
     int uid = value.uid;
-    ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
     ProtoWriter.WriteInt32(uid, writer);
     int aid = value.aid;
-    ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
     ProtoWriter.WriteInt32(aid, writer);
     int reqid = value.reqid;
-    ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
     ProtoWriter.WriteInt32(reqid, writer);
     int playerid = value.playerid;
-    ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
     ProtoWriter.WriteInt32(playerid, writer);
     int serverid = value.serverid;
-    ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
     ProtoWriter.WriteInt32(serverid, writer);
     string strMac = value.strMac;
     if (strMac != null)
@@ -394,16 +394,16 @@ public sealed partial class sanguoSerializer : TypeModel
     if (value.GetType() != typeof(sanguoprotocol.NEnterGame))
       TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.NEnterGame), value.GetType());
     int uid = value.uid;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoWriter.WriteInt32(uid, writer);
     int playerid = value.playerid;
-    ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
     ProtoWriter.WriteInt32(playerid, writer);
     int bDebug = value.bDebug;
-    ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
     ProtoWriter.WriteInt32(bDebug, writer);
     int serverid = value.serverid;
-    ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
     ProtoWriter.WriteInt32(serverid, writer);
     string accountId = value.accountID;
     if (accountId != null)
@@ -510,10 +510,10 @@ public sealed partial class sanguoSerializer : TypeModel
     if (value.GetType() != typeof(sanguoprotocol.CSLogout))
       TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.CSLogout), value.GetType());
     int prototype = value.prototype;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoWriter.WriteInt32(prototype, writer);
     int sizetooshort = value.sizetooshort;
-    ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
     ProtoWriter.WriteInt32(sizetooshort, writer);
   }
   
@@ -565,7 +565,7 @@ public sealed partial class sanguoSerializer : TypeModel
     if (value.GetType() != typeof(sanguoprotocol.SCViewPositionDiffData))
       TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.SCViewPositionDiffData), value.GetType());
     int playerid = value.playerid;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoWriter.WriteInt32(playerid, writer);
     float destposx = value.destposx;
     ProtoWriter.WriteFieldHeader(2, WireType.Fixed32, writer);
@@ -576,7 +576,7 @@ public sealed partial class sanguoSerializer : TypeModel
     int zhanLevel = value.zhanLevel;
     if (zhanLevel == 0)
       return;
-    ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
     ProtoWriter.WriteInt32(zhanLevel, writer);
   }
   
@@ -654,7 +654,7 @@ public sealed partial class sanguoSerializer : TypeModel
       while (enumerator.MoveNext())
       {
         int current = enumerator.Current;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(current, writer);
       }
     }
@@ -695,7 +695,7 @@ public sealed partial class sanguoSerializer : TypeModel
           else
           {
             SubItemToken token = ProtoReader.StartSubItem(reader);
-            while (ProtoReader.HasSubValue(WireType.Varint, reader))
+            while (ProtoReader.HasSubValue(WireType.Variant, reader))
               original.Add(reader.ReadInt32());
             ProtoReader.EndSubItem(token, reader);
           }
@@ -727,13 +727,13 @@ public sealed partial class sanguoSerializer : TypeModel
     if (value.GetType() != typeof(sanguoprotocol.RemotePlayerInfo))
       TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.RemotePlayerInfo), value.GetType());
     int playerid = value.playerid;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoWriter.WriteInt32(playerid, writer);
     int zhanLevel = value.zhanLevel;
-    ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
     ProtoWriter.WriteInt32(zhanLevel, writer);
     int avatarid = value.avatarid;
-    ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
     ProtoWriter.WriteInt32(avatarid, writer);
     string playername = value.playername;
     if (playername != null)
@@ -742,10 +742,10 @@ public sealed partial class sanguoSerializer : TypeModel
       ProtoWriter.WriteString(playername, writer);
     }
     int coreWarriorCardId = value.coreWarriorCardId;
-    ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
     ProtoWriter.WriteInt32(coreWarriorCardId, writer);
     int coreWarriorSkillId = value.coreWarriorSkillId;
-    ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
     ProtoWriter.WriteInt32(coreWarriorSkillId, writer);
   }
 }

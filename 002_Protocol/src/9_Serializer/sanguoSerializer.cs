@@ -4,7 +4,6 @@ using ProtoBuf.Meta;
 using System;
 using System.Collections.Generic;
 
-namespace sanguoprotocol {
   public sealed partial class sanguoSerializer : TypeModel {
     static global::sanguoprotocol.SCGuildWarBattleFeed Read(global::sanguoprotocol.SCGuildWarBattleFeed obj, ProtoReader reader) {
       while(reader.ReadFieldHeader() > 0)  switch (reader.FieldNumber) {
@@ -50,7 +49,7 @@ namespace sanguoprotocol {
     static void Write(global::sanguoprotocol.SCNotifyPlayerBattle obj, ProtoWriter writer) {
       if(obj.GetType() != typeof(global::sanguoprotocol.SCNotifyPlayerBattle)) TypeModel.ThrowUnexpectedSubtype(typeof(global::sanguoprotocol.SCNotifyPlayerBattle), obj.GetType());
       global::System.UInt32 __value1 = obj.player_id;
-      ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteUInt32(__value1, writer);
       global::System.String __value2 = obj.target_name;
       if (__value2 != null) {
@@ -59,7 +58,7 @@ namespace sanguoprotocol {
       }
       global::System.UInt32 __value3 = obj.tired_layer;
       if (__value3 != 0) {
-        ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(__value3, writer);
       }
       global::System.String __value4 = obj.battle_id;
@@ -150,10 +149,10 @@ namespace sanguoprotocol {
         }
       }
       global::System.UInt32 __value1 = obj.guild_id_a;
-      ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteUInt32(__value1, writer);
       global::System.UInt32 __value2 = obj.guild_id_b;
-      ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteUInt32(__value2, writer);
     }
     static global::sanguoprotocol.SCNotifyBuildingState Read(global::sanguoprotocol.SCNotifyBuildingState obj, ProtoReader reader) {
@@ -214,10 +213,10 @@ namespace sanguoprotocol {
         }
       }
       global::System.UInt32 __value1 = obj.guild_id_a;
-      ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteUInt32(__value1, writer);
       global::System.UInt32 __value2 = obj.guild_id_b;
-      ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteUInt32(__value2, writer);
     }
     static global::sanguoprotocol.SCNotifyGuildWarPlayerState Read(global::sanguoprotocol.SCNotifyGuildWarPlayerState obj, ProtoReader reader) {
@@ -295,10 +294,10 @@ namespace sanguoprotocol {
     static void Write(global::sanguoprotocol.SCNotifyGuildWarBattleRlt obj, ProtoWriter writer) {
       if(obj.GetType() != typeof(global::sanguoprotocol.SCNotifyGuildWarBattleRlt)) TypeModel.ThrowUnexpectedSubtype(typeof(global::sanguoprotocol.SCNotifyGuildWarBattleRlt), obj.GetType());
       global::System.UInt32 __value1 = obj.guild_id_winner;
-      ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteUInt32(__value1, writer);
       global::System.UInt32 __value2 = obj.guild_id_loser;
-      ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteUInt32(__value2, writer);
     }
     static global::sanguoprotocol.SCNotifyGuildWarBattleRlt Read(global::sanguoprotocol.SCNotifyGuildWarBattleRlt obj, ProtoReader reader) {
@@ -323,12 +322,12 @@ namespace sanguoprotocol {
       if(obj.GetType() != typeof(global::sanguoprotocol.CSReqGuildWarMasterCmd)) TypeModel.ThrowUnexpectedSubtype(typeof(global::sanguoprotocol.CSReqGuildWarMasterCmd), obj.GetType());
       global::System.UInt32 __value1 = obj.cmd_type;
       if (__value1 != 0) {
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(__value1, writer);
       }
       global::System.UInt32 __value2 = obj.building_id;
       if (__value2 != 0) {
-        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(__value2, writer);
       }
     }
@@ -385,12 +384,12 @@ namespace sanguoprotocol {
       if(obj.GetType() != typeof(global::sanguoprotocol.SSReqGuildWarAct)) TypeModel.ThrowUnexpectedSubtype(typeof(global::sanguoprotocol.SSReqGuildWarAct), obj.GetType());
       global::System.UInt32 __value1 = obj.player_id;
       if (__value1 != 0) {
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(__value1, writer);
       }
       global::System.UInt32 __value2 = obj.guild_id;
       if (__value2 != 0) {
-        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(__value2, writer);
       }
       global::sanguoprotocol.CSReqGuildWarAct __valueToken1 = obj.act_info;
@@ -402,9 +401,8 @@ namespace sanguoprotocol {
       }
       global::System.UInt32 __value3 = obj.server_id;
       if (__value3 != 0) {
-        ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(__value3, writer);
       }
     }
   }
-}

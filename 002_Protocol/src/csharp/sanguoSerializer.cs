@@ -9,7 +9,7 @@ public sealed partial class sanguoSerializer : TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(GMPlayerAssetQueryResult), value.GetType());
         }
         int playerId = value.nPlayerID;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(playerId, writer);
         List<GMPlayerAssetQueryResult.GMOnePlayerAsset> assetList = value.kPlayerAssetList;
         if (assetList != null) {
@@ -76,10 +76,10 @@ public sealed partial class sanguoSerializer : TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(GMPlayerAssetQueryResult.GMOnePlayerAsset), value.GetType());
         }
         int assetType = value.ePlayerAssetType;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(assetType, writer);
         int amount = value.nValue;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(amount, writer);
         string text = value.strValue;
         if (text != null) {
@@ -185,7 +185,7 @@ public sealed partial class sanguoSerializer : TypeModel {
         List<int> serverPlayers = value.kServerPlayerList;
         if (serverPlayers != null) {
             foreach (int serverPlayer in serverPlayers) {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(serverPlayer, writer);
             }
         }
@@ -224,7 +224,7 @@ public sealed partial class sanguoSerializer : TypeModel {
                 }
                 else {
                     SubItemToken token = ProtoReader.StartSubItem(reader);
-                    while (ProtoReader.HasSubValue(WireType.Varint, reader)) {
+                    while (ProtoReader.HasSubValue(WireType.Variant, reader)) {
                         list.Add(reader.ReadInt32());
                     }
                     ProtoReader.EndSubItem(token, reader);
@@ -254,7 +254,7 @@ public sealed partial class sanguoSerializer : TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(SCYellowBattlePlayerRecord), value.GetType());
         }
         int rank = value.nRank;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(rank, writer);
         string name = value.sName;
         if (name != null) {
@@ -262,7 +262,7 @@ public sealed partial class sanguoSerializer : TypeModel {
             ProtoWriter.WriteString(name, writer);
         }
         int killedWarriors = value.nKilledWarriors;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt32(killedWarriors, writer);
     }
     private static SCYellowBattlePlayerRecord Read(SCYellowBattlePlayerRecord value, ProtoReader reader) {
@@ -317,10 +317,10 @@ public sealed partial class sanguoSerializer : TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(SCYellowBattleActivityInfo), value.GetType());
         }
         int version = value.nVersion;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(version, writer);
         long zhanli = value.nZhanli;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt64(zhanli, writer);
         List<SCYellowBattlePlayerRecord> records = value.playerRecord;
         if (records != null) {
@@ -396,14 +396,14 @@ public sealed partial class sanguoSerializer : TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(SCYellowBattlePlayerInfo), value.GetType());
         }
         int fatigue = value.nFatigue;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(fatigue, writer);
         int killedWarriors = value.nKilledWarriors;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(killedWarriors, writer);
         int leftTime = value.nLeftTime;
         if (leftTime != 0) {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(leftTime, writer);
         }
     }
@@ -456,7 +456,7 @@ public sealed partial class sanguoSerializer : TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(SCYellowBattleOneNotice), value.GetType());
         }
         int zhanli = value.nZhanli;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(zhanli, writer);
         string name = value.sName;
         if (name != null) {
@@ -507,7 +507,7 @@ public sealed partial class sanguoSerializer : TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(SCYellowBattleNotices), value.GetType());
         }
         int version = value.nVersion;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(version, writer);
         List<SCYellowBattleOneNotice> notices = value.kNotice;
         if (notices != null) {

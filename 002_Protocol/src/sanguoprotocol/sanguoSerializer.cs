@@ -13,28 +13,28 @@ public sealed partial class sanguoSerializer : TypeModel
             switch (field)
             {
                 default:
-                    if (instance == null) instance = (global::sanguoprotocol.SCViewBuilding)ProtoReader.NoteObject(((object)new global::sanguoprotocol.SCViewBuilding()), source);
+                    if (instance == null) ProtoReader.NoteObject(instance = new global::sanguoprotocol.SCViewBuilding(), source);
                     source.SkipField();
                     break;
                 case 1:
-                    if (instance == null) instance = (global::sanguoprotocol.SCViewBuilding)ProtoReader.NoteObject(((object)new global::sanguoprotocol.SCViewBuilding()), source);
+                    if (instance == null) ProtoReader.NoteObject(instance = new global::sanguoprotocol.SCViewBuilding(), source);
                     { global::sanguoprotocol.GuildWarPairNode obj = instance.pair_info; var tmp = ProtoReader.StartSubItem(source); var newobj = Read(obj, source); ProtoReader.EndSubItem(tmp, source); if (newobj != null) instance.pair_info = newobj; }
                     break;
                 case 2:
-                    if (instance == null) instance = (global::sanguoprotocol.SCViewBuilding)ProtoReader.NoteObject(((object)new global::sanguoprotocol.SCViewBuilding()), source);
+                    if (instance == null) ProtoReader.NoteObject(instance = new global::sanguoprotocol.SCViewBuilding(), source);
                     { global::sanguoprotocol.BuildingStateNode obj = instance.building_state; var tmp = ProtoReader.StartSubItem(source); var newobj = Read(obj, source); ProtoReader.EndSubItem(tmp, source); if (newobj != null) instance.building_state = newobj; }
                     break;
                 case 3:
-                    if (instance == null) instance = (global::sanguoprotocol.SCViewBuilding)ProtoReader.NoteObject(((object)new global::sanguoprotocol.SCViewBuilding()), source);
+                    if (instance == null) ProtoReader.NoteObject(instance = new global::sanguoprotocol.SCViewBuilding(), source);
                     { var list = instance.all_players; var __orig = list; if (list == null) list = new List<global::sanguoprotocol.BuildingPlayerNode>(); int lastField = source.FieldNumber; do { var tmp = ProtoReader.StartSubItem(source); list.Add(Read((global::sanguoprotocol.BuildingPlayerNode)null, source)); ProtoReader.EndSubItem(tmp, source); } while (source.TryReadFieldHeader(lastField)); var newobj = ReferenceEquals(__orig, list) ? null : list; if (newobj != null) instance.all_players = newobj; }
                     break;
                 case 4:
-                    if (instance == null) instance = (global::sanguoprotocol.SCViewBuilding)ProtoReader.NoteObject(((object)new global::sanguoprotocol.SCViewBuilding()), source);
+                    if (instance == null) ProtoReader.NoteObject(instance = new global::sanguoprotocol.SCViewBuilding(), source);
                     { var list = instance.battle_pairs; var __orig = list; if (list == null) list = new List<global::sanguoprotocol.BuildingBattlePairNode>(); int lastField = source.FieldNumber; do { var tmp = ProtoReader.StartSubItem(source); list.Add(Read((global::sanguoprotocol.BuildingBattlePairNode)null, source)); ProtoReader.EndSubItem(tmp, source); } while (source.TryReadFieldHeader(lastField)); var newobj = ReferenceEquals(__orig, list) ? null : list; if (newobj != null) instance.battle_pairs = newobj; }
                     break;
             }
         }
-        if (instance == null) instance = (global::sanguoprotocol.SCViewBuilding)ProtoReader.NoteObject(((object)new global::sanguoprotocol.SCViewBuilding()), source);
+        if (instance == null) ProtoReader.NoteObject(instance = new global::sanguoprotocol.SCViewBuilding(), source);
         return instance;
     }
     private static void Write(global::sanguoprotocol.CSReqGuildWarRoundGuildPlayerRanking instance, ProtoWriter dest)
@@ -64,24 +64,24 @@ public sealed partial class sanguoSerializer : TypeModel
             switch (field)
             {
                 default:
-                    if (instance == null) instance = (global::sanguoprotocol.CSReqGuildWarRoundGuildPlayerRanking)ProtoReader.NoteObject(((object)new global::sanguoprotocol.CSReqGuildWarRoundGuildPlayerRanking()), source);
+                    if (instance == null) ProtoReader.NoteObject(instance = new global::sanguoprotocol.CSReqGuildWarRoundGuildPlayerRanking(), source);
                     source.SkipField();
                     break;
                 case 1:
-                    if (instance == null) instance = (global::sanguoprotocol.CSReqGuildWarRoundGuildPlayerRanking)ProtoReader.NoteObject(((object)new global::sanguoprotocol.CSReqGuildWarRoundGuildPlayerRanking()), source);
+                    if (instance == null) ProtoReader.NoteObject(instance = new global::sanguoprotocol.CSReqGuildWarRoundGuildPlayerRanking(), source);
                     { instance.guild_id_a = source.ReadUInt32(); }
                     break;
                 case 2:
-                    if (instance == null) instance = (global::sanguoprotocol.CSReqGuildWarRoundGuildPlayerRanking)ProtoReader.NoteObject(((object)new global::sanguoprotocol.CSReqGuildWarRoundGuildPlayerRanking()), source);
+                    if (instance == null) ProtoReader.NoteObject(instance = new global::sanguoprotocol.CSReqGuildWarRoundGuildPlayerRanking(), source);
                     { instance.guild_id_b = source.ReadUInt32(); }
                     break;
                 case 3:
-                    if (instance == null) instance = (global::sanguoprotocol.CSReqGuildWarRoundGuildPlayerRanking)ProtoReader.NoteObject(((object)new global::sanguoprotocol.CSReqGuildWarRoundGuildPlayerRanking()), source);
+                    if (instance == null) ProtoReader.NoteObject(instance = new global::sanguoprotocol.CSReqGuildWarRoundGuildPlayerRanking(), source);
                     { instance.round_idx = source.ReadUInt32(); }
                     break;
             }
         }
-        if (instance == null) instance = (global::sanguoprotocol.CSReqGuildWarRoundGuildPlayerRanking)ProtoReader.NoteObject(((object)new global::sanguoprotocol.CSReqGuildWarRoundGuildPlayerRanking()), source);
+        if (instance == null) ProtoReader.NoteObject(instance = new global::sanguoprotocol.CSReqGuildWarRoundGuildPlayerRanking(), source);
         return instance;
     }
     private static void Write(global::sanguoprotocol.SCGuildWarRoundGuildPlayerRanking instance, ProtoWriter dest)
@@ -125,24 +125,24 @@ public sealed partial class sanguoSerializer : TypeModel
             switch (field)
             {
                 default:
-                    if (instance == null) instance = (global::sanguoprotocol.SCGuildWarRoundGuildPlayerRanking)ProtoReader.NoteObject(((object)new global::sanguoprotocol.SCGuildWarRoundGuildPlayerRanking()), source);
+                    if (instance == null) ProtoReader.NoteObject(instance = new global::sanguoprotocol.SCGuildWarRoundGuildPlayerRanking(), source);
                     source.SkipField();
                     break;
                 case 1:
-                    if (instance == null) instance = (global::sanguoprotocol.SCGuildWarRoundGuildPlayerRanking)ProtoReader.NoteObject(((object)new global::sanguoprotocol.SCGuildWarRoundGuildPlayerRanking()), source);
+                    if (instance == null) ProtoReader.NoteObject(instance = new global::sanguoprotocol.SCGuildWarRoundGuildPlayerRanking(), source);
                     { instance.player_id = source.ReadUInt32(); }
                     break;
                 case 2:
-                    if (instance == null) instance = (global::sanguoprotocol.SCGuildWarRoundGuildPlayerRanking)ProtoReader.NoteObject(((object)new global::sanguoprotocol.SCGuildWarRoundGuildPlayerRanking()), source);
+                    if (instance == null) ProtoReader.NoteObject(instance = new global::sanguoprotocol.SCGuildWarRoundGuildPlayerRanking(), source);
                     { var list = instance.PlayerScores_a; var __orig = list; if (list == null) list = new List<global::sanguoprotocol.GuildWarPlayerScore>(); int lastField = source.FieldNumber; do { var tmp = ProtoReader.StartSubItem(source); list.Add(Read((global::sanguoprotocol.GuildWarPlayerScore)null, source)); ProtoReader.EndSubItem(tmp, source); } while (source.TryReadFieldHeader(lastField)); var newobj = ReferenceEquals(__orig, list) ? null : list; if (newobj != null) instance.PlayerScores_a = newobj; }
                     break;
                 case 3:
-                    if (instance == null) instance = (global::sanguoprotocol.SCGuildWarRoundGuildPlayerRanking)ProtoReader.NoteObject(((object)new global::sanguoprotocol.SCGuildWarRoundGuildPlayerRanking()), source);
+                    if (instance == null) ProtoReader.NoteObject(instance = new global::sanguoprotocol.SCGuildWarRoundGuildPlayerRanking(), source);
                     { var list = instance.PlayerScores_b; var __orig = list; if (list == null) list = new List<global::sanguoprotocol.GuildWarPlayerScore>(); int lastField = source.FieldNumber; do { var tmp = ProtoReader.StartSubItem(source); list.Add(Read((global::sanguoprotocol.GuildWarPlayerScore)null, source)); ProtoReader.EndSubItem(tmp, source); } while (source.TryReadFieldHeader(lastField)); var newobj = ReferenceEquals(__orig, list) ? null : list; if (newobj != null) instance.PlayerScores_b = newobj; }
                     break;
             }
         }
-        if (instance == null) instance = (global::sanguoprotocol.SCGuildWarRoundGuildPlayerRanking)ProtoReader.NoteObject(((object)new global::sanguoprotocol.SCGuildWarRoundGuildPlayerRanking()), source);
+        if (instance == null) ProtoReader.NoteObject(instance = new global::sanguoprotocol.SCGuildWarRoundGuildPlayerRanking(), source);
         return instance;
     }
     private static void Write(global::sanguoprotocol.CSReqGuildWarRoundGlobalPlayerRanking instance, ProtoWriter dest)
@@ -172,24 +172,24 @@ public sealed partial class sanguoSerializer : TypeModel
             switch (field)
             {
                 default:
-                    if (instance == null) instance = (global::sanguoprotocol.CSReqGuildWarRoundGlobalPlayerRanking)ProtoReader.NoteObject(((object)new global::sanguoprotocol.CSReqGuildWarRoundGlobalPlayerRanking()), source);
+                    if (instance == null) ProtoReader.NoteObject(instance = new global::sanguoprotocol.CSReqGuildWarRoundGlobalPlayerRanking(), source);
                     source.SkipField();
                     break;
                 case 1:
-                    if (instance == null) instance = (global::sanguoprotocol.CSReqGuildWarRoundGlobalPlayerRanking)ProtoReader.NoteObject(((object)new global::sanguoprotocol.CSReqGuildWarRoundGlobalPlayerRanking()), source);
+                    if (instance == null) ProtoReader.NoteObject(instance = new global::sanguoprotocol.CSReqGuildWarRoundGlobalPlayerRanking(), source);
                     { instance.guild_id_a = source.ReadUInt32(); }
                     break;
                 case 2:
-                    if (instance == null) instance = (global::sanguoprotocol.CSReqGuildWarRoundGlobalPlayerRanking)ProtoReader.NoteObject(((object)new global::sanguoprotocol.CSReqGuildWarRoundGlobalPlayerRanking()), source);
+                    if (instance == null) ProtoReader.NoteObject(instance = new global::sanguoprotocol.CSReqGuildWarRoundGlobalPlayerRanking(), source);
                     { instance.guild_id_b = source.ReadUInt32(); }
                     break;
                 case 3:
-                    if (instance == null) instance = (global::sanguoprotocol.CSReqGuildWarRoundGlobalPlayerRanking)ProtoReader.NoteObject(((object)new global::sanguoprotocol.CSReqGuildWarRoundGlobalPlayerRanking()), source);
+                    if (instance == null) ProtoReader.NoteObject(instance = new global::sanguoprotocol.CSReqGuildWarRoundGlobalPlayerRanking(), source);
                     { instance.round_idx = source.ReadUInt32(); }
                     break;
             }
         }
-        if (instance == null) instance = (global::sanguoprotocol.CSReqGuildWarRoundGlobalPlayerRanking)ProtoReader.NoteObject(((object)new global::sanguoprotocol.CSReqGuildWarRoundGlobalPlayerRanking()), source);
+        if (instance == null) ProtoReader.NoteObject(instance = new global::sanguoprotocol.CSReqGuildWarRoundGlobalPlayerRanking(), source);
         return instance;
     }
     private static void Write(global::sanguoprotocol.SCGuildWarRoundGlobalPlayerRanking instance, ProtoWriter dest)
@@ -221,20 +221,20 @@ public sealed partial class sanguoSerializer : TypeModel
             switch (field)
             {
                 default:
-                    if (instance == null) instance = (global::sanguoprotocol.SCGuildWarRoundGlobalPlayerRanking)ProtoReader.NoteObject(((object)new global::sanguoprotocol.SCGuildWarRoundGlobalPlayerRanking()), source);
+                    if (instance == null) ProtoReader.NoteObject(instance = new global::sanguoprotocol.SCGuildWarRoundGlobalPlayerRanking(), source);
                     source.SkipField();
                     break;
                 case 1:
-                    if (instance == null) instance = (global::sanguoprotocol.SCGuildWarRoundGlobalPlayerRanking)ProtoReader.NoteObject(((object)new global::sanguoprotocol.SCGuildWarRoundGlobalPlayerRanking()), source);
+                    if (instance == null) ProtoReader.NoteObject(instance = new global::sanguoprotocol.SCGuildWarRoundGlobalPlayerRanking(), source);
                     { instance.player_id = source.ReadUInt32(); }
                     break;
                 case 2:
-                    if (instance == null) instance = (global::sanguoprotocol.SCGuildWarRoundGlobalPlayerRanking)ProtoReader.NoteObject(((object)new global::sanguoprotocol.SCGuildWarRoundGlobalPlayerRanking()), source);
+                    if (instance == null) ProtoReader.NoteObject(instance = new global::sanguoprotocol.SCGuildWarRoundGlobalPlayerRanking(), source);
                     { var list = instance.PlayerScores; var __orig = list; if (list == null) list = new List<global::sanguoprotocol.GuildWarPlayerScore>(); int lastField = source.FieldNumber; do { var tmp = ProtoReader.StartSubItem(source); list.Add(Read((global::sanguoprotocol.GuildWarPlayerScore)null, source)); ProtoReader.EndSubItem(tmp, source); } while (source.TryReadFieldHeader(lastField)); var newobj = ReferenceEquals(__orig, list) ? null : list; if (newobj != null) instance.PlayerScores = newobj; }
                     break;
             }
         }
-        if (instance == null) instance = (global::sanguoprotocol.SCGuildWarRoundGlobalPlayerRanking)ProtoReader.NoteObject(((object)new global::sanguoprotocol.SCGuildWarRoundGlobalPlayerRanking()), source);
+        if (instance == null) ProtoReader.NoteObject(instance = new global::sanguoprotocol.SCGuildWarRoundGlobalPlayerRanking(), source);
         return instance;
     }
     private static void Write(global::sanguoprotocol.GuildWarBattleFeed instance, ProtoWriter dest)
@@ -305,40 +305,40 @@ public sealed partial class sanguoSerializer : TypeModel
             switch (field)
             {
                 default:
-                    if (instance == null) instance = (global::sanguoprotocol.GuildWarBattleFeed)ProtoReader.NoteObject(((object)new global::sanguoprotocol.GuildWarBattleFeed()), source);
+                    if (instance == null) ProtoReader.NoteObject(instance = new global::sanguoprotocol.GuildWarBattleFeed(), source);
                     source.SkipField();
                     break;
                 case 1:
-                    if (instance == null) instance = (global::sanguoprotocol.GuildWarBattleFeed)ProtoReader.NoteObject(((object)new global::sanguoprotocol.GuildWarBattleFeed()), source);
+                    if (instance == null) ProtoReader.NoteObject(instance = new global::sanguoprotocol.GuildWarBattleFeed(), source);
                     { string val = source.ReadString(); if (val != null) instance.name_1 = val; }
                     break;
                 case 2:
-                    if (instance == null) instance = (global::sanguoprotocol.GuildWarBattleFeed)ProtoReader.NoteObject(((object)new global::sanguoprotocol.GuildWarBattleFeed()), source);
+                    if (instance == null) ProtoReader.NoteObject(instance = new global::sanguoprotocol.GuildWarBattleFeed(), source);
                     { instance.guild_id_1 = source.ReadUInt32(); }
                     break;
                 case 3:
-                    if (instance == null) instance = (global::sanguoprotocol.GuildWarBattleFeed)ProtoReader.NoteObject(((object)new global::sanguoprotocol.GuildWarBattleFeed()), source);
+                    if (instance == null) ProtoReader.NoteObject(instance = new global::sanguoprotocol.GuildWarBattleFeed(), source);
                     { instance.op_type = source.ReadUInt32(); }
                     break;
                 case 4:
-                    if (instance == null) instance = (global::sanguoprotocol.GuildWarBattleFeed)ProtoReader.NoteObject(((object)new global::sanguoprotocol.GuildWarBattleFeed()), source);
+                    if (instance == null) ProtoReader.NoteObject(instance = new global::sanguoprotocol.GuildWarBattleFeed(), source);
                     { string val = source.ReadString(); if (val != null) instance.name_2 = val; }
                     break;
                 case 5:
-                    if (instance == null) instance = (global::sanguoprotocol.GuildWarBattleFeed)ProtoReader.NoteObject(((object)new global::sanguoprotocol.GuildWarBattleFeed()), source);
+                    if (instance == null) ProtoReader.NoteObject(instance = new global::sanguoprotocol.GuildWarBattleFeed(), source);
                     { instance.guild_id_2 = source.ReadUInt32(); }
                     break;
                 case 6:
-                    if (instance == null) instance = (global::sanguoprotocol.GuildWarBattleFeed)ProtoReader.NoteObject(((object)new global::sanguoprotocol.GuildWarBattleFeed()), source);
+                    if (instance == null) ProtoReader.NoteObject(instance = new global::sanguoprotocol.GuildWarBattleFeed(), source);
                     { instance.extra_data = source.ReadUInt32(); }
                     break;
                 case 7:
-                    if (instance == null) instance = (global::sanguoprotocol.GuildWarBattleFeed)ProtoReader.NoteObject(((object)new global::sanguoprotocol.GuildWarBattleFeed()), source);
+                    if (instance == null) ProtoReader.NoteObject(instance = new global::sanguoprotocol.GuildWarBattleFeed(), source);
                     { instance.time = source.ReadUInt32(); }
                     break;
             }
         }
-        if (instance == null) instance = (global::sanguoprotocol.GuildWarBattleFeed)ProtoReader.NoteObject(((object)new global::sanguoprotocol.GuildWarBattleFeed()), source);
+        if (instance == null) ProtoReader.NoteObject(instance = new global::sanguoprotocol.GuildWarBattleFeed(), source);
         return instance;
     }
     private static void Write(global::sanguoprotocol.CSReqGuildWarBattleFeed instance, ProtoWriter dest)
@@ -363,20 +363,20 @@ public sealed partial class sanguoSerializer : TypeModel
             switch (field)
             {
                 default:
-                    if (instance == null) instance = (global::sanguoprotocol.CSReqGuildWarBattleFeed)ProtoReader.NoteObject(((object)new global::sanguoprotocol.CSReqGuildWarBattleFeed()), source);
+                    if (instance == null) ProtoReader.NoteObject(instance = new global::sanguoprotocol.CSReqGuildWarBattleFeed(), source);
                     source.SkipField();
                     break;
                 case 1:
-                    if (instance == null) instance = (global::sanguoprotocol.CSReqGuildWarBattleFeed)ProtoReader.NoteObject(((object)new global::sanguoprotocol.CSReqGuildWarBattleFeed()), source);
+                    if (instance == null) ProtoReader.NoteObject(instance = new global::sanguoprotocol.CSReqGuildWarBattleFeed(), source);
                     { instance.guild_id_a = source.ReadUInt32(); }
                     break;
                 case 2:
-                    if (instance == null) instance = (global::sanguoprotocol.CSReqGuildWarBattleFeed)ProtoReader.NoteObject(((object)new global::sanguoprotocol.CSReqGuildWarBattleFeed()), source);
+                    if (instance == null) ProtoReader.NoteObject(instance = new global::sanguoprotocol.CSReqGuildWarBattleFeed(), source);
                     { instance.guild_id_b = source.ReadUInt32(); }
                     break;
             }
         }
-        if (instance == null) instance = (global::sanguoprotocol.CSReqGuildWarBattleFeed)ProtoReader.NoteObject(((object)new global::sanguoprotocol.CSReqGuildWarBattleFeed()), source);
+        if (instance == null) ProtoReader.NoteObject(instance = new global::sanguoprotocol.CSReqGuildWarBattleFeed(), source);
         return instance;
     }
     private static void Write(global::sanguoprotocol.SCGuildWarBattleFeed instance, ProtoWriter dest)

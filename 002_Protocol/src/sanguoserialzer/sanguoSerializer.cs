@@ -12,7 +12,7 @@ public sealed partial class sanguoSerializer : TypeModel
             uint value = obj.guild_id;
             if(value != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteUInt32(value, writer);
             }
         }
@@ -29,7 +29,7 @@ public sealed partial class sanguoSerializer : TypeModel
             uint value = obj.rank;
             if(value != 0)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteUInt32(value, writer);
             }
         }
@@ -37,7 +37,7 @@ public sealed partial class sanguoSerializer : TypeModel
             uint value = obj.level;
             if(value != 0)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 ProtoWriter.WriteUInt32(value, writer);
             }
         }
@@ -45,7 +45,7 @@ public sealed partial class sanguoSerializer : TypeModel
             uint value = obj.total_fighting;
             if(value != 0)
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                 ProtoWriter.WriteUInt32(value, writer);
             }
         }
@@ -53,7 +53,7 @@ public sealed partial class sanguoSerializer : TypeModel
             uint value = obj.server_id;
             if(value != 0)
             {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
                 ProtoWriter.WriteUInt32(value, writer);
             }
         }
@@ -61,7 +61,7 @@ public sealed partial class sanguoSerializer : TypeModel
             uint value = obj.mem_count;
             if(value != 0)
             {
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
                 ProtoWriter.WriteUInt32(value, writer);
             }
         }
@@ -69,7 +69,7 @@ public sealed partial class sanguoSerializer : TypeModel
             uint value = obj.backup_flag;
             if(value != 0)
             {
-                ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
                 ProtoWriter.WriteUInt32(value, writer);
             }
         }
@@ -157,22 +157,22 @@ public sealed partial class sanguoSerializer : TypeModel
         }
         {
             uint value = obj.battle_rlt_a;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(value, writer);
         }
         {
             uint value = obj.battle_rlt_b;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(value, writer);
         }
         {
             uint value = obj.battle_score_a;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(value, writer);
         }
         {
             uint value = obj.battle_score_b;
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(value, writer);
         }
         {
@@ -186,7 +186,7 @@ public sealed partial class sanguoSerializer : TypeModel
                     while(en.MoveNext())
                     {
                         uint item = en.Current;
-                        ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+                        ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
                         ProtoWriter.WriteUInt32(item, writer);
                     }
                 }
@@ -207,7 +207,7 @@ public sealed partial class sanguoSerializer : TypeModel
                     while(en.MoveNext())
                     {
                         uint item = en.Current;
-                        ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+                        ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
                         ProtoWriter.WriteUInt32(item, writer);
                     }
                 }
@@ -284,7 +284,7 @@ public sealed partial class sanguoSerializer : TypeModel
                     else
                     {
                         SubItemToken subToken = ProtoReader.StartSubItem(reader);
-                        while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                        while (ProtoReader.HasSubValue(WireType.Variant, reader))
                         {
                             list0.Add(reader.ReadUInt32());
                         }
@@ -313,7 +313,7 @@ public sealed partial class sanguoSerializer : TypeModel
                     else
                     {
                         SubItemToken subToken = ProtoReader.StartSubItem(reader);
-                        while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                        while (ProtoReader.HasSubValue(WireType.Variant, reader))
                         {
                             list.Add(reader.ReadUInt32());
                         }
@@ -343,7 +343,7 @@ public sealed partial class sanguoSerializer : TypeModel
             uint value = obj.building_id;
             if(value != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteUInt32(value, writer);
             }
         }
@@ -351,7 +351,7 @@ public sealed partial class sanguoSerializer : TypeModel
             uint value = obj.conquere_player_count;
             if(value != 0)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteUInt32(value, writer);
             }
         }
@@ -359,7 +359,7 @@ public sealed partial class sanguoSerializer : TypeModel
             uint value = obj.left_length;
             if(value != 0)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteUInt32(value, writer);
             }
         }
@@ -367,7 +367,7 @@ public sealed partial class sanguoSerializer : TypeModel
             uint value = obj.speed;
             if(value != 0)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 ProtoWriter.WriteUInt32(value, writer);
             }
         }
@@ -375,7 +375,7 @@ public sealed partial class sanguoSerializer : TypeModel
             uint value = obj.total_length;
             if(value != 0)
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                 ProtoWriter.WriteUInt32(value, writer);
             }
         }
@@ -425,7 +425,7 @@ public sealed partial class sanguoSerializer : TypeModel
             uint value = obj.building_id;
             if(value != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteUInt32(value, writer);
             }
         }
@@ -433,7 +433,7 @@ public sealed partial class sanguoSerializer : TypeModel
             uint value = obj.building_state;
             if(value != 0)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteUInt32(value, writer);
             }
         }
@@ -441,7 +441,7 @@ public sealed partial class sanguoSerializer : TypeModel
             uint value = obj.building_state_left_time;
             if(value != 0)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteUInt32(value, writer);
             }
         }
@@ -449,7 +449,7 @@ public sealed partial class sanguoSerializer : TypeModel
             uint value = obj.guild_id_a;
             if(value != 0)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 ProtoWriter.WriteUInt32(value, writer);
             }
         }
@@ -457,7 +457,7 @@ public sealed partial class sanguoSerializer : TypeModel
             uint value = obj.player_count_a;
             if(value != 0)
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                 ProtoWriter.WriteUInt32(value, writer);
             }
         }
@@ -465,7 +465,7 @@ public sealed partial class sanguoSerializer : TypeModel
             uint value = obj.guild_id_b;
             if(value != 0)
             {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
                 ProtoWriter.WriteUInt32(value, writer);
             }
         }
@@ -473,7 +473,7 @@ public sealed partial class sanguoSerializer : TypeModel
             uint value = obj.player_count_b;
             if(value != 0)
             {
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
                 ProtoWriter.WriteUInt32(value, writer);
             }
         }
@@ -481,7 +481,7 @@ public sealed partial class sanguoSerializer : TypeModel
             uint value = obj.owner_guild_id;
             if(value != 0)
             {
-                ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
                 ProtoWriter.WriteUInt32(value, writer);
             }
         }
@@ -567,7 +567,7 @@ public sealed partial class sanguoSerializer : TypeModel
             uint value = obj.guild_war_idx;
             if(value != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteUInt32(value, writer);
             }
         }
@@ -575,7 +575,7 @@ public sealed partial class sanguoSerializer : TypeModel
             uint value = obj.round_idx;
             if(value != 0)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteUInt32(value, writer);
             }
         }
@@ -583,7 +583,7 @@ public sealed partial class sanguoSerializer : TypeModel
             uint value = obj.stage_idx;
             if(value != 0)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteUInt32(value, writer);
             }
         }
@@ -591,7 +591,7 @@ public sealed partial class sanguoSerializer : TypeModel
             uint value = obj.stage_end_time;
             if(value != 0)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 ProtoWriter.WriteUInt32(value, writer);
             }
         }
@@ -599,7 +599,7 @@ public sealed partial class sanguoSerializer : TypeModel
             uint value = obj.in_guild_war;
             if(value != 0)
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                 ProtoWriter.WriteUInt32(value, writer);
             }
         }

@@ -5,22 +5,22 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
         if (obj.GetType() != typeof(sanguoprotocol.MailForm)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.MailForm), obj.GetType()); }
         {
             int value = obj.iFormIndex;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
         {
             int value = obj.iType;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
         {
             int value = obj.iTextID;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
         {
             int value = obj.iCount;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
         if (obj.strTitle != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteBytes(obj.strTitle, dest); }
@@ -193,42 +193,42 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
         if (obj.GetType() != typeof(sanguoprotocol.OneMailAsset)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.OneMailAsset), obj.GetType()); }
         {
             uint value = obj.iMailID;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(value, dest);
         }
         {
             uint value = obj.iToPlayerID;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(value, dest);
         }
         {
             uint value = obj.iFromPlayerID;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(value, dest);
         }
         {
             ulong value = obj.ulSendTime;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt64(value, dest);
         }
         {
             int value = obj.iFormIndex;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
         {
             int value = obj.iExtraInfo;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
         {
             int value = obj.iReadFlag;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
         {
             int value = obj.iGainFlag;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
         if (obj.sContent != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteBytes(obj.sContent, dest); }
@@ -452,17 +452,17 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
         if (obj.GetType() != typeof(sanguoprotocol.MailRewards)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.MailRewards), obj.GetType()); }
         {
             uint value = obj.mailID;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(value, dest);
         }
         {
             int value = obj.error;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
         if (obj.index != null) { // .index
             global::System.Collections.Generic.List<int> list = obj.index;
-            foreach (var value in list) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest); ProtoBuf.ProtoWriter.WriteInt32(value, dest); }
+            foreach (var value in list) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(value, dest); }
         }
         if (obj.mails != null) { sanguoprotocol.OneMailAsset value = obj.mails; ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest); var tok = ProtoBuf.ProtoWriter.StartSubItem(value, dest); Write(value, dest); ProtoBuf.ProtoWriter.EndSubItem(tok, dest); }
     }
@@ -510,7 +510,7 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                         if (source.WireType == ProtoBuf.WireType.String) // packed
                         {
                             var tok = ProtoBuf.ProtoReader.StartSubItem(source);
-                            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source)) { list.Add(source.ReadInt32()); }
+                            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source)) { list.Add(source.ReadInt32()); }
 
                             ProtoBuf.ProtoReader.EndSubItem(tok, source);
                         }
@@ -567,48 +567,48 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
         if (obj.GetType() != typeof(sanguoprotocol.FriendData)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.FriendData), obj.GetType()); }
         {
             int value = obj.iPlayerID;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
         if (obj.strName != null) { string value = obj.strName; ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(value, dest); }
         {
             int value = obj.iCardID;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
         {
             int value = obj.iSkill;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
         {
             int value = obj.iZhanli;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
         {
             int value = obj.iReciveGiftCount;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
         {
             int value = obj.iCharType;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
         {
             int value = obj.bOnLine;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
         {
             int value = obj.iRankType;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
         {
             int value = obj.iRankNum;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
     }
@@ -769,22 +769,22 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
         }
         {
             int value = obj.iFriendValue;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
         {
             int value = obj.iFriendLimit;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
         {
             int value = obj.iReciveGiftCount;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
         {
             int value = obj.iFriendValue_KK;
-            if (value != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest); ProtoBuf.ProtoWriter.WriteInt32(value, dest); }
+            if (value != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(value, dest); }
         }
     }
 }

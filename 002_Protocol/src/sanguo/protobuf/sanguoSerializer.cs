@@ -15,19 +15,19 @@ public sealed partial class sanguoSerializer : TypeModel
         }
         uint player_id = message.player_id;
         if (player_id != 0){
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(player_id, writer);
         }
         else{ }
         uint guild_id = message.guild_id;
         if (guild_id != 0){
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(guild_id, writer);
         }
         else{ }
         uint server_id = message.server_id;
         if (server_id != 0){
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(server_id, writer);
         }
         else{ }
@@ -91,7 +91,7 @@ public sealed partial class sanguoSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(GiftPackageReq), message.GetType());
         }
         int nPackageID = message.nPackageID;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(nPackageID, writer);
     }
 
@@ -135,7 +135,7 @@ public sealed partial class sanguoSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(GiftPackageRsp), message.GetType());
         }
         int nPackageID = message.nPackageID;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(nPackageID, writer);
     }
 
@@ -179,7 +179,7 @@ public sealed partial class sanguoSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(GiftPackageBuyCountReset), message.GetType());
         }
         int nPackageID = message.nPackageID;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(nPackageID, writer);
     }
 
@@ -223,7 +223,7 @@ public sealed partial class sanguoSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(CSGetPlayerBasicInfo), message.GetType());
         }
         uint plid = message.plid;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(plid, writer);
     }
 
@@ -268,13 +268,13 @@ public sealed partial class sanguoSerializer : TypeModel
         }
         int err = message.err;
         if (err != 0){
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(err, writer);
         }
         else{ }
         uint plid = message.plid;
         if (plid != 0){
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(plid, writer);
         }
         else{ }
@@ -286,13 +286,13 @@ public sealed partial class sanguoSerializer : TypeModel
         }
         int zhanli = message.zhanli;
         if (zhanli != 0){
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(zhanli, writer);
         }
         else{ }
         int arena_lv = message.arena_lv;
         if (arena_lv != 0){
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(arena_lv, writer);
         }
         else{ }
@@ -305,7 +305,7 @@ public sealed partial class sanguoSerializer : TypeModel
                 while (enumerator.MoveNext())
                 {
                     int current = enumerator.Current;
-                    ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(current, writer);
                 }
             }
@@ -323,7 +323,7 @@ public sealed partial class sanguoSerializer : TypeModel
                 while (enumerator2.MoveNext())
                 {
                     int current2 = enumerator2.Current;
-                    ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(current2, writer);
                 }
             }
@@ -404,7 +404,7 @@ public sealed partial class sanguoSerializer : TypeModel
                 }
                 if (reader.WireType == WireType.String){
                     SubItemToken value = ProtoReader.StartSubItem(reader);
-                    while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                    while (ProtoReader.HasSubValue(WireType.Variant, reader))
                     {
                         tech_lv.Add(reader.ReadInt32());
                     }
@@ -439,7 +439,7 @@ public sealed partial class sanguoSerializer : TypeModel
                 }
                 if (reader.WireType == WireType.String){
                     SubItemToken value2 = ProtoReader.StartSubItem(reader);
-                    while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                    while (ProtoReader.HasSubValue(WireType.Variant, reader))
                     {
                         warr_card_id.Add(reader.ReadInt32());
                     }

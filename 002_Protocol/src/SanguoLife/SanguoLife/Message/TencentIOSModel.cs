@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-namespace sanguoserializer
-{
     using global::ProtoBuf.Meta;
     using global::ProtoBuf;
     using global::System;
@@ -883,4 +881,3 @@ namespace sanguoserializer
             }
     
         }
-    }

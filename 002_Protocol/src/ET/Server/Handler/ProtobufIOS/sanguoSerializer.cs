@@ -15,22 +15,22 @@ public sealed partial class sanguoSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.SCDataCards.OneCard), obj.GetType());
         }
         int val__guid = obj.guid;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(val__guid, dest);
         int val__cardID = obj.cardID;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(val__cardID, dest);
         int val__caredLevel = obj.caredLevel;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt32(val__caredLevel, dest);
         int val__cardAdvLevel = obj.cardAdvLevel;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         ProtoWriter.WriteInt32(val__cardAdvLevel, dest);
         if (obj.arrStoneLevel != null)
         {
             foreach (int val_arrStoneLevel in obj.arrStoneLevel)
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val_arrStoneLevel, dest);
             }
         }
@@ -38,7 +38,7 @@ public sealed partial class sanguoSerializer : TypeModel
         {
             foreach (int val_arrStoneStar in obj.arrStoneStar)
             {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val_arrStoneStar, dest);
             }
         }
@@ -53,20 +53,20 @@ public sealed partial class sanguoSerializer : TypeModel
         int val_guid = obj.guid;
         if (val_guid != default(int))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val_guid, dest);
         }
         int val_csvID = obj.csvID;
         if (val_csvID != default(int))
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val_csvID, dest);
         }
         if (obj.baseAttrs != null)
         {
             foreach (int val_baseAttrs in obj.baseAttrs)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val_baseAttrs, dest);
             }
         }
@@ -74,7 +74,7 @@ public sealed partial class sanguoSerializer : TypeModel
         {
             foreach (int val_ultraAttrs in obj.ultraAttrs)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val_ultraAttrs, dest);
             }
         }
@@ -82,20 +82,20 @@ public sealed partial class sanguoSerializer : TypeModel
         {
             foreach (int val_ultraExps in obj.ultraExps)
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val_ultraExps, dest);
             }
         }
         int val_formulaID = obj.formulaID;
         if (val_formulaID != default(int))
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val_formulaID, dest);
         }
         int val_enhanceLev = obj.enhanceLev;
         if (val_enhanceLev != default(int))
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val_enhanceLev, dest);
         }
     }
@@ -110,7 +110,7 @@ public sealed partial class sanguoSerializer : TypeModel
         {
             foreach (int val_materials in obj.materials)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val_materials, dest);
             }
         }
@@ -135,13 +135,13 @@ public sealed partial class sanguoSerializer : TypeModel
         int val_rank = obj.rank;
         if (val_rank != default(int))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val_rank, dest);
         }
         int val_playerID = obj.playerID;
         if (val_playerID != default(int))
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val_playerID, dest);
         }
         string val_playername = obj.playername;
@@ -153,25 +153,25 @@ public sealed partial class sanguoSerializer : TypeModel
         int val_score = obj.score;
         if (val_score != default(int))
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val_score, dest);
         }
         int val_maxZhanli = obj.maxZhanli;
         if (val_maxZhanli != default(int))
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val_maxZhanli, dest);
         }
         int val_param1 = obj.param1;
         if (val_param1 != default(int))
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val_param1, dest);
         }
         int val_avatarID = obj.avatarID;
         if (val_avatarID != default(int))
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val_avatarID, dest);
         }
     }
@@ -185,25 +185,25 @@ public sealed partial class sanguoSerializer : TypeModel
         int val_topCsvID = obj.topCsvID;
         if (val_topCsvID != default(int))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val_topCsvID, dest);
         }
         bool val_changed = obj.changed;
         if (val_changed != default(bool))
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(val_changed, dest);
         }
         int val_updateDate = obj.updateDate;
         if (val_updateDate != default(int))
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val_updateDate, dest);
         }
         int val_nextResetDate = obj.nextResetDate;
         if (val_nextResetDate != default(int))
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val_nextResetDate, dest);
         }
         if (obj.topItems != null)
@@ -265,7 +265,7 @@ public sealed partial class sanguoSerializer : TypeModel
                     else
                     {
                         SubItemToken listItemToken_of_val_arrStoneLevel = ProtoReader.StartSubItem(source);
-                        while (ProtoReader.HasSubValue(WireType.Varint, source))
+                        while (ProtoReader.HasSubValue(WireType.Variant, source))
                         {
                             obj__val_arrStoneLevel.Add(source.ReadInt32());
                         }
@@ -301,7 +301,7 @@ public sealed partial class sanguoSerializer : TypeModel
                     else
                     {
                         SubItemToken listItemToken_of_val_arrStoneStar = ProtoReader.StartSubItem(source);
-                        while (ProtoReader.HasSubValue(WireType.Varint, source))
+                        while (ProtoReader.HasSubValue(WireType.Variant, source))
                         {
                             obj__val_arrStoneStar.Add(source.ReadInt32());
                         }
@@ -364,7 +364,7 @@ public sealed partial class sanguoSerializer : TypeModel
                     else
                     {
                         SubItemToken listItemToken_of_val_baseAttrs = ProtoReader.StartSubItem(source);
-                        while (ProtoReader.HasSubValue(WireType.Varint, source))
+                        while (ProtoReader.HasSubValue(WireType.Variant, source))
                         {
                             obj__val_baseAttrs.Add(source.ReadInt32());
                         }
@@ -400,7 +400,7 @@ public sealed partial class sanguoSerializer : TypeModel
                     else
                     {
                         SubItemToken listItemToken_of_val_ultraAttrs = ProtoReader.StartSubItem(source);
-                        while (ProtoReader.HasSubValue(WireType.Varint, source))
+                        while (ProtoReader.HasSubValue(WireType.Variant, source))
                         {
                             obj__val_ultraAttrs.Add(source.ReadInt32());
                         }
@@ -436,7 +436,7 @@ public sealed partial class sanguoSerializer : TypeModel
                     else
                     {
                         SubItemToken listItemToken_of_val_ultraExps = ProtoReader.StartSubItem(source);
-                        while (ProtoReader.HasSubValue(WireType.Varint, source))
+                        while (ProtoReader.HasSubValue(WireType.Variant, source))
                         {
                             obj__val_ultraExps.Add(source.ReadInt32());
                         }
@@ -499,7 +499,7 @@ public sealed partial class sanguoSerializer : TypeModel
                     else
                     {
                         SubItemToken listItemToken_of_val_materials = ProtoReader.StartSubItem(source);
-                        while (ProtoReader.HasSubValue(WireType.Varint, source))
+                        while (ProtoReader.HasSubValue(WireType.Variant, source))
                         {
                             obj__val_materials.Add(source.ReadInt32());
                         }

@@ -3,14 +3,13 @@
 
 using pb = global::ProtoBuf;
 
-namespace sanguoprotocol {
 
   public sealed partial class sanguoSerializer : pb::Meta.TypeModel  {
     private static void Write(global::sanguoprotocol.SCGetAllGuildWarBidInfo instance, pb::ProtoWriter dest) {
       if (instance.GetType() != typeof(global::sanguoprotocol.SCGetAllGuildWarBidInfo)) pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::sanguoprotocol.SCGetAllGuildWarBidInfo), instance.GetType());
       
       if (instance.bid_left_time != 0 /* default(uint) */) { // key:8
-        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteUInt32(instance.bid_left_time, dest);
       }
       if(instance.all_bid_guilds != null) {
@@ -30,19 +29,19 @@ namespace sanguoprotocol {
         }
       }
       if (instance.guild_id != 0 /* default(uint) */) { // key:32
-        pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteUInt32(instance.guild_id, dest);
       }
       if (instance.guild_title != 0 /* default(uint) */) { // key:40
-        pb::ProtoWriter.WriteFieldHeader(5, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(5, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteUInt32(instance.guild_title, dest);
       }
       if (instance.guild_money != 0 /* default(uint) */) { // key:48
-        pb::ProtoWriter.WriteFieldHeader(6, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(6, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteUInt32(instance.guild_money, dest);
       }
       if (instance.guild_bid_count != 0 /* default(uint) */) { // key:56
-        pb::ProtoWriter.WriteFieldHeader(7, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(7, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteUInt32(instance.guild_bid_count, dest);
       }
     }
@@ -135,10 +134,10 @@ namespace sanguoprotocol {
       if (instance.GetType() != typeof(global::sanguoprotocol.CSReqBidForGuildWar)) pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::sanguoprotocol.CSReqBidForGuildWar), instance.GetType());
       
       
-      pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, dest);
+      pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
       pb::ProtoWriter.WriteUInt32(instance.op_type, dest);
       
-      pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Varint, dest);
+      pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, dest);
       pb::ProtoWriter.WriteUInt32(instance.bid_count, dest);
     }
     
@@ -171,7 +170,7 @@ namespace sanguoprotocol {
       if (instance.GetType() != typeof(global::sanguoprotocol.SCBidForGuildWar)) pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::sanguoprotocol.SCBidForGuildWar), instance.GetType());
       
       
-      pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, dest);
+      pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
       pb::ProtoWriter.WriteUInt32(instance.bid_count, dest);
     }
     
@@ -199,7 +198,7 @@ namespace sanguoprotocol {
       if (instance.GetType() != typeof(global::sanguoprotocol.BuildingPlayerNode)) pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::sanguoprotocol.BuildingPlayerNode), instance.GetType());
       
       if (instance.player_id != 0 /* default(uint) */) { // key:8
-        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteUInt32(instance.player_id, dest);
       }
       if(instance.player_name != null) {
@@ -207,35 +206,35 @@ namespace sanguoprotocol {
         pb::ProtoWriter.WriteString(instance.player_name, dest);
       }
       if (instance.avatar_id != 0 /* default(uint) */) { // key:24
-        pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteUInt32(instance.avatar_id, dest);
       }
       if (instance.guild_id != 0 /* default(uint) */) { // key:32
-        pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteUInt32(instance.guild_id, dest);
       }
       if (instance.guild_title != 0 /* default(uint) */) { // key:40
-        pb::ProtoWriter.WriteFieldHeader(5, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(5, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteUInt32(instance.guild_title, dest);
       }
       if (instance.win_count != 0 /* default(uint) */) { // key:48
-        pb::ProtoWriter.WriteFieldHeader(6, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(6, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteUInt32(instance.win_count, dest);
       }
       if (instance.battle_count != 0 /* default(uint) */) { // key:56
-        pb::ProtoWriter.WriteFieldHeader(7, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(7, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteUInt32(instance.battle_count, dest);
       }
       if (instance.tired_layer != 0 /* default(uint) */) { // key:64
-        pb::ProtoWriter.WriteFieldHeader(8, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(8, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteUInt32(instance.tired_layer, dest);
       }
       if (instance.fighting != 0 /* default(uint) */) { // key:72
-        pb::ProtoWriter.WriteFieldHeader(9, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(9, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteUInt32(instance.fighting, dest);
       }
       if (instance.buy_battle_count != 0 /* default(uint) */) { // key:80
-        pb::ProtoWriter.WriteFieldHeader(10, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(10, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteUInt32(instance.buy_battle_count, dest);
       }
     }
@@ -314,40 +313,40 @@ namespace sanguoprotocol {
       if (instance.GetType() != typeof(global::sanguoprotocol.GuildWarPlayerState)) pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::sanguoprotocol.GuildWarPlayerState), instance.GetType());
       
       if (instance.player_id != 0 /* default(uint) */) { // key:8
-        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteUInt32(instance.player_id, dest);
       }
       if (instance.from_building_id != 0 /* default(uint) */) { // key:16
-        pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteUInt32(instance.from_building_id, dest);
       }
       if (instance.to_building_id != 0 /* default(uint) */) { // key:24
-        pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteUInt32(instance.to_building_id, dest);
       }
       if (instance.state != 0 /* default(uint) */) { // key:32
-        pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteUInt32(instance.state, dest);
       }
       if (instance.state_left_time != 0 /* default(uint) */) { // key:40
-        pb::ProtoWriter.WriteFieldHeader(5, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(5, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteUInt32(instance.state_left_time, dest);
       }
       if (instance.guild_id != 0 /* default(uint) */) { // key:48
-        pb::ProtoWriter.WriteFieldHeader(6, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(6, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteUInt32(instance.guild_id, dest);
       }
       if (instance.target_id != 0 /* default(uint) */) { // key:56
-        pb::ProtoWriter.WriteFieldHeader(7, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(7, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteUInt32(instance.target_id, dest);
       }
       if (instance.tired_layer != 0 /* default(uint) */) { // key:64
-        pb::ProtoWriter.WriteFieldHeader(8, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(8, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteUInt32(instance.tired_layer, dest);
       }
       if(instance.path_nodes != null) {
         foreach(var val in instance.path_nodes) { // key:72
-          pb::ProtoWriter.WriteFieldHeader(9, pb::WireType.Varint, dest);
+          pb::ProtoWriter.WriteFieldHeader(9, pb::WireType.Variant, dest);
           pb::ProtoWriter.WriteUInt32(val, dest);
         }
       }
@@ -356,15 +355,15 @@ namespace sanguoprotocol {
         pb::ProtoWriter.WriteString(instance.player_name, dest);
       }
       if (instance.battle_count != 0 /* default(uint) */) { // key:88
-        pb::ProtoWriter.WriteFieldHeader(11, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(11, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteUInt32(instance.battle_count, dest);
       }
       if (instance.buy_battle_count != 0 /* default(uint) */) { // key:96
-        pb::ProtoWriter.WriteFieldHeader(12, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(12, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteUInt32(instance.buy_battle_count, dest);
       }
       if (instance.fighting != 0 /* default(uint) */) { // key:104
-        pb::ProtoWriter.WriteFieldHeader(13, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(13, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteUInt32(instance.fighting, dest);
       }
     }
@@ -422,7 +421,7 @@ namespace sanguoprotocol {
             if (val__pb__path_nodes == null) ctr1__pb__path_nodes = new global::System.Collections.Generic.List<uint>();
             if(source.WireType == pb::WireType.String) {
               var token_1 = pb::ProtoReader.StartSubItem(source);
-              while (pb::ProtoReader.HasSubValue(pb::WireType.Varint, source)) {
+              while (pb::ProtoReader.HasSubValue(pb::WireType.Variant, source)) {
                 var ctr2__pb__path_nodes = ctr1__pb__path_nodes;
                 ctr2__pb__path_nodes.Add(source.ReadUInt32());
               }
@@ -478,6 +477,5 @@ namespace sanguoprotocol {
       return instance;
     }
   }
-}
 #endregion
 #pragma warning restore 1591, 0612

@@ -35,7 +35,7 @@ public sealed partial class sanguoSerializer : TypeModel
             }
         }
         if(0 != obj.cur_building_id) {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(obj.cur_building_id, writer);
         }
         if(null != obj.player_states) {
@@ -48,7 +48,7 @@ public sealed partial class sanguoSerializer : TypeModel
             }
         }
         if(0 != obj.guild_title) {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(obj.guild_title, writer);
         }
         if(null != obj.self_state) {
@@ -190,12 +190,12 @@ public sealed partial class sanguoSerializer : TypeModel
         if(obj.GetType() != typeof(sanguoprotocol.CSReqGuildWarPairInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.CSReqGuildWarPairInfo), obj.GetType());
         {
             uint item_guild_id = obj.guild_id;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(item_guild_id, writer);
         }
         {
             uint item_server_id = obj.server_id;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(item_server_id, writer);
         }
     }
@@ -242,7 +242,7 @@ public sealed partial class sanguoSerializer : TypeModel
         }
         {
             uint item_guild_id = obj.guild_id;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(item_guild_id, writer);
         }
     }
@@ -300,7 +300,7 @@ public sealed partial class sanguoSerializer : TypeModel
         if(obj.GetType() != typeof(sanguoprotocol.CSReqGuildWarGuildBattleInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.CSReqGuildWarGuildBattleInfo), obj.GetType());
         {
             uint item_guild_id = obj.guild_id;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(item_guild_id, writer);
         }
     }
@@ -327,12 +327,12 @@ public sealed partial class sanguoSerializer : TypeModel
         if(obj.GetType() != typeof(sanguoprotocol.GuildWarBattleRlt)) TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.GuildWarBattleRlt), obj.GetType());
         {
             uint item_server_id = obj.server_id;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(item_server_id, writer);
         }
         {
             uint item_guild_id = obj.guild_id;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(item_guild_id, writer);
         }
         if(null != obj.guild_name) {
@@ -341,7 +341,7 @@ public sealed partial class sanguoSerializer : TypeModel
         }
         {
             uint item_battle_rlt = obj.battle_rlt;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(item_battle_rlt, writer);
         }
     }
@@ -390,7 +390,7 @@ public sealed partial class sanguoSerializer : TypeModel
         }
         {
             uint item_self_score = obj.self_score;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(item_self_score, writer);
         }
         if(null != obj.pair_battle_rlts) {

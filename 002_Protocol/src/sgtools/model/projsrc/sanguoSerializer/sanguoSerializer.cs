@@ -2,8 +2,6 @@ using System;
 using System.IO;
 using System.Collections.Generic;
 using global::sanguoprotocol ;
-namespace sanguoSerializer
-{
 	public sealed partial class sanguoSerializer : global::ProtoBuf.Meta.TypeModel
 	{
 		
@@ -11,25 +9,25 @@ namespace sanguoSerializer
 		{
 			if (((object) obj).GetType() != typeof(global::sanguoprotocol.WarriorDesc)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::sanguoprotocol.WarriorDesc), ((object) obj).GetType());
 			int vnForce_2 = obj.nForce;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(vnForce_2, writer);
 			int vnIntelligence_3 = obj.nIntelligence;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(vnIntelligence_3, writer);
 			int vnTroops_4 = obj.nTroops;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(vnTroops_4, writer);
 			float vfMorale_5 = obj.fMorale;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Fixed32, writer);
 			global::ProtoBuf.ProtoWriter.WriteSingle(vfMorale_5, writer);
 			int vnSkillID_6 = obj.nSkillID;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(vnSkillID_6, writer);
 			int vnMiliType_7 = obj.nMiliType;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(vnMiliType_7, writer);
 			int vnZhanfa_8 = obj.nZhanfa;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(vnZhanfa_8, writer);
 			float vfStartPosX_9 = obj.fStartPosX;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Fixed32, writer);
@@ -38,19 +36,19 @@ namespace sanguoSerializer
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Fixed32, writer);
 			global::ProtoBuf.ProtoWriter.WriteSingle(vfStartPosY_10, writer);
 			int vnNation_11 = obj.nNation;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(vnNation_11, writer);
 			int vcsvid_12 = obj.csvid;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(vcsvid_12, writer);
 			int vnSkillPriority_13 = obj.nSkillPriority;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(vnSkillPriority_13, writer);
 			int vnAdvLevel_14 = obj.nAdvLevel;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(vnAdvLevel_14, writer);
 			int vnLevel_15 = obj.nLevel;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(vnLevel_15, writer);
 			global::System.Collections.Generic.List<int> valist_16 = obj.passiveskills;
 			if (valist_16 != null)
@@ -61,7 +59,7 @@ namespace sanguoSerializer
 					while (alts.MoveNext())
 					{
 						int vlist_18 = alts.Current;
-						global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Varint, writer);
+						global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, writer);
 						global::ProtoBuf.ProtoWriter.WriteInt32(vlist_18, writer);
 					}
 				}
@@ -69,13 +67,13 @@ namespace sanguoSerializer
 			bool vhasMatchWeapon_19 = obj.hasMatchWeapon;
 			if (vhasMatchWeapon_19 == true)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteBoolean(vhasMatchWeapon_19, writer);
 			}
 			int vgender_21 = obj.gender;
 			if (vgender_21 != 0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt32(vgender_21, writer);
 			}
 		}
@@ -207,7 +205,7 @@ namespace sanguoSerializer
 					else
 					{
 						global::ProtoBuf.SubItemToken vToken_26 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-						while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader))
+						while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
 						{
 							vlist_23.Add(reader.ReadInt32());
 						}
@@ -347,19 +345,19 @@ namespace sanguoSerializer
 		{
 			if (((object) obj).GetType() != typeof(global::sanguoprotocol.SkillDesc)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::sanguoprotocol.SkillDesc), ((object) obj).GetType());
 			int vid_34 = obj.id;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(vid_34, writer);
 			float vfNeedMoral_35 = obj.fNeedMoral;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Fixed32, writer);
 			global::ProtoBuf.ProtoWriter.WriteSingle(vfNeedMoral_35, writer);
 			int vnType_36 = obj.nType;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(vnType_36, writer);
 			int vnRange_37 = obj.nRange;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(vnRange_37, writer);
 			int vnLifeRound_38 = obj.nLifeRound;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(vnLifeRound_38, writer);
 			float vfSpeed_39 = obj.fSpeed;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Fixed32, writer);
@@ -665,4 +663,3 @@ namespace sanguoSerializer
 			return obj;
 		}
 	}
-}
