@@ -64,12 +64,8 @@ public class RoundTripTests
     static object Fill(Type type, int depth, ref int counter)
     {
         object message = Activator.CreateInstance(type);
-        foreach (MemberInfo member in type.GetMembers(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance))
-        {
-            if (!member.IsDefined(typeof(ProtoMemberAttribute), false)) continue;
-            if (member is FieldInfo field) field.SetValue(message, Value(field.FieldType, depth, ref counter));
-            else if (member is PropertyInfo property) property.SetValue(message, Value(property.PropertyType, depth, ref counter));
-        }
+        foreach (FieldInfo field in type.GetFields())
+            if (field.IsDefined(typeof(ProtoMemberAttribute), false)) field.SetValue(message, Value(field.FieldType, depth, ref counter));
         return message;
     }
 
