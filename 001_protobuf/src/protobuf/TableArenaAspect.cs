@@ -1,4 +1,0 @@
-namespace sanguoprotocol
-{
-  using ProtoBuf;
-}
