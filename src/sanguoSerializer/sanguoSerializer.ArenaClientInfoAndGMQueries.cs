@@ -21,21 +21,19 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                             ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
                         // obj.kFriendReqList
-                        sanguoprotocol.FriendReqList last = obj;
-                        global::System.Collections.Generic.List<sanguoprotocol.FriendData> list = last.kFriendReqList;
-                        var _tmp_last = list;
+                        global::System.Collections.Generic.List<sanguoprotocol.FriendData> list = obj.kFriendReqList;
+                        var original = list;
                         if (list is null) list = new global::System.Collections.Generic.List<sanguoprotocol.FriendData>();
                         int next = source.FieldNumber;
                         do
                         {
-                            global::System.Collections.Generic.List<sanguoprotocol.FriendData> list_ = list;
                             var tok = ProtoBuf.ProtoReader.StartSubItem(source);
                             var sub = Read(default(sanguoprotocol.FriendData), source);
                             ProtoBuf.ProtoReader.EndSubItem(tok, source);
-                            list_.Add(sub);
+                            list.Add(sub);
                         } while (source.TryReadFieldHeader(next));
-                        var value = (object)_tmp_last == (object)list ? null : list;
-                        if (value != null) { last.kFriendReqList = value; }
+                        var value = original == list ? null : list;
+                        if (value != null) { obj.kFriendReqList = value; }
                     }
 
                     continue;
@@ -98,9 +96,8 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                             ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
                         // obj.iInviteState
-                        sanguoprotocol.InviteAesst last = obj;
-                        global::System.Collections.Generic.List<int> list = last.iInviteState;
-                        var _tmp_last = list;
+                        global::System.Collections.Generic.List<int> list = obj.iInviteState;
+                        var original = list;
                         if (list is null) list = new global::System.Collections.Generic.List<int>();
                         if (source.WireType == ProtoBuf.WireType.String) // packed
                         {
@@ -114,8 +111,8 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                             int next = source.FieldNumber;
                             do { list.Add(source.ReadInt32()); } while (source.TryReadFieldHeader(next));
                         }
-                        var value = (object)_tmp_last == (object)list ? null : list;
-                        if (value != null) { last.iInviteState = value; }
+                        var value = original == list ? null : list;
+                        if (value != null) { obj.iInviteState = value; }
                     }
 
                     continue;
@@ -425,10 +422,8 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                             obj = new sanguoprotocol.ArenaBattleInfo();
                             ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-
-                        sanguoprotocol.ArenaBattleInfo last = obj;
                         var value = source.ReadString();
-                        if (value != null) { last.strName = value; }
+                        if (value != null) { obj.strName = value; }
                     }
 
                     continue;
@@ -440,9 +435,8 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                             ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
                         // obj.iCardID
-                        sanguoprotocol.ArenaBattleInfo last = obj;
-                        global::System.Collections.Generic.List<int> list = last.iCardID;
-                        var _tmp_last = list;
+                        global::System.Collections.Generic.List<int> list = obj.iCardID;
+                        var original = list;
                         if (list is null) list = new global::System.Collections.Generic.List<int>();
                         if (source.WireType == ProtoBuf.WireType.String) // packed
                         {
@@ -456,8 +450,8 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                             int next = source.FieldNumber;
                             do { list.Add(source.ReadInt32()); } while (source.TryReadFieldHeader(next));
                         }
-                        var value = (object)_tmp_last == (object)list ? null : list;
-                        if (value != null) { last.iCardID = value; }
+                        var value = original == list ? null : list;
+                        if (value != null) { obj.iCardID = value; }
                     }
 
                     continue;
@@ -469,9 +463,8 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                             ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
                         // obj.iCardAdvLevel
-                        sanguoprotocol.ArenaBattleInfo last = obj;
-                        global::System.Collections.Generic.List<int> list = last.iCardAdvLevel;
-                        var _tmp_last = list;
+                        global::System.Collections.Generic.List<int> list = obj.iCardAdvLevel;
+                        var original = list;
                         if (list is null) list = new global::System.Collections.Generic.List<int>();
                         if (source.WireType == ProtoBuf.WireType.String) // packed
                         {
@@ -485,8 +478,8 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                             int next = source.FieldNumber;
                             do { list.Add(source.ReadInt32()); } while (source.TryReadFieldHeader(next));
                         }
-                        var value = (object)_tmp_last == (object)list ? null : list;
-                        if (value != null) { last.iCardAdvLevel = value; }
+                        var value = original == list ? null : list;
+                        if (value != null) { obj.iCardAdvLevel = value; }
                     }
 
                     continue;
@@ -498,21 +491,19 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                             ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
                         // obj.kTroopInfo
-                        sanguoprotocol.ArenaBattleInfo last = obj;
-                        global::System.Collections.Generic.List<sanguoprotocol.SCDataCards.OneCard> list = last.kTroopInfo;
-                        var _tmp_last = list;
+                        global::System.Collections.Generic.List<sanguoprotocol.SCDataCards.OneCard> list = obj.kTroopInfo;
+                        var original = list;
                         if (list is null) list = new global::System.Collections.Generic.List<sanguoprotocol.SCDataCards.OneCard>();
                         int next = source.FieldNumber;
                         do
                         {
-                            global::System.Collections.Generic.List<sanguoprotocol.SCDataCards.OneCard> list_ = list;
                             var tok = ProtoBuf.ProtoReader.StartSubItem(source);
                             var sub = Read(default(sanguoprotocol.SCDataCards.OneCard), source);
                             ProtoBuf.ProtoReader.EndSubItem(tok, source);
-                            list_.Add(sub);
+                            list.Add(sub);
                         } while (source.TryReadFieldHeader(next));
-                        var value = (object)_tmp_last == (object)list ? null : list;
-                        if (value != null) { last.kTroopInfo = value; }
+                        var value = original == list ? null : list;
+                        if (value != null) { obj.kTroopInfo = value; }
                     }
 
                     continue;
@@ -600,10 +591,8 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                             obj = new sanguoprotocol.ArenaTotalRankData();
                             ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-
-                        sanguoprotocol.ArenaTotalRankData last = obj;
                         var value = source.ReadString();
-                        if (value != null) { last.strName = value; }
+                        if (value != null) { obj.strName = value; }
                     }
 
                     continue;
@@ -654,21 +643,19 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                             ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
                         // obj.kTotalRank
-                        sanguoprotocol.ArenaTotalRank last = obj;
-                        global::System.Collections.Generic.List<sanguoprotocol.ArenaTotalRankData> list = last.kTotalRank;
-                        var _tmp_last = list;
+                        global::System.Collections.Generic.List<sanguoprotocol.ArenaTotalRankData> list = obj.kTotalRank;
+                        var original = list;
                         if (list is null) list = new global::System.Collections.Generic.List<sanguoprotocol.ArenaTotalRankData>();
                         int next = source.FieldNumber;
                         do
                         {
-                            global::System.Collections.Generic.List<sanguoprotocol.ArenaTotalRankData> list_ = list;
                             var tok = ProtoBuf.ProtoReader.StartSubItem(source);
                             var sub = Read(default(sanguoprotocol.ArenaTotalRankData), source);
                             ProtoBuf.ProtoReader.EndSubItem(tok, source);
-                            list_.Add(sub);
+                            list.Add(sub);
                         } while (source.TryReadFieldHeader(next));
-                        var value = (object)_tmp_last == (object)list ? null : list;
-                        if (value != null) { last.kTotalRank = value; }
+                        var value = original == list ? null : list;
+                        if (value != null) { obj.kTotalRank = value; }
                     }
 
                     continue;
@@ -896,10 +883,8 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                             obj = new sanguoprotocol.ArenaBattleInfoData();
                             ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-
-                        sanguoprotocol.ArenaBattleInfoData last = obj;
                         var value = source.ReadString();
-                        if (value != null) { last.strName = value; }
+                        if (value != null) { obj.strName = value; }
                     }
 
                     continue;
@@ -957,21 +942,19 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                             ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
                         // obj.kBattleInfo
-                        sanguoprotocol.ArenaBattleRecordInfo last = obj;
-                        global::System.Collections.Generic.List<sanguoprotocol.ArenaBattleInfoData> list = last.kBattleInfo;
-                        var _tmp_last = list;
+                        global::System.Collections.Generic.List<sanguoprotocol.ArenaBattleInfoData> list = obj.kBattleInfo;
+                        var original = list;
                         if (list is null) list = new global::System.Collections.Generic.List<sanguoprotocol.ArenaBattleInfoData>();
                         int next = source.FieldNumber;
                         do
                         {
-                            global::System.Collections.Generic.List<sanguoprotocol.ArenaBattleInfoData> list_ = list;
                             var tok = ProtoBuf.ProtoReader.StartSubItem(source);
                             var sub = Read(default(sanguoprotocol.ArenaBattleInfoData), source);
                             ProtoBuf.ProtoReader.EndSubItem(tok, source);
-                            list_.Add(sub);
+                            list.Add(sub);
                         } while (source.TryReadFieldHeader(next));
-                        var value = (object)_tmp_last == (object)list ? null : list;
-                        if (value != null) { last.kBattleInfo = value; }
+                        var value = original == list ? null : list;
+                        if (value != null) { obj.kBattleInfo = value; }
                     }
 
                     continue;
@@ -1042,10 +1025,8 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                             obj = new sanguoprotocol.ClientInfo();
                             ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-
-                        sanguoprotocol.ClientInfo last = obj;
                         var value = source.ReadString();
-                        if (value != null) { last.deviceUniqueIdentifier = value; }
+                        if (value != null) { obj.deviceUniqueIdentifier = value; }
                     }
 
                     continue;
@@ -1068,10 +1049,8 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                             obj = new sanguoprotocol.ClientInfo();
                             ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-
-                        sanguoprotocol.ClientInfo last = obj;
                         var value = source.ReadString();
-                        if (value != null) { last.deviceModel = value; }
+                        if (value != null) { obj.deviceModel = value; }
                     }
 
                     continue;
@@ -1082,10 +1061,8 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                             obj = new sanguoprotocol.ClientInfo();
                             ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-
-                        sanguoprotocol.ClientInfo last = obj;
                         var value = source.ReadString();
-                        if (value != null) { last.deviceName = value; }
+                        if (value != null) { obj.deviceName = value; }
                     }
 
                     continue;
@@ -1096,10 +1073,8 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                             obj = new sanguoprotocol.ClientInfo();
                             ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-
-                        sanguoprotocol.ClientInfo last = obj;
                         var value = source.ReadString();
-                        if (value != null) { last.operatingSystem = value; }
+                        if (value != null) { obj.operatingSystem = value; }
                     }
 
                     continue;
@@ -1122,10 +1097,8 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                             obj = new sanguoprotocol.ClientInfo();
                             ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-
-                        sanguoprotocol.ClientInfo last = obj;
                         var value = source.ReadString();
-                        if (value != null) { last.processorType = value; }
+                        if (value != null) { obj.processorType = value; }
                     }
 
                     continue;
@@ -1160,10 +1133,8 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                             obj = new sanguoprotocol.ClientInfo();
                             ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-
-                        sanguoprotocol.ClientInfo last = obj;
                         var value = source.ReadString();
-                        if (value != null) { last.sdkuid = value; }
+                        if (value != null) { obj.sdkuid = value; }
                     }
 
                     continue;
@@ -1174,10 +1145,8 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                             obj = new sanguoprotocol.ClientInfo();
                             ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-
-                        sanguoprotocol.ClientInfo last = obj;
                         var value = source.ReadString();
-                        if (value != null) { last.sdkuname = value; }
+                        if (value != null) { obj.sdkuname = value; }
                     }
 
                     continue;
@@ -1188,10 +1157,8 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                             obj = new sanguoprotocol.ClientInfo();
                             ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-
-                        sanguoprotocol.ClientInfo last = obj;
                         var value = source.ReadString();
-                        if (value != null) { last.sdkipv4 = value; }
+                        if (value != null) { obj.sdkipv4 = value; }
                     }
 
                     continue;
@@ -1202,10 +1169,8 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                             obj = new sanguoprotocol.ClientInfo();
                             ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-
-                        sanguoprotocol.ClientInfo last = obj;
                         var value = source.ReadString();
-                        if (value != null) { last.network = value; }
+                        if (value != null) { obj.network = value; }
                     }
 
                     continue;
@@ -1216,10 +1181,8 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                             obj = new sanguoprotocol.ClientInfo();
                             ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-
-                        sanguoprotocol.ClientInfo last = obj;
                         var value = source.ReadString();
-                        if (value != null) { last.QualityLevel = value; }
+                        if (value != null) { obj.QualityLevel = value; }
                     }
 
                     continue;
@@ -1262,10 +1225,8 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                             obj = new sanguoprotocol.ClientIdentifyInfo();
                             ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-
-                        sanguoprotocol.ClientIdentifyInfo last = obj;
                         var value = source.ReadString();
-                        if (value != null) { last.deviceMac = value; }
+                        if (value != null) { obj.deviceMac = value; }
                     }
 
                     continue;
@@ -1276,10 +1237,8 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                             obj = new sanguoprotocol.ClientIdentifyInfo();
                             ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-
-                        sanguoprotocol.ClientIdentifyInfo last = obj;
                         var value = source.ReadString();
-                        if (value != null) { last.deviceIfa = value; }
+                        if (value != null) { obj.deviceIfa = value; }
                     }
 
                     continue;
@@ -1339,10 +1298,8 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                             obj = new sanguoprotocol.IdentifyInfo();
                             ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-
-                        sanguoprotocol.IdentifyInfo last = obj;
                         var value = source.ReadString();
-                        if (value != null) { last.deviceMac = value; }
+                        if (value != null) { obj.deviceMac = value; }
                     }
 
                     continue;
@@ -1353,10 +1310,8 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                             obj = new sanguoprotocol.IdentifyInfo();
                             ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-
-                        sanguoprotocol.IdentifyInfo last = obj;
                         var value = source.ReadString();
-                        if (value != null) { last.deviceIfa = value; }
+                        if (value != null) { obj.deviceIfa = value; }
                     }
 
                     continue;
@@ -1394,21 +1349,19 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                             ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
                         // obj.kFriendAesst
-                        sanguoprotocol.FriendAesst last = obj;
-                        global::System.Collections.Generic.List<sanguoprotocol.FriendData> list = last.kFriendAesst;
-                        var _tmp_last = list;
+                        global::System.Collections.Generic.List<sanguoprotocol.FriendData> list = obj.kFriendAesst;
+                        var original = list;
                         if (list is null) list = new global::System.Collections.Generic.List<sanguoprotocol.FriendData>();
                         int next = source.FieldNumber;
                         do
                         {
-                            global::System.Collections.Generic.List<sanguoprotocol.FriendData> list_ = list;
                             var tok = ProtoBuf.ProtoReader.StartSubItem(source);
                             var sub = Read(default(sanguoprotocol.FriendData), source);
                             ProtoBuf.ProtoReader.EndSubItem(tok, source);
-                            list_.Add(sub);
+                            list.Add(sub);
                         } while (source.TryReadFieldHeader(next));
-                        var value = (object)_tmp_last == (object)list ? null : list;
-                        if (value != null) { last.kFriendAesst = value; }
+                        var value = original == list ? null : list;
+                        if (value != null) { obj.kFriendAesst = value; }
                     }
 
                     continue;
@@ -1729,21 +1682,19 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                             ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
                         // obj.kCardList
-                        sanguoprotocol.GMPlayerCardQueryResult last = obj;
-                        global::System.Collections.Generic.List<sanguoprotocol.SCDataCards.OneCard> list = last.kCardList;
-                        var _tmp_last = list;
+                        global::System.Collections.Generic.List<sanguoprotocol.SCDataCards.OneCard> list = obj.kCardList;
+                        var original = list;
                         if (list is null) list = new global::System.Collections.Generic.List<sanguoprotocol.SCDataCards.OneCard>();
                         int next = source.FieldNumber;
                         do
                         {
-                            global::System.Collections.Generic.List<sanguoprotocol.SCDataCards.OneCard> list_ = list;
                             var tok = ProtoBuf.ProtoReader.StartSubItem(source);
                             var sub = Read(default(sanguoprotocol.SCDataCards.OneCard), source);
                             ProtoBuf.ProtoReader.EndSubItem(tok, source);
-                            list_.Add(sub);
+                            list.Add(sub);
                         } while (source.TryReadFieldHeader(next));
-                        var value = (object)_tmp_last == (object)list ? null : list;
-                        if (value != null) { last.kCardList = value; }
+                        var value = original == list ? null : list;
+                        if (value != null) { obj.kCardList = value; }
                     }
 
                     continue;
@@ -1860,21 +1811,19 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                             ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
                         // obj.kResultList
-                        sanguoprotocol.GMPlayerDiamondQueryResult last = obj;
-                        global::System.Collections.Generic.List<sanguoprotocol.GMPlayerDiamondQueryResult.GMOnePlayerDiamondQueryResult> list = last.kResultList;
-                        var _tmp_last = list;
+                        global::System.Collections.Generic.List<sanguoprotocol.GMPlayerDiamondQueryResult.GMOnePlayerDiamondQueryResult> list = obj.kResultList;
+                        var original = list;
                         if (list is null) list = new global::System.Collections.Generic.List<sanguoprotocol.GMPlayerDiamondQueryResult.GMOnePlayerDiamondQueryResult>();
                         int next = source.FieldNumber;
                         do
                         {
-                            global::System.Collections.Generic.List<sanguoprotocol.GMPlayerDiamondQueryResult.GMOnePlayerDiamondQueryResult> list_ = list;
                             var tok = ProtoBuf.ProtoReader.StartSubItem(source);
                             var sub = Read(default(sanguoprotocol.GMPlayerDiamondQueryResult.GMOnePlayerDiamondQueryResult), source);
                             ProtoBuf.ProtoReader.EndSubItem(tok, source);
-                            list_.Add(sub);
+                            list.Add(sub);
                         } while (source.TryReadFieldHeader(next));
-                        var value = (object)_tmp_last == (object)list ? null : list;
-                        if (value != null) { last.kResultList = value; }
+                        var value = original == list ? null : list;
+                        if (value != null) { obj.kResultList = value; }
                     }
 
                     continue;
@@ -1953,10 +1902,8 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                             obj = new sanguoprotocol.GMPlayerDiamondQueryResult.GMOnePlayerDiamondQueryResult();
                             ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-
-                        sanguoprotocol.GMPlayerDiamondQueryResult.GMOnePlayerDiamondQueryResult last = obj;
                         var value = source.ReadString();
-                        if (value != null) { last.strActionType = value; }
+                        if (value != null) { obj.strActionType = value; }
                     }
 
                     continue;
@@ -2076,9 +2023,8 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                             ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
                         // obj.kAssetTypeList
-                        sanguoprotocol.GMPlayerAssetQuery last = obj;
-                        global::System.Collections.Generic.List<int> list = last.kAssetTypeList;
-                        var _tmp_last = list;
+                        global::System.Collections.Generic.List<int> list = obj.kAssetTypeList;
+                        var original = list;
                         if (list is null) list = new global::System.Collections.Generic.List<int>();
                         if (source.WireType == ProtoBuf.WireType.String) // packed
                         {
@@ -2092,8 +2038,8 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                             int next = source.FieldNumber;
                             do { list.Add(source.ReadInt32()); } while (source.TryReadFieldHeader(next));
                         }
-                        var value = (object)_tmp_last == (object)list ? null : list;
-                        if (value != null) { last.kAssetTypeList = value; }
+                        var value = original == list ? null : list;
+                        if (value != null) { obj.kAssetTypeList = value; }
                     }
 
                     continue;

@@ -30,8 +30,7 @@ public sealed partial class sanguoSerializer : global::ProtoBuf.Meta.TypeModel {
         global::ProtoBuf.ProtoWriter.WriteInt32(dailyDiamond, writer);
         System.Collections.Generic.List<int> stones = obj.nStone;
         if (stones != null) {
-            System.Collections.Generic.List<int> items = stones;
-            foreach (int stone in items) {
+            foreach (int stone in stones) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(stone, writer);
             }
@@ -255,8 +254,7 @@ public sealed partial class sanguoSerializer : global::ProtoBuf.Meta.TypeModel {
         if (obj.GetType() != typeof(global::sanguoprotocol.SCDataSpecialLotterys)) ThrowUnexpectedSubtype(typeof(global::sanguoprotocol.SCDataSpecialLotterys), obj.GetType());
         System.Collections.Generic.List<global::sanguoprotocol.OneSpecialLot> list = obj.lotters;
         if (list != null) {
-            System.Collections.Generic.List<global::sanguoprotocol.OneSpecialLot> items = list;
-            foreach (global::sanguoprotocol.OneSpecialLot subObj in items) {
+            foreach (global::sanguoprotocol.OneSpecialLot subObj in list) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
                 var token = global::ProtoBuf.ProtoWriter.StartSubItem(subObj, writer);
                 Write(subObj, writer);
@@ -275,11 +273,10 @@ public sealed partial class sanguoSerializer : global::ProtoBuf.Meta.TypeModel {
                     if (lotters == null) lotters = new System.Collections.Generic.List<global::sanguoprotocol.OneSpecialLot>();
                     int fieldNumber = reader.FieldNumber;
                     do {
-                        var target = lotters;
                         var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                         var item = Read((global::sanguoprotocol.OneSpecialLot)null, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        target.Add(item);
+                        lotters.Add(item);
                     } while (reader.TryReadFieldHeader(fieldNumber));
                     System.Collections.Generic.List<global::sanguoprotocol.OneSpecialLot> assigned = original == lotters ? null : lotters;
                     if (assigned != null) obj.lotters = assigned;
@@ -300,8 +297,7 @@ public sealed partial class sanguoSerializer : global::ProtoBuf.Meta.TypeModel {
         global::ProtoBuf.ProtoWriter.WriteInt32(prototype, writer);
         System.Collections.Generic.List<int> cardguids = obj.cardguid;
         if (cardguids != null) {
-            System.Collections.Generic.List<int> items = cardguids;
-            foreach (int cardguid in items) {
+            foreach (int cardguid in cardguids) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(cardguid, writer);
             }
@@ -387,8 +383,7 @@ public sealed partial class sanguoSerializer : global::ProtoBuf.Meta.TypeModel {
         global::ProtoBuf.ProtoWriter.WriteInt32(advcardguid, writer);
         System.Collections.Generic.List<int> sacrificeCards = obj.sacrificeCardList;
         if (sacrificeCards != null) {
-            System.Collections.Generic.List<int> items = sacrificeCards;
-            foreach (int sacrificeCard in items) {
+            foreach (int sacrificeCard in sacrificeCards) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(sacrificeCard, writer);
             }

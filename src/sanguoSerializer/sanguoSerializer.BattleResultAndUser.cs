@@ -3,162 +3,160 @@
  using System.Collections.Generic;
 
 public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel {
- private static void Write(sanguoprotocol.SCBattleResult.Action a, ProtoBuf.ProtoWriter b) {
- if((object)((object)a).GetType() != (object)typeof(sanguoprotocol.SCBattleResult.Action)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.SCBattleResult.Action), ((object)a).GetType());
- int field2 = a.warriorID;
- ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
- ProtoBuf.ProtoWriter.WriteInt32(field2, b);
- int field3 = a.actionType;
- ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
- ProtoBuf.ProtoWriter.WriteInt32(field3, b);
- int field4 = a.actionValue;
- if(field4 != (int)0) {
-  ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
-  ProtoBuf.ProtoWriter.WriteInt32(field4, b);
+ private static void Write(sanguoprotocol.SCBattleResult.Action obj, ProtoBuf.ProtoWriter writer) {
+ if(obj.GetType() != typeof(sanguoprotocol.SCBattleResult.Action)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.SCBattleResult.Action), obj.GetType());
+ int warriorID = obj.warriorID;
+ ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+ ProtoBuf.ProtoWriter.WriteInt32(warriorID, writer);
+ int actionType = obj.actionType;
+ ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+ ProtoBuf.ProtoWriter.WriteInt32(actionType, writer);
+ int actionValue = obj.actionValue;
+ if(actionValue != 0) {
+  ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+  ProtoBuf.ProtoWriter.WriteInt32(actionValue, writer);
  }
  {
-  List<sanguoprotocol.SCBattleResult.Action.TargetDetail> field5 = a.targetWarriors, list = field5;
+  List<sanguoprotocol.SCBattleResult.Action.TargetDetail> field5 = obj.targetWarriors;
   if(field5 != null) {
-   List<sanguoprotocol.SCBattleResult.Action.TargetDetail>.Enumerator enumerator = list.GetEnumerator();
+   List<sanguoprotocol.SCBattleResult.Action.TargetDetail>.Enumerator enumerator = field5.GetEnumerator();
    try {
     while(enumerator.MoveNext()) {
      sanguoprotocol.SCBattleResult.Action.TargetDetail item = enumerator.Current;
-     ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, b);
-     ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, b);
-     Write(item, b);
-     ProtoBuf.ProtoWriter.EndSubItem(token, b);
+     ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
+     ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+     Write(item, writer);
+     ProtoBuf.ProtoWriter.EndSubItem(token, writer);
     }
    } finally {
     enumerator.Dispose();
    }
   }
  }
- float field6 = a.posx;
- if(field6 != (float)0) {
-  ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Fixed32, b);
-  ProtoBuf.ProtoWriter.WriteSingle(field6, b);
+ float posx = obj.posx;
+ if(posx != 0) {
+  ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Fixed32, writer);
+  ProtoBuf.ProtoWriter.WriteSingle(posx, writer);
  }
- float field7 = a.posy;
- if(field7 != (float)0) {
-  ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Fixed32, b);
-  ProtoBuf.ProtoWriter.WriteSingle(field7, b);
+ float posy = obj.posy;
+ if(posy != 0) {
+  ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Fixed32, writer);
+  ProtoBuf.ProtoWriter.WriteSingle(posy, writer);
  }
  }
- private static sanguoprotocol.SCBattleResult.Action Read(sanguoprotocol.SCBattleResult.Action a, ProtoBuf.ProtoReader b) {
+ private static sanguoprotocol.SCBattleResult.Action Read(sanguoprotocol.SCBattleResult.Action obj, ProtoBuf.ProtoReader reader) {
  int num;
- while((num = b.ReadFieldHeader()) > 0) {
+ while((num = reader.ReadFieldHeader()) > 0) {
   switch (num) {
   case 1:
    {
-   if((object)a == null) ProtoBuf.ProtoReader.NoteObject((object)(a = new sanguoprotocol.SCBattleResult.Action()), b);
-   a.warriorID = b.ReadInt32();
+   if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new sanguoprotocol.SCBattleResult.Action(), reader);
+   obj.warriorID = reader.ReadInt32();
    } continue;
   case 2:
    {
-   if((object)a == null) ProtoBuf.ProtoReader.NoteObject((object)(a = new sanguoprotocol.SCBattleResult.Action()), b);
-   a.actionType = b.ReadInt32();
+   if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new sanguoprotocol.SCBattleResult.Action(), reader);
+   obj.actionType = reader.ReadInt32();
    } continue;
   case 3:
    {
-   if((object)a == null) ProtoBuf.ProtoReader.NoteObject((object)(a = new sanguoprotocol.SCBattleResult.Action()), b);
-   a.actionValue = b.ReadInt32();
+   if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new sanguoprotocol.SCBattleResult.Action(), reader);
+   obj.actionValue = reader.ReadInt32();
    } continue;
   case 4:
    {
-   if((object)a == null) ProtoBuf.ProtoReader.NoteObject((object)(a = new sanguoprotocol.SCBattleResult.Action()), b);
+   if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new sanguoprotocol.SCBattleResult.Action(), reader);
    {
-    sanguoprotocol.SCBattleResult.Action value = (a);
-    List<sanguoprotocol.SCBattleResult.Action.TargetDetail> oldValue = value.targetWarriors, list = oldValue;
-    if(oldValue == null) oldValue = new List<sanguoprotocol.SCBattleResult.Action.TargetDetail>();
-    int field = b.FieldNumber;
+    List<sanguoprotocol.SCBattleResult.Action.TargetDetail> list = obj.targetWarriors, original = list;
+    if(list == null) list = new List<sanguoprotocol.SCBattleResult.Action.TargetDetail>();
+    int field = reader.FieldNumber;
     do {
-     List<sanguoprotocol.SCBattleResult.Action.TargetDetail> list0 = oldValue;
-     ProtoBuf.SubItemToken token0 = ProtoBuf.ProtoReader.StartSubItem(b);
-     sanguoprotocol.SCBattleResult.Action.TargetDetail item0 = Read((sanguoprotocol.SCBattleResult.Action.TargetDetail)null, b);
-     ProtoBuf.ProtoReader.EndSubItem(token0, b);
-     list0.Add(item0);
-    } while (b.TryReadFieldHeader(field));
-    List<sanguoprotocol.SCBattleResult.Action.TargetDetail> finalOldValue = ((object)list == (object)oldValue) ? null : oldValue;
-    if(finalOldValue != null) {
-     value.targetWarriors = finalOldValue;
+     ProtoBuf.SubItemToken token0 = ProtoBuf.ProtoReader.StartSubItem(reader);
+     sanguoprotocol.SCBattleResult.Action.TargetDetail item0 = Read((sanguoprotocol.SCBattleResult.Action.TargetDetail)null, reader);
+     ProtoBuf.ProtoReader.EndSubItem(token0, reader);
+     list.Add(item0);
+    } while (reader.TryReadFieldHeader(field));
+    List<sanguoprotocol.SCBattleResult.Action.TargetDetail> assigned = original == list ? null : list;
+    if(assigned != null) {
+     obj.targetWarriors = assigned;
     }
    }
    } continue;
   case 5:
    {
-   if((object)a == null) ProtoBuf.ProtoReader.NoteObject((object)(a = new sanguoprotocol.SCBattleResult.Action()), b);
-   a.posx = b.ReadSingle();
+   if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new sanguoprotocol.SCBattleResult.Action(), reader);
+   obj.posx = reader.ReadSingle();
    } continue;
   case 6:
    {
-   if((object)a == null) ProtoBuf.ProtoReader.NoteObject((object)(a = new sanguoprotocol.SCBattleResult.Action()), b);
-   a.posy = b.ReadSingle();
+   if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new sanguoprotocol.SCBattleResult.Action(), reader);
+   obj.posy = reader.ReadSingle();
    } continue;
   }
-  if((object)a == null) ProtoBuf.ProtoReader.NoteObject((object)(a = new sanguoprotocol.SCBattleResult.Action()), b);
-  b.SkipField();
+  if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new sanguoprotocol.SCBattleResult.Action(), reader);
+  reader.SkipField();
  }
- if((object)a == null) ProtoBuf.ProtoReader.NoteObject((object)(a = new sanguoprotocol.SCBattleResult.Action()), b);
- return a;
+ if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new sanguoprotocol.SCBattleResult.Action(), reader);
+ return obj;
  }
- private static void Write(sanguoprotocol.SCBattleResult.Action.TargetDetail a, ProtoBuf.ProtoWriter b) {
- if((object)((object)a).GetType() != (object)typeof(sanguoprotocol.SCBattleResult.Action.TargetDetail)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.SCBattleResult.Action.TargetDetail), ((object)a).GetType());
- int field2 = a.targetID;
- ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
- ProtoBuf.ProtoWriter.WriteInt32(field2, b);
- int field3 = a.nSkillIndex;
- if(field3 != (int)0) {
-  ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-  ProtoBuf.ProtoWriter.WriteInt32(field3, b);
+ private static void Write(sanguoprotocol.SCBattleResult.Action.TargetDetail obj, ProtoBuf.ProtoWriter writer) {
+ if(obj.GetType() != typeof(sanguoprotocol.SCBattleResult.Action.TargetDetail)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.SCBattleResult.Action.TargetDetail), obj.GetType());
+ int targetID = obj.targetID;
+ ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+ ProtoBuf.ProtoWriter.WriteInt32(targetID, writer);
+ int nSkillIndex = obj.nSkillIndex;
+ if(nSkillIndex != 0) {
+  ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+  ProtoBuf.ProtoWriter.WriteInt32(nSkillIndex, writer);
  }
- float field4 = a.detailValue;
- if(field4 != (float)0) {
-  ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Fixed32, b);
-  ProtoBuf.ProtoWriter.WriteSingle(field4, b);
+ float detailValue = obj.detailValue;
+ if(detailValue != 0) {
+  ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Fixed32, writer);
+  ProtoBuf.ProtoWriter.WriteSingle(detailValue, writer);
  }
  }
- private static sanguoprotocol.SCBattleResult.Action.TargetDetail Read(sanguoprotocol.SCBattleResult.Action.TargetDetail a, ProtoBuf.ProtoReader b) {
+ private static sanguoprotocol.SCBattleResult.Action.TargetDetail Read(sanguoprotocol.SCBattleResult.Action.TargetDetail obj, ProtoBuf.ProtoReader reader) {
  int num;
- while((num = b.ReadFieldHeader()) > 0) {
+ while((num = reader.ReadFieldHeader()) > 0) {
   switch (num) {
   case 1:
    {
-   if((object)a == null) ProtoBuf.ProtoReader.NoteObject((object)(a = new sanguoprotocol.SCBattleResult.Action.TargetDetail()), b);
-   a.targetID = b.ReadInt32();
+   if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new sanguoprotocol.SCBattleResult.Action.TargetDetail(), reader);
+   obj.targetID = reader.ReadInt32();
    } continue;
   case 2:
    {
-   if((object)a == null) ProtoBuf.ProtoReader.NoteObject((object)(a = new sanguoprotocol.SCBattleResult.Action.TargetDetail()), b);
-   a.nSkillIndex = b.ReadInt32();
+   if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new sanguoprotocol.SCBattleResult.Action.TargetDetail(), reader);
+   obj.nSkillIndex = reader.ReadInt32();
    } continue;
   case 3:
    {
-   if((object)a == null) ProtoBuf.ProtoReader.NoteObject((object)(a = new sanguoprotocol.SCBattleResult.Action.TargetDetail()), b);
-   a.detailValue = b.ReadSingle();
+   if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new sanguoprotocol.SCBattleResult.Action.TargetDetail(), reader);
+   obj.detailValue = reader.ReadSingle();
    } continue;
   }
-  if((object)a == null) ProtoBuf.ProtoReader.NoteObject((object)(a = new sanguoprotocol.SCBattleResult.Action.TargetDetail()), b);
-  b.SkipField();
+  if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new sanguoprotocol.SCBattleResult.Action.TargetDetail(), reader);
+  reader.SkipField();
  }
- if((object)a == null) ProtoBuf.ProtoReader.NoteObject((object)(a = new sanguoprotocol.SCBattleResult.Action.TargetDetail()), b);
- return a;
+ if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new sanguoprotocol.SCBattleResult.Action.TargetDetail(), reader);
+ return obj;
  }
- private static void Write(sanguoprotocol.SCBattleResult.Frame a, ProtoBuf.ProtoWriter b) {
- if((object)((object)a).GetType() != (object)typeof(sanguoprotocol.SCBattleResult.Frame)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.SCBattleResult.Frame), ((object)a).GetType());
- int field2 = a.index;
- ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
- ProtoBuf.ProtoWriter.WriteInt32(field2, b);
+ private static void Write(sanguoprotocol.SCBattleResult.Frame obj, ProtoBuf.ProtoWriter writer) {
+ if(obj.GetType() != typeof(sanguoprotocol.SCBattleResult.Frame)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.SCBattleResult.Frame), obj.GetType());
+ int index = obj.index;
+ ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+ ProtoBuf.ProtoWriter.WriteInt32(index, writer);
  {
-  List<sanguoprotocol.SCBattleResult.Action> field3 = a.actions, list = field3;
+  List<sanguoprotocol.SCBattleResult.Action> field3 = obj.actions;
   if(field3 != null) {
-   List<sanguoprotocol.SCBattleResult.Action>.Enumerator enumerator = list.GetEnumerator();
+   List<sanguoprotocol.SCBattleResult.Action>.Enumerator enumerator = field3.GetEnumerator();
    try {
     while(enumerator.MoveNext()) {
      sanguoprotocol.SCBattleResult.Action item = enumerator.Current;
-     ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);
-     ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, b);
-     Write(item, b);
-     ProtoBuf.ProtoWriter.EndSubItem(token, b);
+     ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+     ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+     Write(item, writer);
+     ProtoBuf.ProtoWriter.EndSubItem(token, writer);
     }
    } finally {
     enumerator.Dispose();
@@ -166,14 +164,14 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel {
   }
  }
  {
-  List<float> field4 = a.redhp;
+  List<float> field4 = obj.redhp;
   if(field4 != null) {
    List<float>.Enumerator enumerator0 = field4.GetEnumerator();
    try {
     while(enumerator0.MoveNext()) {
      float item0 = enumerator0.Current;
-     ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Fixed32, b);
-     ProtoBuf.ProtoWriter.WriteSingle(item0, b);
+     ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Fixed32, writer);
+     ProtoBuf.ProtoWriter.WriteSingle(item0, writer);
     }
    } finally {
     enumerator0.Dispose();
@@ -181,35 +179,35 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel {
   }
  }
  {
-  List<float> field5 = a.bluehp;
+  List<float> field5 = obj.bluehp;
   if(field5 != null) {
    List<float>.Enumerator enumerator1 = field5.GetEnumerator();
    try {
     while(enumerator1.MoveNext()) {
      float item1 = enumerator1.Current;
-     ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Fixed32, b);
-     ProtoBuf.ProtoWriter.WriteSingle(item1, b);
+     ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Fixed32, writer);
+     ProtoBuf.ProtoWriter.WriteSingle(item1, writer);
     }
    } finally {
     enumerator1.Dispose();
    }
   }
  }
- float field6 = a.redSideMorale;
- ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Fixed32, b);
- ProtoBuf.ProtoWriter.WriteSingle(field6, b);
- float field7 = a.blueSideMorale;
- ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Fixed32, b);
- ProtoBuf.ProtoWriter.WriteSingle(field7, b);
+ float redSideMorale = obj.redSideMorale;
+ ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Fixed32, writer);
+ ProtoBuf.ProtoWriter.WriteSingle(redSideMorale, writer);
+ float blueSideMorale = obj.blueSideMorale;
+ ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Fixed32, writer);
+ ProtoBuf.ProtoWriter.WriteSingle(blueSideMorale, writer);
  {
-  List<float> field8 = a.redForce;
+  List<float> field8 = obj.redForce;
   if(field8 != null) {
    List<float>.Enumerator enumerator2 = field8.GetEnumerator();
    try {
     while(enumerator2.MoveNext()) {
      float item2 = enumerator2.Current;
-     ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Fixed32, b);
-     ProtoBuf.ProtoWriter.WriteSingle(item2, b);
+     ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Fixed32, writer);
+     ProtoBuf.ProtoWriter.WriteSingle(item2, writer);
     }
    } finally {
     enumerator2.Dispose();
@@ -217,14 +215,14 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel {
   }
  }
  {
-  List<float> field9 = a.redIntel;
+  List<float> field9 = obj.redIntel;
   if(field9 != null) {
    List<float>.Enumerator enumerator3 = field9.GetEnumerator();
    try {
     while(enumerator3.MoveNext()) {
      float item3 = enumerator3.Current;
-     ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Fixed32, b);
-     ProtoBuf.ProtoWriter.WriteSingle(item3, b);
+     ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Fixed32, writer);
+     ProtoBuf.ProtoWriter.WriteSingle(item3, writer);
     }
    } finally {
     enumerator3.Dispose();
@@ -232,14 +230,14 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel {
   }
  }
  {
-  List<float> field10 = a.blueForce;
+  List<float> field10 = obj.blueForce;
   if(field10 != null) {
    List<float>.Enumerator enumerator4 = field10.GetEnumerator();
    try {
     while(enumerator4.MoveNext()) {
      float item4 = enumerator4.Current;
-     ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Fixed32, b);
-     ProtoBuf.ProtoWriter.WriteSingle(item4, b);
+     ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Fixed32, writer);
+     ProtoBuf.ProtoWriter.WriteSingle(item4, writer);
     }
    } finally {
     enumerator4.Dispose();
@@ -247,14 +245,14 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel {
   }
  }
  {
-  List<float> field11 = a.blueIntel;
+  List<float> field11 = obj.blueIntel;
   if(field11 != null) {
    List<float>.Enumerator enumerator5 = field11.GetEnumerator();
    try {
     while(enumerator5.MoveNext()) {
      float item5 = enumerator5.Current;
-     ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Fixed32, b);
-     ProtoBuf.ProtoWriter.WriteSingle(item5, b);
+     ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Fixed32, writer);
+     ProtoBuf.ProtoWriter.WriteSingle(item5, writer);
     }
    } finally {
     enumerator5.Dispose();
@@ -262,279 +260,270 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel {
   }
  }
  }
- private static sanguoprotocol.SCBattleResult.Frame Read(sanguoprotocol.SCBattleResult.Frame a, ProtoBuf.ProtoReader b) {
+ private static sanguoprotocol.SCBattleResult.Frame Read(sanguoprotocol.SCBattleResult.Frame obj, ProtoBuf.ProtoReader reader) {
  int num;
- while((num = b.ReadFieldHeader()) > 0) {
+ while((num = reader.ReadFieldHeader()) > 0) {
   switch (num) {
   case 1:
    {
-   if((object)a == null) ProtoBuf.ProtoReader.NoteObject((object)(a = new sanguoprotocol.SCBattleResult.Frame()), b);
-   a.index = b.ReadInt32();
+   if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new sanguoprotocol.SCBattleResult.Frame(), reader);
+   obj.index = reader.ReadInt32();
    } continue;
   case 2:
    {
-   if((object)a == null) ProtoBuf.ProtoReader.NoteObject((object)(a = new sanguoprotocol.SCBattleResult.Frame()), b);
+   if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new sanguoprotocol.SCBattleResult.Frame(), reader);
    {
-    sanguoprotocol.SCBattleResult.Frame value = (a);
-    List<sanguoprotocol.SCBattleResult.Action> oldValue = value.actions, list = oldValue;
-    if(oldValue == null) oldValue = new List<sanguoprotocol.SCBattleResult.Action>();
-    int field = b.FieldNumber;
+    List<sanguoprotocol.SCBattleResult.Action> list = obj.actions, original = list;
+    if(list == null) list = new List<sanguoprotocol.SCBattleResult.Action>();
+    int field = reader.FieldNumber;
     do {
-     List<sanguoprotocol.SCBattleResult.Action> list0 = oldValue;
-     ProtoBuf.SubItemToken token0 = ProtoBuf.ProtoReader.StartSubItem(b);
-     sanguoprotocol.SCBattleResult.Action item0 = Read((sanguoprotocol.SCBattleResult.Action)null, b);
-     ProtoBuf.ProtoReader.EndSubItem(token0, b);
-     list0.Add(item0);
-    } while (b.TryReadFieldHeader(field));
-    List<sanguoprotocol.SCBattleResult.Action> finalOldValue = ((object)list == (object)oldValue) ? null : oldValue;
-    if(finalOldValue != null) {
-     value.actions = finalOldValue;
+     ProtoBuf.SubItemToken token0 = ProtoBuf.ProtoReader.StartSubItem(reader);
+     sanguoprotocol.SCBattleResult.Action item0 = Read((sanguoprotocol.SCBattleResult.Action)null, reader);
+     ProtoBuf.ProtoReader.EndSubItem(token0, reader);
+     list.Add(item0);
+    } while (reader.TryReadFieldHeader(field));
+    List<sanguoprotocol.SCBattleResult.Action> assigned = original == list ? null : list;
+    if(assigned != null) {
+     obj.actions = assigned;
     }
    }
    } continue;
   case 3:
    {
-   if((object)a == null) ProtoBuf.ProtoReader.NoteObject((object)(a = new sanguoprotocol.SCBattleResult.Frame()), b);
+   if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new sanguoprotocol.SCBattleResult.Frame(), reader);
    {
-    sanguoprotocol.SCBattleResult.Frame value = (a);
-    List<float> oldValue0 = value.redhp, list0 = oldValue0;
-    if(oldValue0 == null) oldValue0 = new List<float>();
-    if(b.WireType != ProtoBuf.WireType.String) {
-     int field = b.FieldNumber;
+    List<float> list = obj.redhp, original = list;
+    if(list == null) list = new List<float>();
+    if(reader.WireType != ProtoBuf.WireType.String) {
+     int field = reader.FieldNumber;
      do {
-      oldValue0.Add(b.ReadSingle());
-     } while (b.TryReadFieldHeader(field));
+      list.Add(reader.ReadSingle());
+     } while (reader.TryReadFieldHeader(field));
     } else {
-     ProtoBuf.SubItemToken token0 = ProtoBuf.ProtoReader.StartSubItem(b);
-     while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Fixed32, b)) {
-      oldValue0.Add(b.ReadSingle());
+     ProtoBuf.SubItemToken token0 = ProtoBuf.ProtoReader.StartSubItem(reader);
+     while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Fixed32, reader)) {
+      list.Add(reader.ReadSingle());
      }
-     ProtoBuf.ProtoReader.EndSubItem(token0, b);
+     ProtoBuf.ProtoReader.EndSubItem(token0, reader);
     }
-    List<float> finalOldValue = ((object)list0 == (object)oldValue0) ? null : oldValue0;
-    if(finalOldValue != null) {
-     value.redhp = finalOldValue;
+    List<float> assigned = original == list ? null : list;
+    if(assigned != null) {
+     obj.redhp = assigned;
     }
    }
    } continue;
   case 4:
    {
-   if((object)a == null) ProtoBuf.ProtoReader.NoteObject((object)(a = new sanguoprotocol.SCBattleResult.Frame()), b);
+   if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new sanguoprotocol.SCBattleResult.Frame(), reader);
    {
-    sanguoprotocol.SCBattleResult.Frame value = (a);
-    List<float> oldValue = value.bluehp, list = oldValue;
-    if(oldValue == null) oldValue = new List<float>();
-    if(b.WireType != ProtoBuf.WireType.String) {
-     int field = b.FieldNumber;
+    List<float> list = obj.bluehp, original = list;
+    if(list == null) list = new List<float>();
+    if(reader.WireType != ProtoBuf.WireType.String) {
+     int field = reader.FieldNumber;
      do {
-      oldValue.Add(b.ReadSingle());
-     } while (b.TryReadFieldHeader(field));
+      list.Add(reader.ReadSingle());
+     } while (reader.TryReadFieldHeader(field));
     } else {
-     ProtoBuf.SubItemToken token0 = ProtoBuf.ProtoReader.StartSubItem(b);
-     while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Fixed32, b)) {
-      oldValue.Add(b.ReadSingle());
+     ProtoBuf.SubItemToken token0 = ProtoBuf.ProtoReader.StartSubItem(reader);
+     while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Fixed32, reader)) {
+      list.Add(reader.ReadSingle());
      }
-     ProtoBuf.ProtoReader.EndSubItem(token0, b);
+     ProtoBuf.ProtoReader.EndSubItem(token0, reader);
     }
-    List<float> finalOldValue = ((object)list == (object)oldValue) ? null : oldValue;
-    if(finalOldValue != null) {
-     value.bluehp = finalOldValue;
+    List<float> assigned = original == list ? null : list;
+    if(assigned != null) {
+     obj.bluehp = assigned;
     }
    }
    } continue;
   case 5:
    {
-   if((object)a == null) ProtoBuf.ProtoReader.NoteObject((object)(a = new sanguoprotocol.SCBattleResult.Frame()), b);
-   a.redSideMorale = b.ReadSingle();
+   if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new sanguoprotocol.SCBattleResult.Frame(), reader);
+   obj.redSideMorale = reader.ReadSingle();
    } continue;
   case 6:
    {
-   if((object)a == null) ProtoBuf.ProtoReader.NoteObject((object)(a = new sanguoprotocol.SCBattleResult.Frame()), b);
-   a.blueSideMorale = b.ReadSingle();
+   if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new sanguoprotocol.SCBattleResult.Frame(), reader);
+   obj.blueSideMorale = reader.ReadSingle();
    } continue;
   case 7:
    {
-   if((object)a == null) ProtoBuf.ProtoReader.NoteObject((object)(a = new sanguoprotocol.SCBattleResult.Frame()), b);
+   if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new sanguoprotocol.SCBattleResult.Frame(), reader);
    {
-    sanguoprotocol.SCBattleResult.Frame value = (a);
-    List<float> oldValue = value.redForce, list = oldValue;
-    if(oldValue == null) oldValue = new List<float>();
-    if(b.WireType != ProtoBuf.WireType.String) {
-     int field = b.FieldNumber;
+    List<float> list = obj.redForce, original = list;
+    if(list == null) list = new List<float>();
+    if(reader.WireType != ProtoBuf.WireType.String) {
+     int field = reader.FieldNumber;
      do {
-      oldValue.Add(b.ReadSingle());
-     } while (b.TryReadFieldHeader(field));
+      list.Add(reader.ReadSingle());
+     } while (reader.TryReadFieldHeader(field));
     } else {
-     ProtoBuf.SubItemToken token0 = ProtoBuf.ProtoReader.StartSubItem(b);
-     while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Fixed32, b)) {
-      oldValue.Add(b.ReadSingle());
+     ProtoBuf.SubItemToken token0 = ProtoBuf.ProtoReader.StartSubItem(reader);
+     while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Fixed32, reader)) {
+      list.Add(reader.ReadSingle());
      }
-     ProtoBuf.ProtoReader.EndSubItem(token0, b);
+     ProtoBuf.ProtoReader.EndSubItem(token0, reader);
     }
-    List<float> finalOldValue = ((object)list == (object)oldValue) ? null : oldValue;
-    if(finalOldValue != null) {
-     value.redForce = finalOldValue;
+    List<float> assigned = original == list ? null : list;
+    if(assigned != null) {
+     obj.redForce = assigned;
     }
    }
    } continue;
   case 8:
    {
-   if((object)a == null) ProtoBuf.ProtoReader.NoteObject((object)(a = new sanguoprotocol.SCBattleResult.Frame()), b);
+   if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new sanguoprotocol.SCBattleResult.Frame(), reader);
    {
-    sanguoprotocol.SCBattleResult.Frame value = (a);
-    List<float> oldValue = value.redIntel, list = oldValue;
-    if(oldValue == null) oldValue = new List<float>();
-    if(b.WireType != ProtoBuf.WireType.String) {
-     int field = b.FieldNumber;
+    List<float> list = obj.redIntel, original = list;
+    if(list == null) list = new List<float>();
+    if(reader.WireType != ProtoBuf.WireType.String) {
+     int field = reader.FieldNumber;
      do {
-      oldValue.Add(b.ReadSingle());
-     } while (b.TryReadFieldHeader(field));
+      list.Add(reader.ReadSingle());
+     } while (reader.TryReadFieldHeader(field));
     } else {
-     ProtoBuf.SubItemToken token0 = ProtoBuf.ProtoReader.StartSubItem(b);
-     while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Fixed32, b)) {
-      oldValue.Add(b.ReadSingle());
+     ProtoBuf.SubItemToken token0 = ProtoBuf.ProtoReader.StartSubItem(reader);
+     while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Fixed32, reader)) {
+      list.Add(reader.ReadSingle());
      }
-     ProtoBuf.ProtoReader.EndSubItem(token0, b);
+     ProtoBuf.ProtoReader.EndSubItem(token0, reader);
     }
-    List<float> finalOldValue = ((object)list == (object)oldValue) ? null : oldValue;
-    if(finalOldValue != null) {
-     value.redIntel = finalOldValue;
+    List<float> assigned = original == list ? null : list;
+    if(assigned != null) {
+     obj.redIntel = assigned;
     }
    }
    } continue;
   case 9:
    {
-   if((object)a == null) ProtoBuf.ProtoReader.NoteObject((object)(a = new sanguoprotocol.SCBattleResult.Frame()), b);
+   if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new sanguoprotocol.SCBattleResult.Frame(), reader);
    {
-    sanguoprotocol.SCBattleResult.Frame value = (a);
-    List<float> oldValue = value.blueForce, list = oldValue;
-    if(oldValue == null) oldValue = new List<float>();
-    if(b.WireType != ProtoBuf.WireType.String) {
-     int field = b.FieldNumber;
+    List<float> list = obj.blueForce, original = list;
+    if(list == null) list = new List<float>();
+    if(reader.WireType != ProtoBuf.WireType.String) {
+     int field = reader.FieldNumber;
      do {
-      oldValue.Add(b.ReadSingle());
-     } while (b.TryReadFieldHeader(field));
+      list.Add(reader.ReadSingle());
+     } while (reader.TryReadFieldHeader(field));
     } else {
-     ProtoBuf.SubItemToken token0 = ProtoBuf.ProtoReader.StartSubItem(b);
-     while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Fixed32, b)) {
-      oldValue.Add(b.ReadSingle());
+     ProtoBuf.SubItemToken token0 = ProtoBuf.ProtoReader.StartSubItem(reader);
+     while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Fixed32, reader)) {
+      list.Add(reader.ReadSingle());
      }
-     ProtoBuf.ProtoReader.EndSubItem(token0, b);
+     ProtoBuf.ProtoReader.EndSubItem(token0, reader);
     }
-    List<float> finalOldValue = ((object)list == (object)oldValue) ? null : oldValue;
-    if(finalOldValue != null) {
-     value.blueForce = finalOldValue;
+    List<float> assigned = original == list ? null : list;
+    if(assigned != null) {
+     obj.blueForce = assigned;
     }
    }
    } continue;
   case 10:
    {
-   if((object)a == null) ProtoBuf.ProtoReader.NoteObject((object)(a = new sanguoprotocol.SCBattleResult.Frame()), b);
+   if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new sanguoprotocol.SCBattleResult.Frame(), reader);
    {
-    sanguoprotocol.SCBattleResult.Frame value = (a);
-    List<float> oldValue = value.blueIntel, list = oldValue;
-    if(oldValue == null) oldValue = new List<float>();
-    if(b.WireType != ProtoBuf.WireType.String) {
-     int field = b.FieldNumber;
+    List<float> list = obj.blueIntel, original = list;
+    if(list == null) list = new List<float>();
+    if(reader.WireType != ProtoBuf.WireType.String) {
+     int field = reader.FieldNumber;
      do {
-      oldValue.Add(b.ReadSingle());
-     } while (b.TryReadFieldHeader(field));
+      list.Add(reader.ReadSingle());
+     } while (reader.TryReadFieldHeader(field));
     } else {
-     ProtoBuf.SubItemToken token0 = ProtoBuf.ProtoReader.StartSubItem(b);
-     while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Fixed32, b)) {
-      oldValue.Add(b.ReadSingle());
+     ProtoBuf.SubItemToken token0 = ProtoBuf.ProtoReader.StartSubItem(reader);
+     while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Fixed32, reader)) {
+      list.Add(reader.ReadSingle());
      }
-     ProtoBuf.ProtoReader.EndSubItem(token0, b);
+     ProtoBuf.ProtoReader.EndSubItem(token0, reader);
     }
-    List<float> finalOldValue = ((object)list == (object)oldValue) ? null : oldValue;
-    if(finalOldValue != null) {
-     value.blueIntel = finalOldValue;
+    List<float> assigned = original == list ? null : list;
+    if(assigned != null) {
+     obj.blueIntel = assigned;
     }
    }
    } continue;
   }
-  if((object)a == null) ProtoBuf.ProtoReader.NoteObject((object)(a = new sanguoprotocol.SCBattleResult.Frame()), b);
-  b.SkipField();
+  if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new sanguoprotocol.SCBattleResult.Frame(), reader);
+  reader.SkipField();
  }
- if((object)a == null) ProtoBuf.ProtoReader.NoteObject((object)(a = new sanguoprotocol.SCBattleResult.Frame()), b);
- return a;
+ if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new sanguoprotocol.SCBattleResult.Frame(), reader);
+ return obj;
  }
- private static void Write(sanguoprotocol.SCDataUser a, ProtoBuf.ProtoWriter b) {
- if((object)((object)a).GetType() != (object)typeof(sanguoprotocol.SCDataUser)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.SCDataUser), ((object)a).GetType());
- int field3 = a.prototype;
- ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
- ProtoBuf.ProtoWriter.WriteInt32(field3, b);
- int field4 = a.uiUID;
- ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
- ProtoBuf.ProtoWriter.WriteInt32(field4, b);
- int field5 = a.uiPlayerID;
- ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
- ProtoBuf.ProtoWriter.WriteInt32(field5, b);
- int field6 = a.avatarmodel;
- ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
- ProtoBuf.ProtoWriter.WriteInt32(field6, b);
- string field7 = a.playername;
- if(field7 != null) {
-  ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, b);
-  ProtoBuf.ProtoWriter.WriteString(field7, b);
+ private static void Write(sanguoprotocol.SCDataUser obj, ProtoBuf.ProtoWriter writer) {
+ if(obj.GetType() != typeof(sanguoprotocol.SCDataUser)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.SCDataUser), obj.GetType());
+ int prototype = obj.prototype;
+ ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+ ProtoBuf.ProtoWriter.WriteInt32(prototype, writer);
+ int uiUID = obj.uiUID;
+ ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+ ProtoBuf.ProtoWriter.WriteInt32(uiUID, writer);
+ int uiPlayerID = obj.uiPlayerID;
+ ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+ ProtoBuf.ProtoWriter.WriteInt32(uiPlayerID, writer);
+ int avatarmodel = obj.avatarmodel;
+ ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+ ProtoBuf.ProtoWriter.WriteInt32(avatarmodel, writer);
+ string playername = obj.playername;
+ if(playername != null) {
+  ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
+  ProtoBuf.ProtoWriter.WriteString(playername, writer);
  }
  }
- private static sanguoprotocol.SCDataUser Read(sanguoprotocol.SCDataUser a, ProtoBuf.ProtoReader b) {
+ private static sanguoprotocol.SCDataUser Read(sanguoprotocol.SCDataUser obj, ProtoBuf.ProtoReader reader) {
  int num;
- while((num = b.ReadFieldHeader()) > 0) {
+ while((num = reader.ReadFieldHeader()) > 0) {
   switch (num) {
   case 1:
    {
-   if((object)a == null) ProtoBuf.ProtoReader.NoteObject((object)(a = new sanguoprotocol.SCDataUser()), b);
-   a.prototype = b.ReadInt32();
+   if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new sanguoprotocol.SCDataUser(), reader);
+   obj.prototype = reader.ReadInt32();
    } continue;
   case 2:
    {
-   if((object)a == null) ProtoBuf.ProtoReader.NoteObject((object)(a = new sanguoprotocol.SCDataUser()), b);
-   a.uiUID = b.ReadInt32();
+   if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new sanguoprotocol.SCDataUser(), reader);
+   obj.uiUID = reader.ReadInt32();
    } continue;
   case 3:
    {
-   if((object)a == null) ProtoBuf.ProtoReader.NoteObject((object)(a = new sanguoprotocol.SCDataUser()), b);
-   a.uiPlayerID = b.ReadInt32();
+   if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new sanguoprotocol.SCDataUser(), reader);
+   obj.uiPlayerID = reader.ReadInt32();
    } continue;
   case 4:
    {
-   if((object)a == null) ProtoBuf.ProtoReader.NoteObject((object)(a = new sanguoprotocol.SCDataUser()), b);
-   a.avatarmodel = b.ReadInt32();
+   if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new sanguoprotocol.SCDataUser(), reader);
+   obj.avatarmodel = reader.ReadInt32();
    } continue;
   case 5:
    {
-   if((object)a == null) ProtoBuf.ProtoReader.NoteObject((object)(a = new sanguoprotocol.SCDataUser()), b);
+   if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new sanguoprotocol.SCDataUser(), reader);
    {
-    sanguoprotocol.SCDataUser value = (a);
-    string text = b.ReadString();
+    string text = reader.ReadString();
     if(text != null) {
-     value.playername = text;
+     obj.playername = text;
     }
    }
    } continue;
   }
-  if((object)a == null) ProtoBuf.ProtoReader.NoteObject((object)(a = new sanguoprotocol.SCDataUser()), b);
-  b.SkipField();
+  if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new sanguoprotocol.SCDataUser(), reader);
+  reader.SkipField();
  }
- if((object)a == null) ProtoBuf.ProtoReader.NoteObject((object)(a = new sanguoprotocol.SCDataUser()), b);
- return a;
+ if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new sanguoprotocol.SCDataUser(), reader);
+ return obj;
  }
- private static void Write(sanguoprotocol.SCDataLevels a, ProtoBuf.ProtoWriter b) {
- if((object)((object)a).GetType() != (object)typeof(sanguoprotocol.SCDataLevels)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.SCDataLevels), ((object)a).GetType());
- int field3 = a.prototype;
- ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
- ProtoBuf.ProtoWriter.WriteInt32(field3, b);
+ private static void Write(sanguoprotocol.SCDataLevels obj, ProtoBuf.ProtoWriter writer) {
+ if(obj.GetType() != typeof(sanguoprotocol.SCDataLevels)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.SCDataLevels), obj.GetType());
+ int prototype = obj.prototype;
+ ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+ ProtoBuf.ProtoWriter.WriteInt32(prototype, writer);
  {
-  List<int> field4 = a.normalopen;
+  List<int> field4 = obj.normalopen;
   if(field4 != null) {
    List<int>.Enumerator enumerator = field4.GetEnumerator();
    try {
     while(enumerator.MoveNext()) {
      int item = enumerator.Current;
-     ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-     ProtoBuf.ProtoWriter.WriteInt32(item, b);
+     ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+     ProtoBuf.ProtoWriter.WriteInt32(item, writer);
     }
    } finally {
     enumerator.Dispose();
@@ -542,14 +531,14 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel {
   }
  }
  {
-  List<int> field5 = a.normalstars;
+  List<int> field5 = obj.normalstars;
   if(field5 != null) {
    List<int>.Enumerator enumerator0 = field5.GetEnumerator();
    try {
     while(enumerator0.MoveNext()) {
      int item0 = enumerator0.Current;
-     ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
-     ProtoBuf.ProtoWriter.WriteInt32(item0, b);
+     ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+     ProtoBuf.ProtoWriter.WriteInt32(item0, writer);
     }
    } finally {
     enumerator0.Dispose();
@@ -557,14 +546,14 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel {
   }
  }
  {
-  List<int> field6 = a.hellstars;
+  List<int> field6 = obj.hellstars;
   if(field6 != null) {
    List<int>.Enumerator enumerator1 = field6.GetEnumerator();
    try {
     while(enumerator1.MoveNext()) {
      int item1 = enumerator1.Current;
-     ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
-     ProtoBuf.ProtoWriter.WriteInt32(item1, b);
+     ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+     ProtoBuf.ProtoWriter.WriteInt32(item1, writer);
     }
    } finally {
     enumerator1.Dispose();

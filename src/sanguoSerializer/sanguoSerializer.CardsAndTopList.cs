@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-// Serializer for Sanguo
 public sealed partial class sanguoSerializer : TypeModel
 {
     #region Write methods
@@ -14,18 +13,18 @@ public sealed partial class sanguoSerializer : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.SCDataCards.OneCard), obj.GetType());
         }
-        int val__guid = obj.guid;
+        int val_guid = obj.guid;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(val__guid, dest);
-        int val__cardID = obj.cardID;
+        ProtoWriter.WriteInt32(val_guid, dest);
+        int val_cardID = obj.cardID;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(val__cardID, dest);
-        int val__caredLevel = obj.caredLevel;
+        ProtoWriter.WriteInt32(val_cardID, dest);
+        int val_caredLevel = obj.caredLevel;
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(val__caredLevel, dest);
-        int val__cardAdvLevel = obj.cardAdvLevel;
+        ProtoWriter.WriteInt32(val_caredLevel, dest);
+        int val_cardAdvLevel = obj.cardAdvLevel;
         ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(val__cardAdvLevel, dest);
+        ProtoWriter.WriteInt32(val_cardAdvLevel, dest);
         if (obj.arrStoneLevel != null)
         {
             foreach (int val_arrStoneLevel in obj.arrStoneLevel)
@@ -230,23 +229,23 @@ public sealed partial class sanguoSerializer : TypeModel
             {
                 case 1: // guid
                     if (obj == null) ProtoReader.NoteObject(obj = new sanguoprotocol.SCDataCards.OneCard(), source);
-                    var val__guid = source.ReadInt32();
-                    obj.guid = val__guid;
+                    var val_guid = source.ReadInt32();
+                    obj.guid = val_guid;
                     break;
                 case 2: // cardID
                     if (obj == null) ProtoReader.NoteObject(obj = new sanguoprotocol.SCDataCards.OneCard(), source);
-                    var val__cardID = source.ReadInt32();
-                    obj.cardID = val__cardID;
+                    var val_cardID = source.ReadInt32();
+                    obj.cardID = val_cardID;
                     break;
                 case 3: // caredLevel
                     if (obj == null) ProtoReader.NoteObject(obj = new sanguoprotocol.SCDataCards.OneCard(), source);
-                    var val__caredLevel = source.ReadInt32();
-                    obj.caredLevel = val__caredLevel;
+                    var val_caredLevel = source.ReadInt32();
+                    obj.caredLevel = val_caredLevel;
                     break;
                 case 4: // cardAdvLevel
                     if (obj == null) ProtoReader.NoteObject(obj = new sanguoprotocol.SCDataCards.OneCard(), source);
-                    var val__cardAdvLevel = source.ReadInt32();
-                    obj.cardAdvLevel = val__cardAdvLevel;
+                    var val_cardAdvLevel = source.ReadInt32();
+                    obj.cardAdvLevel = val_cardAdvLevel;
                     break;
                 case 5: // arrStoneLevel
                     if (obj == null) ProtoReader.NoteObject(obj = new sanguoprotocol.SCDataCards.OneCard(), source);
@@ -273,9 +272,7 @@ public sealed partial class sanguoSerializer : TypeModel
                     }
                     obj__arrStoneLevelIsEchoObj = obj;
                     var obj__val_arrStoneLevel_2 = obj__val_arrStoneLevel;
-                    List<int> obj__arrStoneLevelIsEchoObj_collectionOriginalValue;
-                    obj__arrStoneLevelIsEchoObj_collectionOriginalValue = obj__val_arrStoneLevelEcho;
-                    if (obj__val_arrStoneLevel_2 == obj__arrStoneLevelIsEchoObj_collectionOriginalValue)
+                    if (obj__val_arrStoneLevel_2 == obj__val_arrStoneLevelEcho)
                     {
                         obj__val_arrStoneLevel_2 = null;
                     }
@@ -309,9 +306,7 @@ public sealed partial class sanguoSerializer : TypeModel
                     }
                     obj__arrStoneStarIsEchoObj = obj;
                     var obj__val_arrStoneStar_2 = obj__val_arrStoneStar;
-                    List<int> obj__arrStoneStarIsEchoObj_collectionOriginalValue;
-                    obj__arrStoneStarIsEchoObj_collectionOriginalValue = obj__val_arrStoneStarEcho;
-                    if (obj__val_arrStoneStar_2 == obj__arrStoneStarIsEchoObj_collectionOriginalValue)
+                    if (obj__val_arrStoneStar_2 == obj__val_arrStoneStarEcho)
                     {
                         obj__val_arrStoneStar_2 = null;
                     }
@@ -372,9 +367,7 @@ public sealed partial class sanguoSerializer : TypeModel
                     }
                     obj__baseAttrsIsEchoObj = obj;
                     var obj__val_baseAttrs_2 = obj__val_baseAttrs;
-                    List<int> obj__baseAttrsIsEchoObj_collectionOriginalValue;
-                    obj__baseAttrsIsEchoObj_collectionOriginalValue = obj__val_baseAttrsEcho;
-                    if (obj__val_baseAttrs_2 == obj__baseAttrsIsEchoObj_collectionOriginalValue)
+                    if (obj__val_baseAttrs_2 == obj__val_baseAttrsEcho)
                     {
                         obj__val_baseAttrs_2 = null;
                     }
@@ -408,9 +401,7 @@ public sealed partial class sanguoSerializer : TypeModel
                     }
                     obj__ultraAttrsIsEchoObj = obj;
                     var obj__val_ultraAttrs_2 = obj__val_ultraAttrs;
-                    List<int> obj__ultraAttrsIsEchoObj_collectionOriginalValue;
-                    obj__ultraAttrsIsEchoObj_collectionOriginalValue = obj__val_ultraAttrsEcho;
-                    if (obj__val_ultraAttrs_2 == obj__ultraAttrsIsEchoObj_collectionOriginalValue)
+                    if (obj__val_ultraAttrs_2 == obj__val_ultraAttrsEcho)
                     {
                         obj__val_ultraAttrs_2 = null;
                     }
@@ -444,9 +435,7 @@ public sealed partial class sanguoSerializer : TypeModel
                     }
                     obj__ultraExpsIsEchoObj = obj;
                     var obj__val_ultraExps_2 = obj__val_ultraExps;
-                    List<int> obj__ultraExpsIsEchoObj_collectionOriginalValue;
-                    obj__ultraExpsIsEchoObj_collectionOriginalValue = obj__val_ultraExpsEcho;
-                    if (obj__val_ultraExps_2 == obj__ultraExpsIsEchoObj_collectionOriginalValue)
+                    if (obj__val_ultraExps_2 == obj__val_ultraExpsEcho)
                     {
                         obj__val_ultraExps_2 = null;
                     }
@@ -507,9 +496,7 @@ public sealed partial class sanguoSerializer : TypeModel
                     }
                     obj__materialsIsEchoObj = obj;
                     var obj__val_materials_2 = obj__val_materials;
-                    List<int> obj__materialsIsEchoObj_collectionOriginalValue;
-                    obj__materialsIsEchoObj_collectionOriginalValue = obj__val_materialsEcho;
-                    if (obj__val_materials_2 == obj__materialsIsEchoObj_collectionOriginalValue)
+                    if (obj__val_materials_2 == obj__val_materialsEcho)
                     {
                         obj__val_materials_2 = null;
                     }

@@ -1189,7 +1189,7 @@ public sealed partial class sanguoSerializer:ProtoBuf.Meta.TypeModel
 			case 149:
 				return Read(((sanguoprotocol.GMPlayerDiamondQueryResult.GMOnePlayerDiamondQueryResult)value), source);
 			case 150:
-				return _150(value, source);
+				return ReadPlayerAssetType(value, source);
 			case 151:
 				return Read(((sanguoprotocol.GMPlayerAssetQuery)value), source);
 			case 152:
@@ -1475,5 +1475,5 @@ public sealed partial class sanguoSerializer:ProtoBuf.Meta.TypeModel
 		}
 		return null;
 	}
-	internal static object _150(object value, ProtoReader source) { return ((object)value == null) ? Read(default(sanguoprotocol.EPlayerAssetType), source) : Read(((sanguoprotocol.EPlayerAssetType)value), source); }
+	internal static object ReadPlayerAssetType(object value, ProtoReader source) { return (value == null) ? Read(default(sanguoprotocol.EPlayerAssetType), source) : Read(((sanguoprotocol.EPlayerAssetType)value), source); }
 }

@@ -16,7 +16,7 @@ using pb = global::ProtoBuf;
         foreach(var val in instance.all_bid_guilds) { // key:18
           pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.String, dest);
           pb::SubItemToken token_2 = pb::ProtoWriter.StartSubItem(val, dest);
-          Write((global::sanguoprotocol.GuildWarBidSimpleNode)val, dest);
+          Write(val, dest);
           pb::ProtoWriter.EndSubItem(token_2, dest);
         }
       }
@@ -24,7 +24,7 @@ using pb = global::ProtoBuf;
         foreach(var val in instance.all_bid_feeds) { // key:26
           pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.String, dest);
           pb::SubItemToken token_3 = pb::ProtoWriter.StartSubItem(val, dest);
-          Write((global::sanguoprotocol.GuildWarBidFeedNode)val, dest);
+          Write(val, dest);
           pb::ProtoWriter.EndSubItem(token_3, dest);
         }
       }
@@ -64,11 +64,10 @@ using pb = global::ProtoBuf;
             if (val__pb__all_bid_guilds == null) ctr1__pb__all_bid_guilds = new global::System.Collections.Generic.List<global::sanguoprotocol.GuildWarBidSimpleNode>();
             int __pb__tag = source.FieldNumber;
             do {
-              var __pb__val = ctr1__pb__all_bid_guilds;
               var token_2 = pb::ProtoReader.StartSubItem(source);
               var prop2 = Read((global::sanguoprotocol.GuildWarBidSimpleNode)null, source);
               pb::ProtoReader.EndSubItem(token_2, source);
-              __pb__val.Add(prop2);
+              ctr1__pb__all_bid_guilds.Add(prop2);
             } while (source.TryReadFieldHeader(__pb__tag));
 
             if (object.ReferenceEquals(ctr1__pb__all_bid_guilds, val__pb__all_bid_guilds)) {
@@ -86,11 +85,10 @@ using pb = global::ProtoBuf;
             if (val__pb__all_bid_feeds == null) ctr1__pb__all_bid_feeds = new global::System.Collections.Generic.List<global::sanguoprotocol.GuildWarBidFeedNode>();
             int __pb__tag = source.FieldNumber;
             do {
-              var __pb__val = ctr1__pb__all_bid_feeds;
               var token_3 = pb::ProtoReader.StartSubItem(source);
               var prop3 = Read((global::sanguoprotocol.GuildWarBidFeedNode)null, source);
               pb::ProtoReader.EndSubItem(token_3, source);
-              __pb__val.Add(prop3);
+              ctr1__pb__all_bid_feeds.Add(prop3);
             } while (source.TryReadFieldHeader(__pb__tag));
 
             if (object.ReferenceEquals(ctr1__pb__all_bid_feeds, val__pb__all_bid_feeds)) {
@@ -252,8 +250,7 @@ using pb = global::ProtoBuf;
           case 2: {
             if (instance == null) { instance = new global::sanguoprotocol.BuildingPlayerNode(); pb::ProtoReader.NoteObject(instance, source); }
             var __pb__instance = instance;
-            var val__pb__player_name = __pb__instance.player_name;
-            var t__pb__player_name = val__pb__player_name = source.ReadString();
+            var t__pb__player_name = source.ReadString();
             if (t__pb__player_name != null) {
               __pb__instance.player_name = t__pb__player_name;
             }
@@ -420,18 +417,16 @@ using pb = global::ProtoBuf;
             var ctr1__pb__path_nodes = val__pb__path_nodes;
             if (val__pb__path_nodes == null) ctr1__pb__path_nodes = new global::System.Collections.Generic.List<uint>();
             if(source.WireType == pb::WireType.String) {
-              var token_1 = pb::ProtoReader.StartSubItem(source);
+              var token_9 = pb::ProtoReader.StartSubItem(source);
               while (pb::ProtoReader.HasSubValue(pb::WireType.Variant, source)) {
-                var ctr2__pb__path_nodes = ctr1__pb__path_nodes;
-                ctr2__pb__path_nodes.Add(source.ReadUInt32());
+                ctr1__pb__path_nodes.Add(source.ReadUInt32());
               }
-              pb::ProtoReader.EndSubItem(token_1, source);
+              pb::ProtoReader.EndSubItem(token_9, source);
             }
             else {
               int __pb__tag = source.FieldNumber;
               do {
-                var ctr2__pb__path_nodes = ctr1__pb__path_nodes;
-                ctr2__pb__path_nodes.Add(source.ReadUInt32());
+                ctr1__pb__path_nodes.Add(source.ReadUInt32());
               } while (source.TryReadFieldHeader(__pb__tag));
             }
             if (object.ReferenceEquals(ctr1__pb__path_nodes, val__pb__path_nodes)) {
@@ -444,8 +439,7 @@ using pb = global::ProtoBuf;
           case 10: {
             if (instance == null) { instance = new global::sanguoprotocol.GuildWarPlayerState(); pb::ProtoReader.NoteObject(instance, source); }
             var __pb__instance = instance;
-            var val__pb__player_name = __pb__instance.player_name;
-            var t__pb__player_name = val__pb__player_name = source.ReadString();
+            var t__pb__player_name = source.ReadString();
             if (t__pb__player_name != null) {
               __pb__instance.player_name = t__pb__player_name;
             }

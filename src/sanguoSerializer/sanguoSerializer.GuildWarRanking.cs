@@ -18,7 +18,7 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteUInt32(guildId, writer);
 		string guildName = obj.guild_name;
-		if (((object)guildName) != null)
+		if (guildName != null)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
 			global::ProtoBuf.ProtoWriter.WriteString(guildName, writer);
@@ -70,7 +70,7 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
 				}
 				sanguoprotocol.GuildWarGuildScore target = obj;
 				string guildName = reader.ReadString();
-				if (((object)guildName) == null) break;
+				if (guildName == null) break;
 				target.guild_name = guildName;
 				continue;
 			case 5:
@@ -123,10 +123,9 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
 		if (guildScores != null) foreach (sanguoprotocol.GuildWarGuildScore score in guildScores)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-			global::ProtoBuf.ProtoWriter itemWriter = writer;
 			global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(score, writer);
 			Write(score, writer);
-			global::ProtoBuf.ProtoWriter.EndSubItem(token, itemWriter);
+			global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
 		uint guildId = obj.guild_id;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
@@ -150,13 +149,12 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
 				int listField = reader.FieldNumber;
 				do
 				{
-					System.Collections.Generic.List<sanguoprotocol.GuildWarGuildScore> items = list;
 					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-					items.Add(Read((sanguoprotocol.GuildWarGuildScore)null, reader));
+					list.Add(Read((sanguoprotocol.GuildWarGuildScore)null, reader));
 					global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
 				}
 				while (reader.TryReadFieldHeader(listField));
-				System.Collections.Generic.List<sanguoprotocol.GuildWarGuildScore> assigned = ((object)original == (object)list) ? null : list;
+				System.Collections.Generic.List<sanguoprotocol.GuildWarGuildScore> assigned = (original == list) ? null : list;
 				if (assigned == null) break;
 				target.GuildScores = assigned;
 				continue;
@@ -197,7 +195,7 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteUInt32(playerId, writer);
 		string playerName = obj.player_name;
-		if (((object)playerName) != null)
+		if (playerName != null)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
 			global::ProtoBuf.ProtoWriter.WriteString(playerName, writer);
@@ -209,7 +207,7 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteUInt32(guildId, writer);
 		string guildName = obj.guild_name;
-		if (((object)guildName) != null)
+		if (guildName != null)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer);
 			global::ProtoBuf.ProtoWriter.WriteString(guildName, writer);
@@ -250,7 +248,7 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
 				}
 				sanguoprotocol.GuildWarPlayerScore playerTarget = obj;
 				string playerName = reader.ReadString();
-				if (((object)playerName) == null) break;
+				if (playerName == null) break;
 				playerTarget.player_name = playerName;
 				continue;
 			case 4:
@@ -277,7 +275,7 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
 				}
 				sanguoprotocol.GuildWarPlayerScore guildTarget = obj;
 				string guildName = reader.ReadString();
-				if (((object)guildName) == null) break;
+				if (guildName == null) break;
 				guildTarget.guild_name = guildName;
 				continue;
 			case 7:
@@ -325,10 +323,9 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
 		if (playerScores != null) foreach (sanguoprotocol.GuildWarPlayerScore score in playerScores)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-				global::ProtoBuf.ProtoWriter itemWriter = writer;
 				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(score, writer);
 				Write(score, writer);
-				global::ProtoBuf.ProtoWriter.EndSubItem(token, itemWriter);
+				global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 			}
 	}
 	private static sanguoprotocol.SCGuildWarGlobalPlayerRanking Read(sanguoprotocol.SCGuildWarGlobalPlayerRanking obj, global::ProtoBuf.ProtoReader reader)
@@ -357,13 +354,12 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
 					int listField = reader.FieldNumber;
 					do
 					{
-						System.Collections.Generic.List<sanguoprotocol.GuildWarPlayerScore> items = list;
 						global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-						items.Add(Read((sanguoprotocol.GuildWarPlayerScore)null, reader));
+						list.Add(Read((sanguoprotocol.GuildWarPlayerScore)null, reader));
 						global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
 					}
 					while (reader.TryReadFieldHeader(listField));
-					System.Collections.Generic.List<sanguoprotocol.GuildWarPlayerScore> assigned = ((object)original == (object)list) ? null : list;
+					System.Collections.Generic.List<sanguoprotocol.GuildWarPlayerScore> assigned = (original == list) ? null : list;
 					if (assigned == null) break;
 					target.PlayerScores = assigned;
 					continue;
@@ -459,8 +455,7 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
 					int listField = reader.FieldNumber;
 					do
 					{
-						System.Collections.Generic.List<uint> items = nodes;
-						items.Add(reader.ReadUInt32());
+						nodes.Add(reader.ReadUInt32());
 					}
 					while (reader.TryReadFieldHeader(listField));
 				}
@@ -469,12 +464,11 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
 					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 					while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
 					{
-						System.Collections.Generic.List<uint> packedItems = nodes;
-						packedItems.Add(reader.ReadUInt32());
+						nodes.Add(reader.ReadUInt32());
 					}
 					global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
 				}
-				System.Collections.Generic.List<uint> assigned = ((object)original == (object)nodes) ? null : nodes;
+				System.Collections.Generic.List<uint> assigned = (original == nodes) ? null : nodes;
 				if (assigned == null) break;
 				target.path_nodes = assigned;
 				continue;
@@ -528,37 +522,33 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
 		if (pairInfo != null)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-			global::ProtoBuf.ProtoWriter pairWriter = writer;
 			global::ProtoBuf.SubItemToken pairToken = global::ProtoBuf.ProtoWriter.StartSubItem(pairInfo, writer);
 			Write(pairInfo, writer);
-			global::ProtoBuf.ProtoWriter.EndSubItem(pairToken, pairWriter);
+			global::ProtoBuf.ProtoWriter.EndSubItem(pairToken, writer);
 		}
 		sanguoprotocol.BuildingStateNode buildingState = obj.building_state;
 		if (buildingState != null)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-			global::ProtoBuf.ProtoWriter stateWriter = writer;
 			global::ProtoBuf.SubItemToken stateToken = global::ProtoBuf.ProtoWriter.StartSubItem(buildingState, writer);
 			Write(buildingState, writer);
-			global::ProtoBuf.ProtoWriter.EndSubItem(stateToken, stateWriter);
+			global::ProtoBuf.ProtoWriter.EndSubItem(stateToken, writer);
 		}
 		System.Collections.Generic.List<sanguoprotocol.BuildingPlayerNode> allPlayers = obj.all_players;
 		if (allPlayers != null) foreach (sanguoprotocol.BuildingPlayerNode player in allPlayers)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-				global::ProtoBuf.ProtoWriter playerWriter = writer;
 				global::ProtoBuf.SubItemToken playerToken = global::ProtoBuf.ProtoWriter.StartSubItem(player, writer);
 				Write(player, writer);
-				global::ProtoBuf.ProtoWriter.EndSubItem(playerToken, playerWriter);
+				global::ProtoBuf.ProtoWriter.EndSubItem(playerToken, writer);
 			}
 		System.Collections.Generic.List<sanguoprotocol.BuildingBattlePairNode> battlePairs = obj.battle_pairs;
 		if (battlePairs != null) foreach (sanguoprotocol.BuildingBattlePairNode battlePair in battlePairs)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
-				global::ProtoBuf.ProtoWriter battleWriter = writer;
 				global::ProtoBuf.SubItemToken battleToken = global::ProtoBuf.ProtoWriter.StartSubItem(battlePair, writer);
 				Write(battlePair, writer);
-				global::ProtoBuf.ProtoWriter.EndSubItem(battleToken, battleWriter);
+				global::ProtoBuf.ProtoWriter.EndSubItem(battleToken, writer);
 			}
 	}
 

@@ -15,24 +15,24 @@ public sealed partial class sanguoSerializer : TypeModel
             {
                 case 1:
                     if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new sanguoprotocol.SSReqGuildWarAct(), reader); }
-                    obj.player_id = (uint)reader.ReadUInt32();
+                    obj.player_id = reader.ReadUInt32();
                     break;
                 case 2:
                     if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new sanguoprotocol.SSReqGuildWarAct(), reader); }
-                    obj.guild_id = (uint)reader.ReadUInt32();
+                    obj.guild_id = reader.ReadUInt32();
                     break;
                 case 3:
                     if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new sanguoprotocol.SSReqGuildWarAct(), reader); }
                     {
-                        var tmp = obj; var oldVal = obj.act_info; var tok = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        var oldVal = obj.act_info; var tok = ProtoBuf.ProtoReader.StartSubItem(reader);
                         var newVal = Read(oldVal, reader);
                         ProtoBuf.ProtoReader.EndSubItem(tok, reader);
-                        if (newVal != null) tmp.act_info = newVal;
+                        if (newVal != null) obj.act_info = newVal;
                     }
                     break;
                 case 5:
                     if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new sanguoprotocol.SSReqGuildWarAct(), reader); }
-                    obj.server_id = (uint)reader.ReadUInt32();
+                    obj.server_id = reader.ReadUInt32();
                     break;
                 default:
                     if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new sanguoprotocol.SSReqGuildWarAct(), reader); }
@@ -46,9 +46,9 @@ public sealed partial class sanguoSerializer : TypeModel
 
     private static void Write(sanguoprotocol.SSNotifyBuildingState obj, ProtoBuf.ProtoWriter writer)
     {
-        if (((object)obj).GetType() != typeof(sanguoprotocol.SSNotifyBuildingState))
+        if (obj.GetType() != typeof(sanguoprotocol.SSNotifyBuildingState))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.SSNotifyBuildingState), ((object)obj).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.SSNotifyBuildingState), obj.GetType());
         }
         {
             var tmp = obj.building_state_info; if (tmp != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer); var sptok = ProtoBuf.ProtoWriter.StartSubItem(tmp, writer); Write(tmp, writer); ProtoBuf.ProtoWriter.EndSubItem(sptok, writer); }
@@ -65,10 +65,10 @@ public sealed partial class sanguoSerializer : TypeModel
                 case 1:
                     if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new sanguoprotocol.SSNotifyBuildingState(), reader); }
                     {
-                        var tmp = obj; var oldVal = obj.building_state_info; var tok = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        var oldVal = obj.building_state_info; var tok = ProtoBuf.ProtoReader.StartSubItem(reader);
                         var newVal = Read(oldVal, reader);
                         ProtoBuf.ProtoReader.EndSubItem(tok, reader);
-                        if (newVal != null) tmp.building_state_info = newVal;
+                        if (newVal != null) obj.building_state_info = newVal;
                     }
                     break;
                 default:
@@ -83,19 +83,19 @@ public sealed partial class sanguoSerializer : TypeModel
 
     private static void Write(sanguoprotocol.SSNotifyGuildWarPlayerState obj, ProtoBuf.ProtoWriter writer)
     {
-        if (((object)obj).GetType() != typeof(sanguoprotocol.SSNotifyGuildWarPlayerState))
+        if (obj.GetType() != typeof(sanguoprotocol.SSNotifyGuildWarPlayerState))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.SSNotifyGuildWarPlayerState), ((object)obj).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.SSNotifyGuildWarPlayerState), obj.GetType());
         }
         {
             var tmp = obj.player_state_info; if (tmp != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer); var sptok = ProtoBuf.ProtoWriter.StartSubItem(tmp, writer); Write(tmp, writer); ProtoBuf.ProtoWriter.EndSubItem(sptok, writer); }
         }
         {
-            var val = (uint)obj.guild_id_a;
+            var val = obj.guild_id_a;
             if (val != default(uint)) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteUInt32(val, writer); }
         }
         {
-            var val = (uint)obj.guild_id_b;
+            var val = obj.guild_id_b;
             if (val != default(uint)) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteUInt32(val, writer); }
         }
     }
@@ -110,19 +110,19 @@ public sealed partial class sanguoSerializer : TypeModel
                 case 1:
                     if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new sanguoprotocol.SSNotifyGuildWarPlayerState(), reader); }
                     {
-                        var tmp = obj; var oldVal = obj.player_state_info; var tok = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        var oldVal = obj.player_state_info; var tok = ProtoBuf.ProtoReader.StartSubItem(reader);
                         var newVal = Read(oldVal, reader);
                         ProtoBuf.ProtoReader.EndSubItem(tok, reader);
-                        if (newVal != null) tmp.player_state_info = newVal;
+                        if (newVal != null) obj.player_state_info = newVal;
                     }
                     break;
                 case 2:
                     if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new sanguoprotocol.SSNotifyGuildWarPlayerState(), reader); }
-                    obj.guild_id_a = (uint)reader.ReadUInt32();
+                    obj.guild_id_a = reader.ReadUInt32();
                     break;
                 case 3:
                     if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new sanguoprotocol.SSNotifyGuildWarPlayerState(), reader); }
-                    obj.guild_id_b = (uint)reader.ReadUInt32();
+                    obj.guild_id_b = reader.ReadUInt32();
                     break;
                 default:
                     if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new sanguoprotocol.SSNotifyGuildWarPlayerState(), reader); }
@@ -136,9 +136,9 @@ public sealed partial class sanguoSerializer : TypeModel
 
     private static void Write(sanguoprotocol.SSNotifyGuildWarStage obj, ProtoBuf.ProtoWriter writer)
     {
-        if (((object)obj).GetType() != typeof(sanguoprotocol.SSNotifyGuildWarStage))
+        if (obj.GetType() != typeof(sanguoprotocol.SSNotifyGuildWarStage))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.SSNotifyGuildWarStage), ((object)obj).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.SSNotifyGuildWarStage), obj.GetType());
         }
         {
             var tmp = obj.guild_war_stage_info; if (tmp != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer); var sptok = ProtoBuf.ProtoWriter.StartSubItem(tmp, writer); Write(tmp, writer); ProtoBuf.ProtoWriter.EndSubItem(sptok, writer); }
@@ -155,10 +155,10 @@ public sealed partial class sanguoSerializer : TypeModel
                 case 1:
                     if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new sanguoprotocol.SSNotifyGuildWarStage(), reader); }
                     {
-                        var tmp = obj; var oldVal = obj.guild_war_stage_info; var tok = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        var oldVal = obj.guild_war_stage_info; var tok = ProtoBuf.ProtoReader.StartSubItem(reader);
                         var newVal = Read(oldVal, reader);
                         ProtoBuf.ProtoReader.EndSubItem(tok, reader);
-                        if (newVal != null) tmp.guild_war_stage_info = newVal;
+                        if (newVal != null) obj.guild_war_stage_info = newVal;
                     }
                     break;
                 default:
@@ -173,9 +173,9 @@ public sealed partial class sanguoSerializer : TypeModel
 
     private static void Write(sanguoprotocol.SSNotifyPlayerBattle obj, ProtoBuf.ProtoWriter writer)
     {
-        if (((object)obj).GetType() != typeof(sanguoprotocol.SSNotifyPlayerBattle))
+        if (obj.GetType() != typeof(sanguoprotocol.SSNotifyPlayerBattle))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.SSNotifyPlayerBattle), ((object)obj).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.SSNotifyPlayerBattle), obj.GetType());
         }
         {
             var tmp = obj.battle_info; if (tmp != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer); var sptok = ProtoBuf.ProtoWriter.StartSubItem(tmp, writer); Write(tmp, writer); ProtoBuf.ProtoWriter.EndSubItem(sptok, writer); }
@@ -192,10 +192,10 @@ public sealed partial class sanguoSerializer : TypeModel
                 case 1:
                     if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new sanguoprotocol.SSNotifyPlayerBattle(), reader); }
                     {
-                        var tmp = obj; var oldVal = obj.battle_info; var tok = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        var oldVal = obj.battle_info; var tok = ProtoBuf.ProtoReader.StartSubItem(reader);
                         var newVal = Read(oldVal, reader);
                         ProtoBuf.ProtoReader.EndSubItem(tok, reader);
-                        if (newVal != null) tmp.battle_info = newVal;
+                        if (newVal != null) obj.battle_info = newVal;
                     }
                     break;
                 default:
@@ -210,19 +210,19 @@ public sealed partial class sanguoSerializer : TypeModel
 
     private static void Write(sanguoprotocol.SSNotifyBuildingConquereState obj, ProtoBuf.ProtoWriter writer)
     {
-        if (((object)obj).GetType() != typeof(sanguoprotocol.SSNotifyBuildingConquereState))
+        if (obj.GetType() != typeof(sanguoprotocol.SSNotifyBuildingConquereState))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.SSNotifyBuildingConquereState), ((object)obj).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.SSNotifyBuildingConquereState), obj.GetType());
         }
         {
             var tmp = obj.conquere_info; if (tmp != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer); var sptok = ProtoBuf.ProtoWriter.StartSubItem(tmp, writer); Write(tmp, writer); ProtoBuf.ProtoWriter.EndSubItem(sptok, writer); }
         }
         {
-            var val = (uint)obj.guild_id_a;
+            var val = obj.guild_id_a;
             if (val != default(uint)) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteUInt32(val, writer); }
         }
         {
-            var val = (uint)obj.guild_id_b;
+            var val = obj.guild_id_b;
             if (val != default(uint)) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteUInt32(val, writer); }
         }
     }
@@ -237,19 +237,19 @@ public sealed partial class sanguoSerializer : TypeModel
                 case 1:
                     if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new sanguoprotocol.SSNotifyBuildingConquereState(), reader); }
                     {
-                        var tmp = obj; var oldVal = obj.conquere_info; var tok = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        var oldVal = obj.conquere_info; var tok = ProtoBuf.ProtoReader.StartSubItem(reader);
                         var newVal = Read(oldVal, reader);
                         ProtoBuf.ProtoReader.EndSubItem(tok, reader);
-                        if (newVal != null) tmp.conquere_info = newVal;
+                        if (newVal != null) obj.conquere_info = newVal;
                     }
                     break;
                 case 2:
                     if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new sanguoprotocol.SSNotifyBuildingConquereState(), reader); }
-                    obj.guild_id_a = (uint)reader.ReadUInt32();
+                    obj.guild_id_a = reader.ReadUInt32();
                     break;
                 case 3:
                     if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new sanguoprotocol.SSNotifyBuildingConquereState(), reader); }
-                    obj.guild_id_b = (uint)reader.ReadUInt32();
+                    obj.guild_id_b = reader.ReadUInt32();
                     break;
                 default:
                     if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new sanguoprotocol.SSNotifyBuildingConquereState(), reader); }
@@ -263,27 +263,27 @@ public sealed partial class sanguoSerializer : TypeModel
 
     private static void Write(sanguoprotocol.SSNotifyGuildWarBattleRlt obj, ProtoBuf.ProtoWriter writer)
     {
-        if (((object)obj).GetType() != typeof(sanguoprotocol.SSNotifyGuildWarBattleRlt))
+        if (obj.GetType() != typeof(sanguoprotocol.SSNotifyGuildWarBattleRlt))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.SSNotifyGuildWarBattleRlt), ((object)obj).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.SSNotifyGuildWarBattleRlt), obj.GetType());
         }
         {
             var tmp = obj.battle_rlt_info; if (tmp != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer); var sptok = ProtoBuf.ProtoWriter.StartSubItem(tmp, writer); Write(tmp, writer); ProtoBuf.ProtoWriter.EndSubItem(sptok, writer); }
         }
         {
-            var val = (uint)obj.guild_id_a;
+            var val = obj.guild_id_a;
             if (val != default(uint)) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteUInt32(val, writer); }
         }
         {
-            var val = (uint)obj.guild_id_b;
+            var val = obj.guild_id_b;
             if (val != default(uint)) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteUInt32(val, writer); }
         }
         {
-            var val = (uint)obj.guild_war_idx;
+            var val = obj.guild_war_idx;
             if (val != default(uint)) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteUInt32(val, writer); }
         }
         {
-            var val = (uint)obj.round_idx;
+            var val = obj.round_idx;
             if (val != default(uint)) { ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteUInt32(val, writer); }
         }
     }
@@ -298,27 +298,27 @@ public sealed partial class sanguoSerializer : TypeModel
                 case 1:
                     if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new sanguoprotocol.SSNotifyGuildWarBattleRlt(), reader); }
                     {
-                        var tmp = obj; var oldVal = obj.battle_rlt_info; var tok = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        var oldVal = obj.battle_rlt_info; var tok = ProtoBuf.ProtoReader.StartSubItem(reader);
                         var newVal = Read(oldVal, reader);
                         ProtoBuf.ProtoReader.EndSubItem(tok, reader);
-                        if (newVal != null) tmp.battle_rlt_info = newVal;
+                        if (newVal != null) obj.battle_rlt_info = newVal;
                     }
                     break;
                 case 2:
                     if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new sanguoprotocol.SSNotifyGuildWarBattleRlt(), reader); }
-                    obj.guild_id_a = (uint)reader.ReadUInt32();
+                    obj.guild_id_a = reader.ReadUInt32();
                     break;
                 case 3:
                     if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new sanguoprotocol.SSNotifyGuildWarBattleRlt(), reader); }
-                    obj.guild_id_b = (uint)reader.ReadUInt32();
+                    obj.guild_id_b = reader.ReadUInt32();
                     break;
                 case 4:
                     if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new sanguoprotocol.SSNotifyGuildWarBattleRlt(), reader); }
-                    obj.guild_war_idx = (uint)reader.ReadUInt32();
+                    obj.guild_war_idx = reader.ReadUInt32();
                     break;
                 case 5:
                     if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new sanguoprotocol.SSNotifyGuildWarBattleRlt(), reader); }
-                    obj.round_idx = (uint)reader.ReadUInt32();
+                    obj.round_idx = reader.ReadUInt32();
                     break;
                 default:
                     if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new sanguoprotocol.SSNotifyGuildWarBattleRlt(), reader); }
@@ -332,16 +332,16 @@ public sealed partial class sanguoSerializer : TypeModel
 
     private static void Write(sanguoprotocol.GuildWarGuildRanking obj, ProtoBuf.ProtoWriter writer)
     {
-        if (((object)obj).GetType() != typeof(sanguoprotocol.GuildWarGuildRanking))
+        if (obj.GetType() != typeof(sanguoprotocol.GuildWarGuildRanking))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.GuildWarGuildRanking), ((object)obj).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.GuildWarGuildRanking), obj.GetType());
         }
         {
-            var val = (uint)obj.guild_id;
+            var val = obj.guild_id;
             if (val != default(uint)) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteUInt32(val, writer); }
         }
         {
-            var val = (uint)obj.rank;
+            var val = obj.rank;
             if (val != default(uint)) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteUInt32(val, writer); }
         }
     }
@@ -355,11 +355,11 @@ public sealed partial class sanguoSerializer : TypeModel
             {
                 case 1:
                     if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new sanguoprotocol.GuildWarGuildRanking(), reader); }
-                    obj.guild_id = (uint)reader.ReadUInt32();
+                    obj.guild_id = reader.ReadUInt32();
                     break;
                 case 2:
                     if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new sanguoprotocol.GuildWarGuildRanking(), reader); }
-                    obj.rank = (uint)reader.ReadUInt32();
+                    obj.rank = reader.ReadUInt32();
                     break;
                 default:
                     if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new sanguoprotocol.GuildWarGuildRanking(), reader); }
@@ -373,19 +373,19 @@ public sealed partial class sanguoSerializer : TypeModel
 
     private static void Write(sanguoprotocol.SSNotifyGuildWarRanking obj, ProtoBuf.ProtoWriter writer)
     {
-        if (((object)obj).GetType() != typeof(sanguoprotocol.SSNotifyGuildWarRanking))
+        if (obj.GetType() != typeof(sanguoprotocol.SSNotifyGuildWarRanking))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.SSNotifyGuildWarRanking), ((object)obj).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.SSNotifyGuildWarRanking), obj.GetType());
         }
         {
-            var val = (uint)obj.guild_war_idx;
+            var val = obj.guild_war_idx;
             if (val != default(uint)) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteUInt32(val, writer); }
         }
         {
             var arr = obj.ranking_info;
             if (arr != null)
             {
-                foreach (var nestedItem in (List<sanguoprotocol.GuildWarGuildRanking>)arr)
+                foreach (var nestedItem in arr)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
                     var tok = ProtoBuf.ProtoWriter.StartSubItem(nestedItem, writer);
@@ -405,12 +405,12 @@ public sealed partial class sanguoSerializer : TypeModel
             {
                 case 1:
                     if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new sanguoprotocol.SSNotifyGuildWarRanking(), reader); }
-                    obj.guild_war_idx = (uint)reader.ReadUInt32();
+                    obj.guild_war_idx = reader.ReadUInt32();
                     break;
                 case 2:
                     if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new sanguoprotocol.SSNotifyGuildWarRanking(), reader); }
                     {
-                        var tmp = obj; var oldVal = obj.ranking_info;
+                        var oldVal = obj.ranking_info;
                         if (oldVal == null) oldVal = new List<sanguoprotocol.GuildWarGuildRanking>();
                         int field = reader.FieldNumber; do
                         {
@@ -419,7 +419,7 @@ public sealed partial class sanguoSerializer : TypeModel
                             ProtoBuf.ProtoReader.EndSubItem(tok, reader);
                         }
                         while (reader.TryReadFieldHeader(field));
-                        var newVal = oldVal; if (!object.ReferenceEquals(tmp.ranking_info, oldVal)) tmp.ranking_info = newVal;
+                        if (!object.ReferenceEquals(obj.ranking_info, oldVal)) obj.ranking_info = oldVal;
                     }
                     break;
                 default:
@@ -434,9 +434,9 @@ public sealed partial class sanguoSerializer : TypeModel
 
     private static void Write(sanguoprotocol.SSNotifyGuildWarBattleFeed obj, ProtoBuf.ProtoWriter writer)
     {
-        if (((object)obj).GetType() != typeof(sanguoprotocol.SSNotifyGuildWarBattleFeed))
+        if (obj.GetType() != typeof(sanguoprotocol.SSNotifyGuildWarBattleFeed))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.SSNotifyGuildWarBattleFeed), ((object)obj).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.SSNotifyGuildWarBattleFeed), obj.GetType());
         }
         {
             var tmp = obj.feed_info; if (tmp != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer); var sptok = ProtoBuf.ProtoWriter.StartSubItem(tmp, writer); Write(tmp, writer); ProtoBuf.ProtoWriter.EndSubItem(sptok, writer); }
@@ -453,10 +453,10 @@ public sealed partial class sanguoSerializer : TypeModel
                 case 1:
                     if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new sanguoprotocol.SSNotifyGuildWarBattleFeed(), reader); }
                     {
-                        var tmp = obj; var oldVal = obj.feed_info; var tok = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        var oldVal = obj.feed_info; var tok = ProtoBuf.ProtoReader.StartSubItem(reader);
                         var newVal = Read(oldVal, reader);
                         ProtoBuf.ProtoReader.EndSubItem(tok, reader);
-                        if (newVal != null) tmp.feed_info = newVal;
+                        if (newVal != null) obj.feed_info = newVal;
                     }
                     break;
                 default:

@@ -5,761 +5,755 @@ using ProtoBuf.Meta;
 
 public sealed partial class sanguoSerializer : TypeModel
 {
-  private static sanguoprotocol.BattleInfo Read(sanguoprotocol.BattleInfo a, ProtoReader b)
+  private static sanguoprotocol.BattleInfo Read(sanguoprotocol.BattleInfo value, ProtoReader reader)
   {
     int num;
-    while ((num = b.ReadFieldHeader()) > 0)
+    while ((num = reader.ReadFieldHeader()) > 0)
     {
       switch (num)
       {
         case 1:
-          if (a == null)
+          if (value == null)
           {
             sanguoprotocol.BattleInfo instance = new sanguoprotocol.BattleInfo();
-            ProtoReader.NoteObject((object) instance, b);
-            a = instance;
+            ProtoReader.NoteObject(instance, reader);
+            value = instance;
           }
-          a.pid = b.ReadUInt32();
+          value.pid = reader.ReadUInt32();
           continue;
         case 2:
-          if (a == null)
+          if (value == null)
           {
             sanguoprotocol.BattleInfo instance = new sanguoprotocol.BattleInfo();
-            ProtoReader.NoteObject((object) instance, b);
-            a = instance;
+            ProtoReader.NoteObject(instance, reader);
+            value = instance;
           }
-          sanguoprotocol.BattleInfo battleInfo1 = a;
-          string str1 = b.ReadString();
+          sanguoprotocol.BattleInfo battleInfo1 = value;
+          string str1 = reader.ReadString();
           if (str1 == null)
             continue;
           battleInfo1.bid = str1;
           continue;
         case 3:
-          if (a == null)
+          if (value == null)
           {
             sanguoprotocol.BattleInfo instance = new sanguoprotocol.BattleInfo();
-            ProtoReader.NoteObject((object) instance, b);
-            a = instance;
+            ProtoReader.NoteObject(instance, reader);
+            value = instance;
           }
-          a.time = b.ReadInt32();
+          value.time = reader.ReadInt32();
           continue;
         case 4:
-          if (a == null)
+          if (value == null)
           {
             sanguoprotocol.BattleInfo instance = new sanguoprotocol.BattleInfo();
-            ProtoReader.NoteObject((object) instance, b);
-            a = instance;
+            ProtoReader.NoteObject(instance, reader);
+            value = instance;
           }
-          a.type = b.ReadInt32();
+          value.type = reader.ReadInt32();
           continue;
         case 5:
-          if (a == null)
+          if (value == null)
           {
             sanguoprotocol.BattleInfo instance = new sanguoprotocol.BattleInfo();
-            ProtoReader.NoteObject((object) instance, b);
-            a = instance;
+            ProtoReader.NoteObject(instance, reader);
+            value = instance;
           }
-          a.iround = b.ReadInt32();
+          value.iround = reader.ReadInt32();
           continue;
         case 6:
-          if (a == null)
+          if (value == null)
           {
             sanguoprotocol.BattleInfo instance = new sanguoprotocol.BattleInfo();
-            ProtoReader.NoteObject((object) instance, b);
-            a = instance;
+            ProtoReader.NoteObject(instance, reader);
+            value = instance;
           }
-          a.iGetStar = b.ReadInt32();
+          value.iGetStar = reader.ReadInt32();
           continue;
         case 7:
-          if (a == null)
+          if (value == null)
           {
             sanguoprotocol.BattleInfo instance = new sanguoprotocol.BattleInfo();
-            ProtoReader.NoteObject((object) instance, b);
-            a = instance;
+            ProtoReader.NoteObject(instance, reader);
+            value = instance;
           }
-          a.checkresult = b.ReadInt32();
+          value.checkresult = reader.ReadInt32();
           continue;
         case 8:
-          if (a == null)
+          if (value == null)
           {
             sanguoprotocol.BattleInfo instance = new sanguoprotocol.BattleInfo();
-            ProtoReader.NoteObject((object) instance, b);
-            a = instance;
+            ProtoReader.NoteObject(instance, reader);
+            value = instance;
           }
-          a.bWin = b.ReadBoolean();
+          value.bWin = reader.ReadBoolean();
           continue;
         case 9:
-          if (a == null)
+          if (value == null)
           {
             sanguoprotocol.BattleInfo instance = new sanguoprotocol.BattleInfo();
-            ProtoReader.NoteObject((object) instance, b);
-            a = instance;
+            ProtoReader.NoteObject(instance, reader);
+            value = instance;
           }
-          sanguoprotocol.BattleInfo battleInfo2 = a;
-          List<int> iparam1 = battleInfo2.iparam;
-          List<int> iparam2 = iparam1;
-          List<int> values = iparam1 ?? new List<int>();
-          if (b.WireType != global::ProtoBuf.WireType.String)
+          sanguoprotocol.BattleInfo battleInfo2 = value;
+          List<int> original = battleInfo2.iparam;
+          List<int> values = original ?? new List<int>();
+          if (reader.WireType != global::ProtoBuf.WireType.String)
           {
-            int fieldNumber = b.FieldNumber;
+            int fieldNumber = reader.FieldNumber;
             do
             {
-              values.Add(b.ReadInt32());
+              values.Add(reader.ReadInt32());
             }
-            while (b.TryReadFieldHeader(fieldNumber));
+            while (reader.TryReadFieldHeader(fieldNumber));
           }
           else
           {
-            SubItemToken token = ProtoReader.StartSubItem(b);
-            while (ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, b))
-              values.Add(b.ReadInt32());
-            ProtoReader.EndSubItem(token, b);
+            SubItemToken token = ProtoReader.StartSubItem(reader);
+            while (ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
+              values.Add(reader.ReadInt32());
+            ProtoReader.EndSubItem(token, reader);
           }
-          List<int> list = (object) iparam2 == (object) values ? (List<int>) null : values;
+          List<int> list = original == values ? null : values;
           if (list == null)
             continue;
           battleInfo2.iparam = list;
           continue;
         case 10:
-          if (a == null)
+          if (value == null)
           {
             sanguoprotocol.BattleInfo instance = new sanguoprotocol.BattleInfo();
-            ProtoReader.NoteObject((object) instance, b);
-            a = instance;
+            ProtoReader.NoteObject(instance, reader);
+            value = instance;
           }
-          sanguoprotocol.BattleInfo battleInfo3 = a;
-          SubItemToken token1 = ProtoReader.StartSubItem(b);
-          sanguoprotocol.BattleData battleData = Read(a.battledata, b);
-          ProtoReader.EndSubItem(token1, b);
+          sanguoprotocol.BattleInfo battleInfo3 = value;
+          SubItemToken token1 = ProtoReader.StartSubItem(reader);
+          sanguoprotocol.BattleData battleData = Read(value.battledata, reader);
+          ProtoReader.EndSubItem(token1, reader);
           if (battleData == null)
             continue;
           battleInfo3.battledata = battleData;
           continue;
         case 11:
-          if (a == null)
+          if (value == null)
           {
             sanguoprotocol.BattleInfo instance = new sanguoprotocol.BattleInfo();
-            ProtoReader.NoteObject((object) instance, b);
-            a = instance;
+            ProtoReader.NoteObject(instance, reader);
+            value = instance;
           }
-          sanguoprotocol.BattleInfo battleInfo4 = a;
-          SubItemToken token2 = ProtoReader.StartSubItem(b);
-          sanguoprotocol.BattleAbstract battleAbstract = Read(a.battleabs, b);
-          ProtoReader.EndSubItem(token2, b);
+          sanguoprotocol.BattleInfo battleInfo4 = value;
+          SubItemToken token2 = ProtoReader.StartSubItem(reader);
+          sanguoprotocol.BattleAbstract battleAbstract = Read(value.battleabs, reader);
+          ProtoReader.EndSubItem(token2, reader);
           if (battleAbstract == null)
             continue;
           battleInfo4.battleabs = battleAbstract;
           continue;
         default:
-          if (a == null)
+          if (value == null)
           {
             sanguoprotocol.BattleInfo instance = new sanguoprotocol.BattleInfo();
-            ProtoReader.NoteObject((object) instance, b);
-            a = instance;
+            ProtoReader.NoteObject(instance, reader);
+            value = instance;
           }
-          b.SkipField();
+          reader.SkipField();
           continue;
       }
     }
-    if (a == null)
+    if (value == null)
     {
       sanguoprotocol.BattleInfo instance = new sanguoprotocol.BattleInfo();
-      ProtoReader.NoteObject((object) instance, b);
-      a = instance;
+      ProtoReader.NoteObject(instance, reader);
+      value = instance;
     }
-    return a;
+    return value;
   }
 
-  private static void Write(sanguoprotocol.CSReqBuyGoods a, ProtoWriter b)
+  private static void Write(sanguoprotocol.CSReqBuyGoods value, ProtoWriter writer)
   {
-    if (((object) a).GetType() != typeof (sanguoprotocol.CSReqBuyGoods))
-      TypeModel.ThrowUnexpectedSubtype(typeof (sanguoprotocol.CSReqBuyGoods), ((object) a).GetType());
-    int iGoodsId = a.iGoodsId;
-    ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-    ProtoWriter.WriteInt32(iGoodsId, b);
-    int iGoodsCount = a.iGoodsCount;
-    ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
-    ProtoWriter.WriteInt32(iGoodsCount, b);
-    int iPlatformMoney = a.iPlatformMoney;
-    ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
-    ProtoWriter.WriteInt32(iPlatformMoney, b);
-    int iPlatformType = a.iPlatformType;
-    ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
-    ProtoWriter.WriteInt32(iPlatformType, b);
-    int iZoneId = a.iZoneID;
-    ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, b);
-    ProtoWriter.WriteInt32(iZoneId, b);
-    string strNote = a.strNote;
+    if (value.GetType() != typeof (sanguoprotocol.CSReqBuyGoods))
+      TypeModel.ThrowUnexpectedSubtype(typeof (sanguoprotocol.CSReqBuyGoods), value.GetType());
+    int iGoodsId = value.iGoodsId;
+    ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+    ProtoWriter.WriteInt32(iGoodsId, writer);
+    int iGoodsCount = value.iGoodsCount;
+    ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+    ProtoWriter.WriteInt32(iGoodsCount, writer);
+    int iPlatformMoney = value.iPlatformMoney;
+    ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+    ProtoWriter.WriteInt32(iPlatformMoney, writer);
+    int iPlatformType = value.iPlatformType;
+    ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
+    ProtoWriter.WriteInt32(iPlatformType, writer);
+    int iZoneId = value.iZoneID;
+    ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
+    ProtoWriter.WriteInt32(iZoneId, writer);
+    string strNote = value.strNote;
     if (strNote == null)
       return;
-    ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, b);
-    ProtoWriter.WriteString(strNote, b);
+    ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer);
+    ProtoWriter.WriteString(strNote, writer);
   }
 
-  private static sanguoprotocol.CSReqBuyGoods Read(sanguoprotocol.CSReqBuyGoods a, ProtoReader b)
+  private static sanguoprotocol.CSReqBuyGoods Read(sanguoprotocol.CSReqBuyGoods value, ProtoReader reader)
   {
     int num;
-    while ((num = b.ReadFieldHeader()) > 0)
+    while ((num = reader.ReadFieldHeader()) > 0)
     {
       switch (num)
       {
         case 1:
-          if (a == null)
+          if (value == null)
           {
             sanguoprotocol.CSReqBuyGoods instance = new sanguoprotocol.CSReqBuyGoods();
-            ProtoReader.NoteObject((object) instance, b);
-            a = instance;
+            ProtoReader.NoteObject(instance, reader);
+            value = instance;
           }
-          a.iGoodsId = b.ReadInt32();
+          value.iGoodsId = reader.ReadInt32();
           continue;
         case 2:
-          if (a == null)
+          if (value == null)
           {
             sanguoprotocol.CSReqBuyGoods instance = new sanguoprotocol.CSReqBuyGoods();
-            ProtoReader.NoteObject((object) instance, b);
-            a = instance;
+            ProtoReader.NoteObject(instance, reader);
+            value = instance;
           }
-          a.iGoodsCount = b.ReadInt32();
+          value.iGoodsCount = reader.ReadInt32();
           continue;
         case 3:
-          if (a == null)
+          if (value == null)
           {
             sanguoprotocol.CSReqBuyGoods instance = new sanguoprotocol.CSReqBuyGoods();
-            ProtoReader.NoteObject((object) instance, b);
-            a = instance;
+            ProtoReader.NoteObject(instance, reader);
+            value = instance;
           }
-          a.iPlatformMoney = b.ReadInt32();
+          value.iPlatformMoney = reader.ReadInt32();
           continue;
         case 4:
-          if (a == null)
+          if (value == null)
           {
             sanguoprotocol.CSReqBuyGoods instance = new sanguoprotocol.CSReqBuyGoods();
-            ProtoReader.NoteObject((object) instance, b);
-            a = instance;
+            ProtoReader.NoteObject(instance, reader);
+            value = instance;
           }
-          a.iPlatformType = b.ReadInt32();
+          value.iPlatformType = reader.ReadInt32();
           continue;
         case 5:
-          if (a == null)
+          if (value == null)
           {
             sanguoprotocol.CSReqBuyGoods instance = new sanguoprotocol.CSReqBuyGoods();
-            ProtoReader.NoteObject((object) instance, b);
-            a = instance;
+            ProtoReader.NoteObject(instance, reader);
+            value = instance;
           }
-          a.iZoneID = b.ReadInt32();
+          value.iZoneID = reader.ReadInt32();
           continue;
         case 6:
-          if (a == null)
+          if (value == null)
           {
             sanguoprotocol.CSReqBuyGoods instance = new sanguoprotocol.CSReqBuyGoods();
-            ProtoReader.NoteObject((object) instance, b);
-            a = instance;
+            ProtoReader.NoteObject(instance, reader);
+            value = instance;
           }
-          sanguoprotocol.CSReqBuyGoods csReqBuyGoods = a;
-          string str = b.ReadString();
+          sanguoprotocol.CSReqBuyGoods csReqBuyGoods = value;
+          string str = reader.ReadString();
           if (str == null)
             continue;
           csReqBuyGoods.strNote = str;
           continue;
         default:
-          if (a == null)
+          if (value == null)
           {
             sanguoprotocol.CSReqBuyGoods instance = new sanguoprotocol.CSReqBuyGoods();
-            ProtoReader.NoteObject((object) instance, b);
-            a = instance;
+            ProtoReader.NoteObject(instance, reader);
+            value = instance;
           }
-          b.SkipField();
+          reader.SkipField();
           continue;
       }
     }
-    if (a == null)
+    if (value == null)
     {
       sanguoprotocol.CSReqBuyGoods instance = new sanguoprotocol.CSReqBuyGoods();
-      ProtoReader.NoteObject((object) instance, b);
-      a = instance;
+      ProtoReader.NoteObject(instance, reader);
+      value = instance;
     }
-    return a;
+    return value;
   }
 
-  private static void Write(sanguoprotocol.SCRltBuyGoods a, ProtoWriter b)
+  private static void Write(sanguoprotocol.SCRltBuyGoods value, ProtoWriter writer)
   {
-    if (((object) a).GetType() != typeof (sanguoprotocol.SCRltBuyGoods))
-      TypeModel.ThrowUnexpectedSubtype(typeof (sanguoprotocol.SCRltBuyGoods), ((object) a).GetType());
-    int iGoodsId = a.iGoodsId;
-    ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-    ProtoWriter.WriteInt32(iGoodsId, b);
-    int iGoodsCount = a.iGoodsCount;
-    ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
-    ProtoWriter.WriteInt32(iGoodsCount, b);
-    int iPlatformMoney = a.iPlatformMoney;
-    ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
-    ProtoWriter.WriteInt32(iPlatformMoney, b);
-    string strNote = a.strNote;
+    if (value.GetType() != typeof (sanguoprotocol.SCRltBuyGoods))
+      TypeModel.ThrowUnexpectedSubtype(typeof (sanguoprotocol.SCRltBuyGoods), value.GetType());
+    int iGoodsId = value.iGoodsId;
+    ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+    ProtoWriter.WriteInt32(iGoodsId, writer);
+    int iGoodsCount = value.iGoodsCount;
+    ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+    ProtoWriter.WriteInt32(iGoodsCount, writer);
+    int iPlatformMoney = value.iPlatformMoney;
+    ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+    ProtoWriter.WriteInt32(iPlatformMoney, writer);
+    string strNote = value.strNote;
     if (strNote != null)
     {
-      ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, b);
-      ProtoWriter.WriteString(strNote, b);
+      ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
+      ProtoWriter.WriteString(strNote, writer);
     }
-    string strCooOrderSerial = a.strCooOrderSerial;
+    string strCooOrderSerial = value.strCooOrderSerial;
     if (strCooOrderSerial == null)
       return;
-    ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, b);
-    ProtoWriter.WriteString(strCooOrderSerial, b);
+    ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
+    ProtoWriter.WriteString(strCooOrderSerial, writer);
   }
 
-  private static sanguoprotocol.SCRltBuyGoods Read(sanguoprotocol.SCRltBuyGoods a, ProtoReader b)
+  private static sanguoprotocol.SCRltBuyGoods Read(sanguoprotocol.SCRltBuyGoods value, ProtoReader reader)
   {
     int num;
-    while ((num = b.ReadFieldHeader()) > 0)
+    while ((num = reader.ReadFieldHeader()) > 0)
     {
       switch (num)
       {
         case 1:
-          if (a == null)
+          if (value == null)
           {
             sanguoprotocol.SCRltBuyGoods instance = new sanguoprotocol.SCRltBuyGoods();
-            ProtoReader.NoteObject((object) instance, b);
-            a = instance;
+            ProtoReader.NoteObject(instance, reader);
+            value = instance;
           }
-          a.iGoodsId = b.ReadInt32();
+          value.iGoodsId = reader.ReadInt32();
           continue;
         case 2:
-          if (a == null)
+          if (value == null)
           {
             sanguoprotocol.SCRltBuyGoods instance = new sanguoprotocol.SCRltBuyGoods();
-            ProtoReader.NoteObject((object) instance, b);
-            a = instance;
+            ProtoReader.NoteObject(instance, reader);
+            value = instance;
           }
-          a.iGoodsCount = b.ReadInt32();
+          value.iGoodsCount = reader.ReadInt32();
           continue;
         case 3:
-          if (a == null)
+          if (value == null)
           {
             sanguoprotocol.SCRltBuyGoods instance = new sanguoprotocol.SCRltBuyGoods();
-            ProtoReader.NoteObject((object) instance, b);
-            a = instance;
+            ProtoReader.NoteObject(instance, reader);
+            value = instance;
           }
-          a.iPlatformMoney = b.ReadInt32();
+          value.iPlatformMoney = reader.ReadInt32();
           continue;
         case 4:
-          if (a == null)
+          if (value == null)
           {
             sanguoprotocol.SCRltBuyGoods instance = new sanguoprotocol.SCRltBuyGoods();
-            ProtoReader.NoteObject((object) instance, b);
-            a = instance;
+            ProtoReader.NoteObject(instance, reader);
+            value = instance;
           }
-          sanguoprotocol.SCRltBuyGoods scRltBuyGoods1 = a;
-          string str1 = b.ReadString();
+          sanguoprotocol.SCRltBuyGoods scRltBuyGoods1 = value;
+          string str1 = reader.ReadString();
           if (str1 == null)
             continue;
           scRltBuyGoods1.strNote = str1;
           continue;
         case 5:
-          if (a == null)
+          if (value == null)
           {
             sanguoprotocol.SCRltBuyGoods instance = new sanguoprotocol.SCRltBuyGoods();
-            ProtoReader.NoteObject((object) instance, b);
-            a = instance;
+            ProtoReader.NoteObject(instance, reader);
+            value = instance;
           }
-          sanguoprotocol.SCRltBuyGoods scRltBuyGoods2 = a;
-          string str2 = b.ReadString();
+          sanguoprotocol.SCRltBuyGoods scRltBuyGoods2 = value;
+          string str2 = reader.ReadString();
           if (str2 == null)
             continue;
           scRltBuyGoods2.strCooOrderSerial = str2;
           continue;
         default:
-          if (a == null)
+          if (value == null)
           {
             sanguoprotocol.SCRltBuyGoods instance = new sanguoprotocol.SCRltBuyGoods();
-            ProtoReader.NoteObject((object) instance, b);
-            a = instance;
+            ProtoReader.NoteObject(instance, reader);
+            value = instance;
           }
-          b.SkipField();
+          reader.SkipField();
           continue;
       }
     }
-    if (a == null)
+    if (value == null)
     {
       sanguoprotocol.SCRltBuyGoods instance = new sanguoprotocol.SCRltBuyGoods();
-      ProtoReader.NoteObject((object) instance, b);
-      a = instance;
+      ProtoReader.NoteObject(instance, reader);
+      value = instance;
     }
-    return a;
+    return value;
   }
 
-  private static void Write(sanguoprotocol.GMCommand a, ProtoWriter b)
+  private static void Write(sanguoprotocol.GMCommand value, ProtoWriter writer)
   {
-    if (((object) a).GetType() != typeof (sanguoprotocol.GMCommand))
-      TypeModel.ThrowUnexpectedSubtype(typeof (sanguoprotocol.GMCommand), ((object) a).GetType());
-    string strCommand = a.strCommand;
+    if (value.GetType() != typeof (sanguoprotocol.GMCommand))
+      TypeModel.ThrowUnexpectedSubtype(typeof (sanguoprotocol.GMCommand), value.GetType());
+    string strCommand = value.strCommand;
     if (strCommand == null)
       return;
-    ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
-    ProtoWriter.WriteString(strCommand, b);
+    ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+    ProtoWriter.WriteString(strCommand, writer);
   }
 
-  private static sanguoprotocol.GMCommand Read(sanguoprotocol.GMCommand a, ProtoReader b)
+  private static sanguoprotocol.GMCommand Read(sanguoprotocol.GMCommand value, ProtoReader reader)
   {
     int num;
-    while ((num = b.ReadFieldHeader()) > 0)
+    while ((num = reader.ReadFieldHeader()) > 0)
     {
       if (num != 1)
       {
-        if (a == null)
+        if (value == null)
         {
           sanguoprotocol.GMCommand instance = new sanguoprotocol.GMCommand();
-          ProtoReader.NoteObject((object) instance, b);
-          a = instance;
+          ProtoReader.NoteObject(instance, reader);
+          value = instance;
         }
-        b.SkipField();
+        reader.SkipField();
       }
       else
       {
-        if (a == null)
+        if (value == null)
         {
           sanguoprotocol.GMCommand instance = new sanguoprotocol.GMCommand();
-          ProtoReader.NoteObject((object) instance, b);
-          a = instance;
+          ProtoReader.NoteObject(instance, reader);
+          value = instance;
         }
-        sanguoprotocol.GMCommand gmCommand = a;
-        string str = b.ReadString();
+        sanguoprotocol.GMCommand gmCommand = value;
+        string str = reader.ReadString();
         if (str == null)
           continue;
         gmCommand.strCommand = str;
       }
     }
-    if (a == null)
+    if (value == null)
     {
       sanguoprotocol.GMCommand instance = new sanguoprotocol.GMCommand();
-      ProtoReader.NoteObject((object) instance, b);
-      a = instance;
+      ProtoReader.NoteObject(instance, reader);
+      value = instance;
     }
-    return a;
+    return value;
   }
 
-  private static void Write(sanguoprotocol.ActivityPlayerData a, ProtoWriter b)
+  private static void Write(sanguoprotocol.ActivityPlayerData value, ProtoWriter writer)
   {
-    if (((object) a).GetType() != typeof (sanguoprotocol.ActivityPlayerData))
-      TypeModel.ThrowUnexpectedSubtype(typeof (sanguoprotocol.ActivityPlayerData), ((object) a).GetType());
-    int iId = a.iID;
-    ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-    ProtoWriter.WriteInt32(iId, b);
-    long iStartTime = a.iStartTime;
-    ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
-    ProtoWriter.WriteInt64(iStartTime, b);
-    List<int> iparam = a.iParam;
+    if (value.GetType() != typeof (sanguoprotocol.ActivityPlayerData))
+      TypeModel.ThrowUnexpectedSubtype(typeof (sanguoprotocol.ActivityPlayerData), value.GetType());
+    int iId = value.iID;
+    ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+    ProtoWriter.WriteInt32(iId, writer);
+    long iStartTime = value.iStartTime;
+    ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+    ProtoWriter.WriteInt64(iStartTime, writer);
+    List<int> iparam = value.iParam;
     if (iparam == null)
       return;
     foreach (int prop in iparam)
     {
-      ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
-      ProtoWriter.WriteInt32(prop, b);
+      ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+      ProtoWriter.WriteInt32(prop, writer);
     }
   }
 
-  private static sanguoprotocol.ActivityPlayerData Read(sanguoprotocol.ActivityPlayerData a, ProtoReader b)
+  private static sanguoprotocol.ActivityPlayerData Read(sanguoprotocol.ActivityPlayerData value, ProtoReader reader)
   {
     int num;
-    while ((num = b.ReadFieldHeader()) > 0)
+    while ((num = reader.ReadFieldHeader()) > 0)
     {
       switch (num)
       {
         case 1:
-          if (a == null)
+          if (value == null)
           {
             sanguoprotocol.ActivityPlayerData instance = new sanguoprotocol.ActivityPlayerData();
-            ProtoReader.NoteObject((object) instance, b);
-            a = instance;
+            ProtoReader.NoteObject(instance, reader);
+            value = instance;
           }
-          a.iID = b.ReadInt32();
+          value.iID = reader.ReadInt32();
           continue;
         case 2:
-          if (a == null)
+          if (value == null)
           {
             sanguoprotocol.ActivityPlayerData instance = new sanguoprotocol.ActivityPlayerData();
-            ProtoReader.NoteObject((object) instance, b);
-            a = instance;
+            ProtoReader.NoteObject(instance, reader);
+            value = instance;
           }
-          a.iStartTime = b.ReadInt64();
+          value.iStartTime = reader.ReadInt64();
           continue;
         case 3:
-          if (a == null)
+          if (value == null)
           {
             sanguoprotocol.ActivityPlayerData instance = new sanguoprotocol.ActivityPlayerData();
-            ProtoReader.NoteObject((object) instance, b);
-            a = instance;
+            ProtoReader.NoteObject(instance, reader);
+            value = instance;
           }
-          sanguoprotocol.ActivityPlayerData activityPlayerData = a;
-          List<int> iparam1 = activityPlayerData.iParam;
-          List<int> iparam2 = iparam1;
-          List<int> values = iparam1 ?? new List<int>();
-          if (b.WireType != global::ProtoBuf.WireType.String)
+          sanguoprotocol.ActivityPlayerData activityPlayerData = value;
+          List<int> original = activityPlayerData.iParam;
+          List<int> values = original ?? new List<int>();
+          if (reader.WireType != global::ProtoBuf.WireType.String)
           {
-            int fieldNumber = b.FieldNumber;
+            int fieldNumber = reader.FieldNumber;
             do
             {
-              values.Add(b.ReadInt32());
+              values.Add(reader.ReadInt32());
             }
-            while (b.TryReadFieldHeader(fieldNumber));
+            while (reader.TryReadFieldHeader(fieldNumber));
           }
           else
           {
-            SubItemToken token = ProtoReader.StartSubItem(b);
-            while (ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, b))
-              values.Add(b.ReadInt32());
-            ProtoReader.EndSubItem(token, b);
+            SubItemToken token = ProtoReader.StartSubItem(reader);
+            while (ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
+              values.Add(reader.ReadInt32());
+            ProtoReader.EndSubItem(token, reader);
           }
-          List<int> list = (object) iparam2 == (object) values ? (List<int>) null : values;
+          List<int> list = original == values ? null : values;
           if (list == null)
             continue;
           activityPlayerData.iParam = list;
           continue;
         default:
-          if (a == null)
+          if (value == null)
           {
             sanguoprotocol.ActivityPlayerData instance = new sanguoprotocol.ActivityPlayerData();
-            ProtoReader.NoteObject((object) instance, b);
-            a = instance;
+            ProtoReader.NoteObject(instance, reader);
+            value = instance;
           }
-          b.SkipField();
+          reader.SkipField();
           continue;
       }
     }
-    if (a == null)
+    if (value == null)
     {
       sanguoprotocol.ActivityPlayerData instance = new sanguoprotocol.ActivityPlayerData();
-      ProtoReader.NoteObject((object) instance, b);
-      a = instance;
+      ProtoReader.NoteObject(instance, reader);
+      value = instance;
     }
-    return a;
+    return value;
   }
 
-  private static void Write(sanguoprotocol.ActivityAsset a, ProtoWriter b)
+  private static void Write(sanguoprotocol.ActivityAsset value, ProtoWriter writer)
   {
-    if (((object) a).GetType() != typeof (sanguoprotocol.ActivityAsset))
-      TypeModel.ThrowUnexpectedSubtype(typeof (sanguoprotocol.ActivityAsset), ((object) a).GetType());
-    List<sanguoprotocol.ActivityPlayerData> kActivityAsset = a.kActivityAsset;
+    if (value.GetType() != typeof (sanguoprotocol.ActivityAsset))
+      TypeModel.ThrowUnexpectedSubtype(typeof (sanguoprotocol.ActivityAsset), value.GetType());
+    List<sanguoprotocol.ActivityPlayerData> kActivityAsset = value.kActivityAsset;
     if (kActivityAsset == null)
       return;
     foreach (sanguoprotocol.ActivityPlayerData instance in kActivityAsset)
     {
-      ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
-      SubItemToken token = ProtoWriter.StartSubItem((object) instance, b);
-      sanguoSerializer.Write(instance, b);
-      ProtoWriter.EndSubItem(token, b);
+      ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+      SubItemToken token = ProtoWriter.StartSubItem(instance, writer);
+      sanguoSerializer.Write(instance, writer);
+      ProtoWriter.EndSubItem(token, writer);
     }
   }
 
-  private static sanguoprotocol.ActivityAsset Read(sanguoprotocol.ActivityAsset a, ProtoReader b)
+  private static sanguoprotocol.ActivityAsset Read(sanguoprotocol.ActivityAsset value, ProtoReader reader)
   {
     int num;
-    while ((num = b.ReadFieldHeader()) > 0)
+    while ((num = reader.ReadFieldHeader()) > 0)
     {
       if (num == 1)
       {
-        if (a == null)
+        if (value == null)
         {
           sanguoprotocol.ActivityAsset instance = new sanguoprotocol.ActivityAsset();
-          ProtoReader.NoteObject((object) instance, b);
-          a = instance;
+          ProtoReader.NoteObject(instance, reader);
+          value = instance;
         }
-        sanguoprotocol.ActivityAsset activityAsset = a;
-        List<sanguoprotocol.ActivityPlayerData> kactivityAsset = activityAsset.kActivityAsset;
-        List<sanguoprotocol.ActivityPlayerData> activityPlayerDataList = kactivityAsset;
-        List<sanguoprotocol.ActivityPlayerData> kactivityAsset1 = kactivityAsset ?? new List<sanguoprotocol.ActivityPlayerData>();
-        int fieldNumber = b.FieldNumber;
+        sanguoprotocol.ActivityAsset activityAsset = value;
+        List<sanguoprotocol.ActivityPlayerData> original = activityAsset.kActivityAsset;
+        List<sanguoprotocol.ActivityPlayerData> values = original ?? new List<sanguoprotocol.ActivityPlayerData>();
+        int fieldNumber = reader.FieldNumber;
         do
         {
-          List<sanguoprotocol.ActivityPlayerData> activityPlayerDataList1 = kactivityAsset1;
-          SubItemToken token = ProtoReader.StartSubItem(b);
-          sanguoprotocol.ActivityPlayerData activityPlayerData = sanguoSerializer.Read((sanguoprotocol.ActivityPlayerData) null, b);
-          ProtoReader.EndSubItem(token, b);
-          activityPlayerDataList1.Add(activityPlayerData);
+          SubItemToken token = ProtoReader.StartSubItem(reader);
+          sanguoprotocol.ActivityPlayerData activityPlayerData = sanguoSerializer.Read((sanguoprotocol.ActivityPlayerData) null, reader);
+          ProtoReader.EndSubItem(token, reader);
+          values.Add(activityPlayerData);
         }
-        while (b.TryReadFieldHeader(fieldNumber));
-        List<sanguoprotocol.ActivityPlayerData> list = (object) activityPlayerDataList == (object) kactivityAsset1 ? (List<sanguoprotocol.ActivityPlayerData>) null : kactivityAsset1;
+        while (reader.TryReadFieldHeader(fieldNumber));
+        List<sanguoprotocol.ActivityPlayerData> list = original == values ? null : values;
         if (list == null)
           continue;
         activityAsset.kActivityAsset = list;
       }
       else
       {
-        if (a == null)
+        if (value == null)
         {
           sanguoprotocol.ActivityAsset instance = new sanguoprotocol.ActivityAsset();
-          ProtoReader.NoteObject((object) instance, b);
-          a = instance;
+          ProtoReader.NoteObject(instance, reader);
+          value = instance;
         }
-        b.SkipField();
+        reader.SkipField();
       }
     }
-    if (a == null)
+    if (value == null)
     {
       sanguoprotocol.ActivityAsset instance = new sanguoprotocol.ActivityAsset();
-      ProtoReader.NoteObject((object) instance, b);
-      a = instance;
+      ProtoReader.NoteObject(instance, reader);
+      value = instance;
     }
-    return a;
+    return value;
   }
 
   private static void Write(
-    sanguoprotocol.AccumulationActivityPlayerData a,
-    ProtoWriter b)
+    sanguoprotocol.AccumulationActivityPlayerData value,
+    ProtoWriter writer)
   {
-    if (((object) a).GetType() != typeof (sanguoprotocol.AccumulationActivityPlayerData))
-      TypeModel.ThrowUnexpectedSubtype(typeof (sanguoprotocol.AccumulationActivityPlayerData), ((object) a).GetType());
-    int iActivityId = a.iActivityId;
-    ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-    ProtoWriter.WriteInt32(iActivityId, b);
-    int iAccumulationAmount = a.iAccumulationAmount;
-    ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
-    ProtoWriter.WriteInt32(iAccumulationAmount, b);
-    int iRewardedTimes = a.iRewardedTimes;
-    ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
-    ProtoWriter.WriteInt32(iRewardedTimes, b);
-    byte[] byteStepRewardedFlag = a.byteStepRewardedFlag;
+    if (value.GetType() != typeof (sanguoprotocol.AccumulationActivityPlayerData))
+      TypeModel.ThrowUnexpectedSubtype(typeof (sanguoprotocol.AccumulationActivityPlayerData), value.GetType());
+    int iActivityId = value.iActivityId;
+    ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+    ProtoWriter.WriteInt32(iActivityId, writer);
+    int iAccumulationAmount = value.iAccumulationAmount;
+    ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+    ProtoWriter.WriteInt32(iAccumulationAmount, writer);
+    int iRewardedTimes = value.iRewardedTimes;
+    ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+    ProtoWriter.WriteInt32(iRewardedTimes, writer);
+    byte[] byteStepRewardedFlag = value.byteStepRewardedFlag;
     if (byteStepRewardedFlag == null)
       return;
-    ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, b);
-    ProtoWriter.WriteBytes(byteStepRewardedFlag, b);
+    ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
+    ProtoWriter.WriteBytes(byteStepRewardedFlag, writer);
   }
 
   private static sanguoprotocol.AccumulationActivityPlayerData Read(
-    sanguoprotocol.AccumulationActivityPlayerData a,
-    ProtoReader b)
+    sanguoprotocol.AccumulationActivityPlayerData value,
+    ProtoReader reader)
   {
     int num;
-    while ((num = b.ReadFieldHeader()) > 0)
+    while ((num = reader.ReadFieldHeader()) > 0)
     {
       switch (num)
       {
         case 1:
-          if (a == null)
+          if (value == null)
           {
             sanguoprotocol.AccumulationActivityPlayerData instance = new sanguoprotocol.AccumulationActivityPlayerData();
-            ProtoReader.NoteObject((object) instance, b);
-            a = instance;
+            ProtoReader.NoteObject(instance, reader);
+            value = instance;
           }
-          a.iActivityId = b.ReadInt32();
+          value.iActivityId = reader.ReadInt32();
           continue;
         case 2:
-          if (a == null)
+          if (value == null)
           {
             sanguoprotocol.AccumulationActivityPlayerData instance = new sanguoprotocol.AccumulationActivityPlayerData();
-            ProtoReader.NoteObject((object) instance, b);
-            a = instance;
+            ProtoReader.NoteObject(instance, reader);
+            value = instance;
           }
-          a.iAccumulationAmount = b.ReadInt32();
+          value.iAccumulationAmount = reader.ReadInt32();
           continue;
         case 3:
-          if (a == null)
+          if (value == null)
           {
             sanguoprotocol.AccumulationActivityPlayerData instance = new sanguoprotocol.AccumulationActivityPlayerData();
-            ProtoReader.NoteObject((object) instance, b);
-            a = instance;
+            ProtoReader.NoteObject(instance, reader);
+            value = instance;
           }
-          a.iRewardedTimes = b.ReadInt32();
+          value.iRewardedTimes = reader.ReadInt32();
           continue;
         case 4:
-          if (a == null)
+          if (value == null)
           {
             sanguoprotocol.AccumulationActivityPlayerData instance = new sanguoprotocol.AccumulationActivityPlayerData();
-            ProtoReader.NoteObject((object) instance, b);
-            a = instance;
+            ProtoReader.NoteObject(instance, reader);
+            value = instance;
           }
-          sanguoprotocol.AccumulationActivityPlayerData activityPlayerData = a;
-          byte[] numArray = ProtoReader.AppendBytes(a.byteStepRewardedFlag, b);
+          sanguoprotocol.AccumulationActivityPlayerData activityPlayerData = value;
+          byte[] numArray = ProtoReader.AppendBytes(value.byteStepRewardedFlag, reader);
           if (numArray == null)
             continue;
           activityPlayerData.byteStepRewardedFlag = numArray;
           continue;
         default:
-          if (a == null)
+          if (value == null)
           {
             sanguoprotocol.AccumulationActivityPlayerData instance = new sanguoprotocol.AccumulationActivityPlayerData();
-            ProtoReader.NoteObject((object) instance, b);
-            a = instance;
+            ProtoReader.NoteObject(instance, reader);
+            value = instance;
           }
-          b.SkipField();
+          reader.SkipField();
           continue;
       }
     }
-    if (a == null)
+    if (value == null)
     {
       sanguoprotocol.AccumulationActivityPlayerData instance = new sanguoprotocol.AccumulationActivityPlayerData();
-      ProtoReader.NoteObject((object) instance, b);
-      a = instance;
+      ProtoReader.NoteObject(instance, reader);
+      value = instance;
     }
-    return a;
+    return value;
   }
 
-  private static void Write(sanguoprotocol.AccumulationActivityAsset a, ProtoWriter b)
+  private static void Write(sanguoprotocol.AccumulationActivityAsset value, ProtoWriter writer)
   {
-    if (((object) a).GetType() != typeof (sanguoprotocol.AccumulationActivityAsset))
-      TypeModel.ThrowUnexpectedSubtype(typeof (sanguoprotocol.AccumulationActivityAsset), ((object) a).GetType());
-    List<sanguoprotocol.AccumulationActivityPlayerData> activityAsset = a.kAccumulationActivityAsset;
+    if (value.GetType() != typeof (sanguoprotocol.AccumulationActivityAsset))
+      TypeModel.ThrowUnexpectedSubtype(typeof (sanguoprotocol.AccumulationActivityAsset), value.GetType());
+    List<sanguoprotocol.AccumulationActivityPlayerData> activityAsset = value.kAccumulationActivityAsset;
     if (activityAsset == null)
       return;
     foreach (sanguoprotocol.AccumulationActivityPlayerData instance in activityAsset)
     {
-      ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
-      SubItemToken token = ProtoWriter.StartSubItem((object) instance, b);
-      sanguoSerializer.Write(instance, b);
-      ProtoWriter.EndSubItem(token, b);
+      ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+      SubItemToken token = ProtoWriter.StartSubItem(instance, writer);
+      sanguoSerializer.Write(instance, writer);
+      ProtoWriter.EndSubItem(token, writer);
     }
   }
 
   private static sanguoprotocol.AccumulationActivityAsset Read(
-    sanguoprotocol.AccumulationActivityAsset a,
-    ProtoReader b)
+    sanguoprotocol.AccumulationActivityAsset value,
+    ProtoReader reader)
   {
     int num;
-    while ((num = b.ReadFieldHeader()) > 0)
+    while ((num = reader.ReadFieldHeader()) > 0)
     {
       if (num == 1)
       {
-        if (a == null)
+        if (value == null)
         {
           sanguoprotocol.AccumulationActivityAsset instance = new sanguoprotocol.AccumulationActivityAsset();
-          ProtoReader.NoteObject((object) instance, b);
-          a = instance;
+          ProtoReader.NoteObject(instance, reader);
+          value = instance;
         }
-        sanguoprotocol.AccumulationActivityAsset activityAsset = a;
-        List<sanguoprotocol.AccumulationActivityPlayerData> accumulationActivityAsset1 = activityAsset.kAccumulationActivityAsset;
-        List<sanguoprotocol.AccumulationActivityPlayerData> activityPlayerDataList = accumulationActivityAsset1;
-        List<sanguoprotocol.AccumulationActivityPlayerData> accumulationActivityAsset = accumulationActivityAsset1 ?? new List<sanguoprotocol.AccumulationActivityPlayerData>();
-        int fieldNumber = b.FieldNumber;
+        sanguoprotocol.AccumulationActivityAsset activityAsset = value;
+        List<sanguoprotocol.AccumulationActivityPlayerData> original = activityAsset.kAccumulationActivityAsset;
+        List<sanguoprotocol.AccumulationActivityPlayerData> values = original ?? new List<sanguoprotocol.AccumulationActivityPlayerData>();
+        int fieldNumber = reader.FieldNumber;
         do
         {
-          List<sanguoprotocol.AccumulationActivityPlayerData> data = accumulationActivityAsset;
-          SubItemToken token = ProtoReader.StartSubItem(b);
-          sanguoprotocol.AccumulationActivityPlayerData activityPlayerData = sanguoSerializer.Read((sanguoprotocol.AccumulationActivityPlayerData) null, b);
-          ProtoReader.EndSubItem(token, b);
-          data.Add(activityPlayerData);
+          SubItemToken token = ProtoReader.StartSubItem(reader);
+          sanguoprotocol.AccumulationActivityPlayerData activityPlayerData = sanguoSerializer.Read((sanguoprotocol.AccumulationActivityPlayerData) null, reader);
+          ProtoReader.EndSubItem(token, reader);
+          values.Add(activityPlayerData);
         }
-        while (b.TryReadFieldHeader(fieldNumber));
-        List<sanguoprotocol.AccumulationActivityPlayerData> list = (object) activityPlayerDataList == (object) accumulationActivityAsset ? (List<sanguoprotocol.AccumulationActivityPlayerData>) null : accumulationActivityAsset;
+        while (reader.TryReadFieldHeader(fieldNumber));
+        List<sanguoprotocol.AccumulationActivityPlayerData> list = original == values ? null : values;
         if (list == null)
           continue;
         activityAsset.kAccumulationActivityAsset = list;
       }
       else
       {
-        if (a == null)
+        if (value == null)
         {
           sanguoprotocol.AccumulationActivityAsset instance = new sanguoprotocol.AccumulationActivityAsset();
-          ProtoReader.NoteObject((object) instance, b);
-          a = instance;
+          ProtoReader.NoteObject(instance, reader);
+          value = instance;
         }
-        b.SkipField();
+        reader.SkipField();
       }
     }
-    if (a == null)
+    if (value == null)
     {
       sanguoprotocol.AccumulationActivityAsset instance = new sanguoprotocol.AccumulationActivityAsset();
-      ProtoReader.NoteObject((object) instance, b);
-      a = instance;
+      ProtoReader.NoteObject(instance, reader);
+      value = instance;
     }
-    return a;
+    return value;
   }
 }

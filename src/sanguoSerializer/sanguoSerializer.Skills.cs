@@ -7,7 +7,7 @@ using global::sanguoprotocol ;
 		
 		private static void Write(global::sanguoprotocol.WarriorDesc obj, global::ProtoBuf.ProtoWriter writer)
 		{
-			if (((object) obj).GetType() != typeof(global::sanguoprotocol.WarriorDesc)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::sanguoprotocol.WarriorDesc), ((object) obj).GetType());
+			if (obj.GetType() != typeof(global::sanguoprotocol.WarriorDesc)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::sanguoprotocol.WarriorDesc), obj.GetType());
 			int vnForce_2 = obj.nForce;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(vnForce_2, writer);
@@ -53,12 +53,11 @@ using global::sanguoprotocol ;
 			global::System.Collections.Generic.List<int> valist_16 = obj.passiveskills;
 			if (valist_16 != null)
 			{
-				global::System.Collections.Generic.List<int> vRef_72531_17 = valist_16;
-				using (global::System.Collections.Generic.List<int>.Enumerator alts = vRef_72531_17.GetEnumerator())
+				using (global::System.Collections.Generic.List<int>.Enumerator enumerator = valist_16.GetEnumerator())
 				{
-					while (alts.MoveNext())
+					while (enumerator.MoveNext())
 					{
-						int vlist_18 = alts.Current;
+						int vlist_18 = enumerator.Current;
 						global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, writer);
 						global::ProtoBuf.ProtoWriter.WriteInt32(vlist_18, writer);
 					}
@@ -186,8 +185,7 @@ using global::sanguoprotocol ;
 				case 15:
 				{
 					if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::sanguoprotocol.WarriorDesc(), reader);
-					global::sanguoprotocol.WarriorDesc vRefa_72532_22 = obj;
-					global::System.Collections.Generic.List<int> vlist_23 = vRefa_72532_22.passiveskills;
+					global::System.Collections.Generic.List<int> vlist_23 = obj.passiveskills;
 					global::System.Collections.Generic.List<int> vlist_24 = vlist_23;
 					if (vlist_23 == null)
 					{
@@ -195,7 +193,7 @@ using global::sanguoprotocol ;
 					}
 					if (reader.WireType != global::ProtoBuf.WireType.String)
 					{
-						int vFieldNumber_25 = (int) reader.FieldNumber;
+						int vFieldNumber_25 = reader.FieldNumber;
 						do
 						{
 							vlist_23.Add(reader.ReadInt32());
@@ -214,7 +212,7 @@ using global::sanguoprotocol ;
 					global::System.Collections.Generic.List<int> ZXvlist_23 = vlist_24 == vlist_23 ? null : vlist_23;
 					if (ZXvlist_23 != null)
 					{
-						vRefa_72532_22.passiveskills = ZXvlist_23;
+						obj.passiveskills = ZXvlist_23;
 					}
 					break;
 				}
@@ -248,7 +246,7 @@ using global::sanguoprotocol ;
 		
 		private static void Write(global::sanguoprotocol.DamageParams obj, global::ProtoBuf.ProtoWriter writer)
 		{
-			if (((object) obj).GetType() != typeof(global::sanguoprotocol.DamageParams)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::sanguoprotocol.DamageParams), ((object) obj).GetType());
+			if (obj.GetType() != typeof(global::sanguoprotocol.DamageParams)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::sanguoprotocol.DamageParams), obj.GetType());
 			float vfDefForceCoef_27 = obj.fDefForceCoef;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Fixed32, writer);
 			global::ProtoBuf.ProtoWriter.WriteSingle(vfDefForceCoef_27, writer);
@@ -343,7 +341,7 @@ using global::sanguoprotocol ;
 		
 		private static void Write(global::sanguoprotocol.SkillDesc obj, global::ProtoBuf.ProtoWriter writer)
 		{
-			if (((object) obj).GetType() != typeof(global::sanguoprotocol.SkillDesc)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::sanguoprotocol.SkillDesc), ((object) obj).GetType());
+			if (obj.GetType() != typeof(global::sanguoprotocol.SkillDesc)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::sanguoprotocol.SkillDesc), obj.GetType());
 			int vid_34 = obj.id;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(vid_34, writer);
@@ -458,16 +456,15 @@ using global::sanguoprotocol ;
 		
 		private static void Write(global::sanguoprotocol.SkillDescList obj, global::ProtoBuf.ProtoWriter writer)
 		{
-			if (((object) obj).GetType() != typeof(global::sanguoprotocol.SkillDescList)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::sanguoprotocol.SkillDescList), ((object) obj).GetType());
+			if (obj.GetType() != typeof(global::sanguoprotocol.SkillDescList)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::sanguoprotocol.SkillDescList), obj.GetType());
 			global::System.Collections.Generic.List<global::sanguoprotocol.SkillDesc> valist_43 = obj.skillList;
 			if (valist_43 != null)
 			{
-				global::System.Collections.Generic.List<global::sanguoprotocol.SkillDesc> vRef_72533_44 = valist_43;
-				using (global::System.Collections.Generic.List<global::sanguoprotocol.SkillDesc>.Enumerator alts = vRef_72533_44.GetEnumerator())
+				using (global::System.Collections.Generic.List<global::sanguoprotocol.SkillDesc>.Enumerator enumerator = valist_43.GetEnumerator())
 				{
-					while (alts.MoveNext())
+					while (enumerator.MoveNext())
 					{
-						global::sanguoprotocol.SkillDesc vlist_45 = alts.Current;
+						global::sanguoprotocol.SkillDesc vlist_45 = enumerator.Current;
 						global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
 						global::ProtoBuf.SubItemToken vToken_46 = global::ProtoBuf.ProtoWriter.StartSubItem(vlist_45, writer);
 						Write(vlist_45, writer);
@@ -487,27 +484,25 @@ using global::sanguoprotocol ;
 				case 1:
 				{
 					if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::sanguoprotocol.SkillDescList(), reader);
-					global::sanguoprotocol.SkillDescList vRefa_72534_47 = obj;
-					global::System.Collections.Generic.List<global::sanguoprotocol.SkillDesc> vlist_48 = vRefa_72534_47.skillList;
+					global::System.Collections.Generic.List<global::sanguoprotocol.SkillDesc> vlist_48 = obj.skillList;
 					global::System.Collections.Generic.List<global::sanguoprotocol.SkillDesc> vlist_49 = vlist_48;
 					if (vlist_48 == null)
 					{
 						vlist_48 = new global::System.Collections.Generic.List<global::sanguoprotocol.SkillDesc>();
 					}
-					int vFieldNumber_50 = (int) reader.FieldNumber;
+					int vFieldNumber_50 = reader.FieldNumber;
 					do
 					{
-						global::System.Collections.Generic.List<global::sanguoprotocol.SkillDesc> ZXvlist_48 = vlist_48;
 						global::ProtoBuf.SubItemToken vToken_51 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-						global::sanguoprotocol.SkillDesc ZXvlist_52 = Read((global::sanguoprotocol.SkillDesc) null, reader);
+						global::sanguoprotocol.SkillDesc item = Read((global::sanguoprotocol.SkillDesc) null, reader);
 						global::ProtoBuf.ProtoReader.EndSubItem(vToken_51, reader);
-						ZXvlist_48.Add(ZXvlist_52);
+						vlist_48.Add(item);
 					}
 					while (reader.TryReadFieldHeader(vFieldNumber_50));
 					global::System.Collections.Generic.List<global::sanguoprotocol.SkillDesc> ZXvlist_48X = vlist_49 == vlist_48 ? null : vlist_48;
 					if (ZXvlist_48X != null)
 					{
-						vRefa_72534_47.skillList = ZXvlist_48X;
+						obj.skillList = ZXvlist_48X;
 					}
 					break;
 				}
@@ -527,16 +522,15 @@ using global::sanguoprotocol ;
 		
 		private static void Write(global::sanguoprotocol.Path obj, global::ProtoBuf.ProtoWriter writer)
 		{
-			if (((object) obj).GetType() != typeof(global::sanguoprotocol.Path)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::sanguoprotocol.Path), ((object) obj).GetType());
+			if (obj.GetType() != typeof(global::sanguoprotocol.Path)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::sanguoprotocol.Path), obj.GetType());
 			global::System.Collections.Generic.List<global::sanguoprotocol.point2> valist_53 = obj.points;
 			if (valist_53 != null)
 			{
-				global::System.Collections.Generic.List<global::sanguoprotocol.point2> vRef_72535_54 = valist_53;
-				using (global::System.Collections.Generic.List<global::sanguoprotocol.point2>.Enumerator alts = vRef_72535_54.GetEnumerator())
+				using (global::System.Collections.Generic.List<global::sanguoprotocol.point2>.Enumerator enumerator = valist_53.GetEnumerator())
 				{
-					while (alts.MoveNext())
+					while (enumerator.MoveNext())
 					{
-						global::sanguoprotocol.point2 vlist_55 = alts.Current;
+						global::sanguoprotocol.point2 vlist_55 = enumerator.Current;
 						global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
 						global::ProtoBuf.SubItemToken vToken_56 = global::ProtoBuf.ProtoWriter.StartSubItem(vlist_55, writer);
 						Write(vlist_55, writer);
@@ -556,27 +550,25 @@ using global::sanguoprotocol ;
 				case 1:
 				{
 					if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::sanguoprotocol.Path(), reader);
-					global::sanguoprotocol.Path vRefa_72536_57 = obj;
-					global::System.Collections.Generic.List<global::sanguoprotocol.point2> vlist_58 = vRefa_72536_57.points;
+					global::System.Collections.Generic.List<global::sanguoprotocol.point2> vlist_58 = obj.points;
 					global::System.Collections.Generic.List<global::sanguoprotocol.point2> vlist_59 = vlist_58;
 					if (vlist_58 == null)
 					{
 						vlist_58 = new global::System.Collections.Generic.List<global::sanguoprotocol.point2>();
 					}
-					int vFieldNumber_60 = (int) reader.FieldNumber;
+					int vFieldNumber_60 = reader.FieldNumber;
 					do
 					{
-						global::System.Collections.Generic.List<global::sanguoprotocol.point2> ZXvlist_58 = vlist_58;
 						global::ProtoBuf.SubItemToken vToken_61 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-						global::sanguoprotocol.point2 ZXvlist_62 = Read((global::sanguoprotocol.point2) null, reader);
+						global::sanguoprotocol.point2 item = Read((global::sanguoprotocol.point2) null, reader);
 						global::ProtoBuf.ProtoReader.EndSubItem(vToken_61, reader);
-						ZXvlist_58.Add(ZXvlist_62);
+						vlist_58.Add(item);
 					}
 					while (reader.TryReadFieldHeader(vFieldNumber_60));
 					global::System.Collections.Generic.List<global::sanguoprotocol.point2> ZXvlist_58X = vlist_59 == vlist_58 ? null : vlist_58;
 					if (ZXvlist_58X != null)
 					{
-						vRefa_72536_57.points = ZXvlist_58X;
+						obj.points = ZXvlist_58X;
 					}
 					break;
 				}
@@ -596,16 +588,15 @@ using global::sanguoprotocol ;
 		
 		private static void Write(global::sanguoprotocol.PathList obj, global::ProtoBuf.ProtoWriter writer)
 		{
-			if (((object) obj).GetType() != typeof(global::sanguoprotocol.PathList)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::sanguoprotocol.PathList), ((object) obj).GetType());
+			if (obj.GetType() != typeof(global::sanguoprotocol.PathList)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::sanguoprotocol.PathList), obj.GetType());
 			global::System.Collections.Generic.List<global::sanguoprotocol.Path> valist_63 = obj.pathList;
 			if (valist_63 != null)
 			{
-				global::System.Collections.Generic.List<global::sanguoprotocol.Path> vRef_72537_64 = valist_63;
-				using (global::System.Collections.Generic.List<global::sanguoprotocol.Path>.Enumerator alts = vRef_72537_64.GetEnumerator())
+				using (global::System.Collections.Generic.List<global::sanguoprotocol.Path>.Enumerator enumerator = valist_63.GetEnumerator())
 				{
-					while (alts.MoveNext())
+					while (enumerator.MoveNext())
 					{
-						global::sanguoprotocol.Path vlist_65 = alts.Current;
+						global::sanguoprotocol.Path vlist_65 = enumerator.Current;
 						global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
 						global::ProtoBuf.SubItemToken vToken_66 = global::ProtoBuf.ProtoWriter.StartSubItem(vlist_65, writer);
 						Write(vlist_65, writer);
@@ -625,27 +616,25 @@ using global::sanguoprotocol ;
 				case 1:
 				{
 					if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::sanguoprotocol.PathList(), reader);
-					global::sanguoprotocol.PathList vRefa_72538_67 = obj;
-					global::System.Collections.Generic.List<global::sanguoprotocol.Path> vlist_68 = vRefa_72538_67.pathList;
+					global::System.Collections.Generic.List<global::sanguoprotocol.Path> vlist_68 = obj.pathList;
 					global::System.Collections.Generic.List<global::sanguoprotocol.Path> vlist_69 = vlist_68;
 					if (vlist_68 == null)
 					{
 						vlist_68 = new global::System.Collections.Generic.List<global::sanguoprotocol.Path>();
 					}
-					int vFieldNumber_70 = (int) reader.FieldNumber;
+					int vFieldNumber_70 = reader.FieldNumber;
 					do
 					{
-						global::System.Collections.Generic.List<global::sanguoprotocol.Path> ZXvlist_68 = vlist_68;
 						global::ProtoBuf.SubItemToken vToken_71 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-						global::sanguoprotocol.Path ZXvlist_72 = Read((global::sanguoprotocol.Path) null, reader);
+						global::sanguoprotocol.Path item = Read((global::sanguoprotocol.Path) null, reader);
 						global::ProtoBuf.ProtoReader.EndSubItem(vToken_71, reader);
-						ZXvlist_68.Add(ZXvlist_72);
+						vlist_68.Add(item);
 					}
 					while (reader.TryReadFieldHeader(vFieldNumber_70));
 					global::System.Collections.Generic.List<global::sanguoprotocol.Path> ZXvlist_68X = vlist_69 == vlist_68 ? null : vlist_68;
 					if (ZXvlist_68X != null)
 					{
-						vRefa_72538_67.pathList = ZXvlist_68X;
+						obj.pathList = ZXvlist_68X;
 					}
 					break;
 				}
