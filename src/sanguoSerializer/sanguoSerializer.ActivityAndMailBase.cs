@@ -80,9 +80,9 @@ public sealed partial class sanguoSerializer : TypeModel
                                         {
                                             if (instance == null)
                                             {
-                                                sanguoprotocol.ActivityInfoData value2 = new sanguoprotocol.ActivityInfoData();
-                                                ProtoBuf.ProtoReader.NoteObject(value2, reader);
-                                                instance = value2;
+                                                sanguoprotocol.ActivityInfoData value = new sanguoprotocol.ActivityInfoData();
+                                                ProtoBuf.ProtoReader.NoteObject(value, reader);
+                                                instance = value;
                                             }
                                             instance.bNeccessary = reader.ReadBoolean();
                                         }
@@ -91,9 +91,9 @@ public sealed partial class sanguoSerializer : TypeModel
                                     {
                                         if (instance == null)
                                         {
-                                            sanguoprotocol.ActivityInfoData value3 = new sanguoprotocol.ActivityInfoData();
-                                            ProtoBuf.ProtoReader.NoteObject(value3, reader);
-                                            instance = value3;
+                                            sanguoprotocol.ActivityInfoData value = new sanguoprotocol.ActivityInfoData();
+                                            ProtoBuf.ProtoReader.NoteObject(value, reader);
+                                            instance = value;
                                         }
                                         instance.inextclosetime = reader.ReadInt64();
                                     }
@@ -102,9 +102,9 @@ public sealed partial class sanguoSerializer : TypeModel
                                 {
                                     if (instance == null)
                                     {
-                                        sanguoprotocol.ActivityInfoData value4 = new sanguoprotocol.ActivityInfoData();
-                                        ProtoBuf.ProtoReader.NoteObject(value4, reader);
-                                        instance = value4;
+                                        sanguoprotocol.ActivityInfoData value = new sanguoprotocol.ActivityInfoData();
+                                        ProtoBuf.ProtoReader.NoteObject(value, reader);
+                                        instance = value;
                                     }
                                     instance.inextopentime = reader.ReadInt64();
                                 }
@@ -113,9 +113,9 @@ public sealed partial class sanguoSerializer : TypeModel
                             {
                                 if (instance == null)
                                 {
-                                    sanguoprotocol.ActivityInfoData value5 = new sanguoprotocol.ActivityInfoData();
-                                    ProtoBuf.ProtoReader.NoteObject(value5, reader);
-                                    instance = value5;
+                                    sanguoprotocol.ActivityInfoData value = new sanguoprotocol.ActivityInfoData();
+                                    ProtoBuf.ProtoReader.NoteObject(value, reader);
+                                    instance = value;
                                 }
                                 byte[] array = ProtoBuf.ProtoReader.AppendBytes(instance.exBuffer, reader);
                                 if (array != null)
@@ -128,9 +128,9 @@ public sealed partial class sanguoSerializer : TypeModel
                         {
                             if (instance == null)
                             {
-                                sanguoprotocol.ActivityInfoData value6 = new sanguoprotocol.ActivityInfoData();
-                                ProtoBuf.ProtoReader.NoteObject(value6, reader);
-                                instance = value6;
+                                sanguoprotocol.ActivityInfoData value = new sanguoprotocol.ActivityInfoData();
+                                ProtoBuf.ProtoReader.NoteObject(value, reader);
+                                instance = value;
                             }
                             instance.iCloseTime = reader.ReadInt64();
                         }
@@ -139,9 +139,9 @@ public sealed partial class sanguoSerializer : TypeModel
                     {
                         if (instance == null)
                         {
-                            sanguoprotocol.ActivityInfoData value7 = new sanguoprotocol.ActivityInfoData();
-                            ProtoBuf.ProtoReader.NoteObject(value7, reader);
-                            instance = value7;
+                            sanguoprotocol.ActivityInfoData value = new sanguoprotocol.ActivityInfoData();
+                            ProtoBuf.ProtoReader.NoteObject(value, reader);
+                            instance = value;
                         }
                         instance.iStartTime = reader.ReadInt64();
                     }
@@ -150,9 +150,9 @@ public sealed partial class sanguoSerializer : TypeModel
                 {
                     if (instance == null)
                     {
-                        sanguoprotocol.ActivityInfoData value8 = new sanguoprotocol.ActivityInfoData();
-                        ProtoBuf.ProtoReader.NoteObject(value8, reader);
-                        instance = value8;
+                        sanguoprotocol.ActivityInfoData value = new sanguoprotocol.ActivityInfoData();
+                        ProtoBuf.ProtoReader.NoteObject(value, reader);
+                        instance = value;
                     }
                     instance.iType = reader.ReadInt32();
                 }
@@ -161,18 +161,18 @@ public sealed partial class sanguoSerializer : TypeModel
             {
                 if (instance == null)
                 {
-                    sanguoprotocol.ActivityInfoData value9 = new sanguoprotocol.ActivityInfoData();
-                    ProtoBuf.ProtoReader.NoteObject(value9, reader);
-                    instance = value9;
+                    sanguoprotocol.ActivityInfoData value = new sanguoprotocol.ActivityInfoData();
+                    ProtoBuf.ProtoReader.NoteObject(value, reader);
+                    instance = value;
                 }
                 instance.iID = reader.ReadInt32();
             }
         }
         if (instance == null)
         {
-            sanguoprotocol.ActivityInfoData value10 = new sanguoprotocol.ActivityInfoData();
-            ProtoBuf.ProtoReader.NoteObject(value10, reader);
-            instance = value10;
+            sanguoprotocol.ActivityInfoData value = new sanguoprotocol.ActivityInfoData();
+            ProtoBuf.ProtoReader.NoteObject(value, reader);
+            instance = value;
         }
         return instance;
     }
@@ -189,10 +189,10 @@ public sealed partial class sanguoSerializer : TypeModel
             {
                 while (enumerator.MoveNext())
                 {
-                    sanguoprotocol.ActivityInfoData ActivityInfoData = enumerator.Current;
+                    sanguoprotocol.ActivityInfoData item = enumerator.Current;
                     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(ActivityInfoData, writer);
-                    Write(ActivityInfoData, writer);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+                    Write(item, writer);
                     ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
             }
@@ -217,13 +217,13 @@ public sealed partial class sanguoSerializer : TypeModel
             {
                 if (instance == null)
                 {
-                    sanguoprotocol.ActivityInfo value2 = new sanguoprotocol.ActivityInfo();
-                    ProtoBuf.ProtoReader.NoteObject(value2, reader);
-                    instance = value2;
+                    sanguoprotocol.ActivityInfo value = new sanguoprotocol.ActivityInfo();
+                    ProtoBuf.ProtoReader.NoteObject(value, reader);
+                    instance = value;
                 }
                 sanguoprotocol.ActivityInfo activityInfo = instance;
                 List<sanguoprotocol.ActivityInfoData> list = activityInfo.kActivityInfo;
-                List<sanguoprotocol.ActivityInfoData> list2 = list;
+                List<sanguoprotocol.ActivityInfoData> original = list;
                 if (list == null)
                 {
                     list = new List<sanguoprotocol.ActivityInfoData>();
@@ -231,25 +231,24 @@ public sealed partial class sanguoSerializer : TypeModel
                 int fieldNumber = reader.FieldNumber;
                 do
                 {
-                    List<sanguoprotocol.ActivityInfoData> items = list;
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                     sanguoprotocol.ActivityInfoData item = sanguoSerializer.Read((sanguoprotocol.ActivityInfoData)null, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    items.Add(item);
+                    list.Add(item);
                 }
                 while (reader.TryReadFieldHeader(fieldNumber));
-                List<sanguoprotocol.ActivityInfoData> list3 = (list2 == list) ? null : list;
-                if (list3 != null)
+                List<sanguoprotocol.ActivityInfoData> result = (original == list) ? null : list;
+                if (result != null)
                 {
-                    activityInfo.kActivityInfo = list3;
+                    activityInfo.kActivityInfo = result;
                 }
             }
         }
         if (instance == null)
         {
-            sanguoprotocol.ActivityInfo value3 = new sanguoprotocol.ActivityInfo();
-            ProtoBuf.ProtoReader.NoteObject(value3, reader);
-            instance = value3;
+            sanguoprotocol.ActivityInfo value = new sanguoprotocol.ActivityInfo();
+            ProtoBuf.ProtoReader.NoteObject(value, reader);
+            instance = value;
         }
         return instance;
     }
@@ -271,9 +270,9 @@ public sealed partial class sanguoSerializer : TypeModel
         int iType = instance.iType;
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(iType, writer);
-        int iAffixParam = instance.iAffixParam1;
+        int iAffixParam1 = instance.iAffixParam1;
         ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32(iAffixParam, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(iAffixParam1, writer);
         int iAffixParam2 = instance.iAffixParam2;
         ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(iAffixParam2, writer);
@@ -317,9 +316,9 @@ public sealed partial class sanguoSerializer : TypeModel
                                         {
                                             if (instance == null)
                                             {
-                                                sanguoprotocol.MailAffixData value2 = new sanguoprotocol.MailAffixData();
-                                                ProtoBuf.ProtoReader.NoteObject(value2, reader);
-                                                instance = value2;
+                                                sanguoprotocol.MailAffixData value = new sanguoprotocol.MailAffixData();
+                                                ProtoBuf.ProtoReader.NoteObject(value, reader);
+                                                instance = value;
                                             }
                                             instance.iNum = reader.ReadInt32();
                                         }
@@ -328,9 +327,9 @@ public sealed partial class sanguoSerializer : TypeModel
                                     {
                                         if (instance == null)
                                         {
-                                            sanguoprotocol.MailAffixData value3 = new sanguoprotocol.MailAffixData();
-                                            ProtoBuf.ProtoReader.NoteObject(value3, reader);
-                                            instance = value3;
+                                            sanguoprotocol.MailAffixData value = new sanguoprotocol.MailAffixData();
+                                            ProtoBuf.ProtoReader.NoteObject(value, reader);
+                                            instance = value;
                                         }
                                         instance.iAffixParam3 = reader.ReadInt32();
                                     }
@@ -339,9 +338,9 @@ public sealed partial class sanguoSerializer : TypeModel
                                 {
                                     if (instance == null)
                                     {
-                                        sanguoprotocol.MailAffixData value4 = new sanguoprotocol.MailAffixData();
-                                        ProtoBuf.ProtoReader.NoteObject(value4, reader);
-                                        instance = value4;
+                                        sanguoprotocol.MailAffixData value = new sanguoprotocol.MailAffixData();
+                                        ProtoBuf.ProtoReader.NoteObject(value, reader);
+                                        instance = value;
                                     }
                                     instance.iAffixParam2 = reader.ReadInt32();
                                 }
@@ -350,9 +349,9 @@ public sealed partial class sanguoSerializer : TypeModel
                             {
                                 if (instance == null)
                                 {
-                                    sanguoprotocol.MailAffixData value5 = new sanguoprotocol.MailAffixData();
-                                    ProtoBuf.ProtoReader.NoteObject(value5, reader);
-                                    instance = value5;
+                                    sanguoprotocol.MailAffixData value = new sanguoprotocol.MailAffixData();
+                                    ProtoBuf.ProtoReader.NoteObject(value, reader);
+                                    instance = value;
                                 }
                                 instance.iAffixParam1 = reader.ReadInt32();
                             }
@@ -361,9 +360,9 @@ public sealed partial class sanguoSerializer : TypeModel
                         {
                             if (instance == null)
                             {
-                                sanguoprotocol.MailAffixData value6 = new sanguoprotocol.MailAffixData();
-                                ProtoBuf.ProtoReader.NoteObject(value6, reader);
-                                instance = value6;
+                                sanguoprotocol.MailAffixData value = new sanguoprotocol.MailAffixData();
+                                ProtoBuf.ProtoReader.NoteObject(value, reader);
+                                instance = value;
                             }
                             instance.iType = reader.ReadInt32();
                         }
@@ -372,9 +371,9 @@ public sealed partial class sanguoSerializer : TypeModel
                     {
                         if (instance == null)
                         {
-                            sanguoprotocol.MailAffixData value7 = new sanguoprotocol.MailAffixData();
-                            ProtoBuf.ProtoReader.NoteObject(value7, reader);
-                            instance = value7;
+                            sanguoprotocol.MailAffixData value = new sanguoprotocol.MailAffixData();
+                            ProtoBuf.ProtoReader.NoteObject(value, reader);
+                            instance = value;
                         }
                         instance.bUsed = reader.ReadInt32();
                     }
@@ -383,9 +382,9 @@ public sealed partial class sanguoSerializer : TypeModel
                 {
                     if (instance == null)
                     {
-                        sanguoprotocol.MailAffixData value8 = new sanguoprotocol.MailAffixData();
-                        ProtoBuf.ProtoReader.NoteObject(value8, reader);
-                        instance = value8;
+                        sanguoprotocol.MailAffixData value = new sanguoprotocol.MailAffixData();
+                        ProtoBuf.ProtoReader.NoteObject(value, reader);
+                        instance = value;
                     }
                     instance.bValid = reader.ReadInt32();
                 }
@@ -394,18 +393,18 @@ public sealed partial class sanguoSerializer : TypeModel
             {
                 if (instance == null)
                 {
-                    sanguoprotocol.MailAffixData value9 = new sanguoprotocol.MailAffixData();
-                    ProtoBuf.ProtoReader.NoteObject(value9, reader);
-                    instance = value9;
+                    sanguoprotocol.MailAffixData value = new sanguoprotocol.MailAffixData();
+                    ProtoBuf.ProtoReader.NoteObject(value, reader);
+                    instance = value;
                 }
                 instance.iIndex = reader.ReadInt32();
             }
         }
         if (instance == null)
         {
-            sanguoprotocol.MailAffixData value10 = new sanguoprotocol.MailAffixData();
-            ProtoBuf.ProtoReader.NoteObject(value10, reader);
-            instance = value10;
+            sanguoprotocol.MailAffixData value = new sanguoprotocol.MailAffixData();
+            ProtoBuf.ProtoReader.NoteObject(value, reader);
+            instance = value;
         }
         return instance;
     }
@@ -471,10 +470,10 @@ public sealed partial class sanguoSerializer : TypeModel
             {
                 while (enumerator.MoveNext())
                 {
-                    sanguoprotocol.MailAffixData MailAffixData = enumerator.Current;
+                    sanguoprotocol.MailAffixData item = enumerator.Current;
                     ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.String, writer);
-                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(MailAffixData, writer);
-                    Write(MailAffixData, writer);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+                    Write(item, writer);
                     ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
             }
@@ -519,13 +518,13 @@ public sealed partial class sanguoSerializer : TypeModel
                                                     {
                                                         if (instance == null)
                                                         {
-                                                            sanguoprotocol.MailBaseData value2 = new sanguoprotocol.MailBaseData();
-                                                            ProtoBuf.ProtoReader.NoteObject(value2, reader);
-                                                            instance = value2;
+                                                            sanguoprotocol.MailBaseData value = new sanguoprotocol.MailBaseData();
+                                                            ProtoBuf.ProtoReader.NoteObject(value, reader);
+                                                            instance = value;
                                                         }
                                                         sanguoprotocol.MailBaseData mailBaseData = instance;
                                                         List<sanguoprotocol.MailAffixData> list = mailBaseData.kAffixData;
-                                                        List<sanguoprotocol.MailAffixData> list2 = list;
+                                                        List<sanguoprotocol.MailAffixData> original = list;
                                                         if (list == null)
                                                         {
                                                             list = new List<sanguoprotocol.MailAffixData>();
@@ -533,17 +532,16 @@ public sealed partial class sanguoSerializer : TypeModel
                                                         int fieldNumber = reader.FieldNumber;
                                                         do
                                                         {
-                                                            List<sanguoprotocol.MailAffixData> items = list;
                                                             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                                                             sanguoprotocol.MailAffixData item = sanguoSerializer.Read((sanguoprotocol.MailAffixData)null, reader);
                                                             ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                                                            items.Add(item);
+                                                            list.Add(item);
                                                         }
                                                         while (reader.TryReadFieldHeader(fieldNumber));
-                                                        List<sanguoprotocol.MailAffixData> list3 = (list2 == list) ? null : list;
-                                                        if (list3 != null)
+                                                        List<sanguoprotocol.MailAffixData> result = (original == list) ? null : list;
+                                                        if (result != null)
                                                         {
-                                                            mailBaseData.kAffixData = list3;
+                                                            mailBaseData.kAffixData = result;
                                                         }
                                                     }
                                                 }
@@ -551,15 +549,15 @@ public sealed partial class sanguoSerializer : TypeModel
                                                 {
                                                     if (instance == null)
                                                     {
-                                                        sanguoprotocol.MailBaseData value3 = new sanguoprotocol.MailBaseData();
-                                                        ProtoBuf.ProtoReader.NoteObject(value3, reader);
-                                                        instance = value3;
+                                                        sanguoprotocol.MailBaseData value = new sanguoprotocol.MailBaseData();
+                                                        ProtoBuf.ProtoReader.NoteObject(value, reader);
+                                                        instance = value;
                                                     }
-                                                    sanguoprotocol.MailBaseData mailBaseData2 = instance;
+                                                    sanguoprotocol.MailBaseData mailBaseData = instance;
                                                     string text = reader.ReadString();
                                                     if (text != null)
                                                     {
-                                                        mailBaseData2.strName = text;
+                                                        mailBaseData.strName = text;
                                                     }
                                                 }
                                             }
@@ -567,15 +565,15 @@ public sealed partial class sanguoSerializer : TypeModel
                                             {
                                                 if (instance == null)
                                                 {
-                                                    sanguoprotocol.MailBaseData value4 = new sanguoprotocol.MailBaseData();
-                                                    ProtoBuf.ProtoReader.NoteObject(value4, reader);
-                                                    instance = value4;
+                                                    sanguoprotocol.MailBaseData value = new sanguoprotocol.MailBaseData();
+                                                    ProtoBuf.ProtoReader.NoteObject(value, reader);
+                                                    instance = value;
                                                 }
-                                                sanguoprotocol.MailBaseData mailBaseData3 = instance;
-                                                string text2 = reader.ReadString();
-                                                if (text2 != null)
+                                                sanguoprotocol.MailBaseData mailBaseData = instance;
+                                                string text = reader.ReadString();
+                                                if (text != null)
                                                 {
-                                                    mailBaseData3.strText = text2;
+                                                    mailBaseData.strText = text;
                                                 }
                                             }
                                         }
@@ -583,39 +581,39 @@ public sealed partial class sanguoSerializer : TypeModel
                                         {
                                             if (instance == null)
                                             {
-                                                sanguoprotocol.MailBaseData value5 = new sanguoprotocol.MailBaseData();
-                                                ProtoBuf.ProtoReader.NoteObject(value5, reader);
-                                                instance = value5;
+                                                sanguoprotocol.MailBaseData value = new sanguoprotocol.MailBaseData();
+                                                ProtoBuf.ProtoReader.NoteObject(value, reader);
+                                                instance = value;
                                             }
-                                            sanguoprotocol.MailBaseData mailBaseData4 = instance;
-                                            List<int> list4 = mailBaseData4.iParam;
-                                            List<int> list5 = list4;
-                                            if (list4 == null)
+                                            sanguoprotocol.MailBaseData mailBaseData = instance;
+                                            List<int> list = mailBaseData.iParam;
+                                            List<int> original = list;
+                                            if (list == null)
                                             {
-                                                list4 = new List<int>();
+                                                list = new List<int>();
                                             }
                                             if (reader.WireType != ProtoBuf.WireType.String)
                                             {
-                                                int fieldNumber2 = reader.FieldNumber;
+                                                int fieldNumber = reader.FieldNumber;
                                                 do
                                                 {
-                                                    list4.Add(reader.ReadInt32());
+                                                    list.Add(reader.ReadInt32());
                                                 }
-                                                while (reader.TryReadFieldHeader(fieldNumber2));
+                                                while (reader.TryReadFieldHeader(fieldNumber));
                                             }
                                             else
                                             {
-                                                ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(reader);
+                                                ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                                                 while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader))
                                                 {
-                                                    list4.Add(reader.ReadInt32());
+                                                    list.Add(reader.ReadInt32());
                                                 }
-                                                ProtoBuf.ProtoReader.EndSubItem(token2, reader);
+                                                ProtoBuf.ProtoReader.EndSubItem(token, reader);
                                             }
-                                            List<int> list6 = (list5 == list4) ? null : list4;
-                                            if (list6 != null)
+                                            List<int> result = (original == list) ? null : list;
+                                            if (result != null)
                                             {
-                                                mailBaseData4.iParam = list6;
+                                                mailBaseData.iParam = result;
                                             }
                                         }
                                     }
@@ -623,15 +621,15 @@ public sealed partial class sanguoSerializer : TypeModel
                                     {
                                         if (instance == null)
                                         {
-                                            sanguoprotocol.MailBaseData value6 = new sanguoprotocol.MailBaseData();
-                                            ProtoBuf.ProtoReader.NoteObject(value6, reader);
-                                            instance = value6;
+                                            sanguoprotocol.MailBaseData value = new sanguoprotocol.MailBaseData();
+                                            ProtoBuf.ProtoReader.NoteObject(value, reader);
+                                            instance = value;
                                         }
-                                        sanguoprotocol.MailBaseData mailBaseData5 = instance;
-                                        string text3 = reader.ReadString();
-                                        if (text3 != null)
+                                        sanguoprotocol.MailBaseData mailBaseData = instance;
+                                        string text = reader.ReadString();
+                                        if (text != null)
                                         {
-                                            mailBaseData5.strTitle = text3;
+                                            mailBaseData.strTitle = text;
                                         }
                                     }
                                 }
@@ -639,9 +637,9 @@ public sealed partial class sanguoSerializer : TypeModel
                                 {
                                     if (instance == null)
                                     {
-                                        sanguoprotocol.MailBaseData value7 = new sanguoprotocol.MailBaseData();
-                                        ProtoBuf.ProtoReader.NoteObject(value7, reader);
-                                        instance = value7;
+                                        sanguoprotocol.MailBaseData value = new sanguoprotocol.MailBaseData();
+                                        ProtoBuf.ProtoReader.NoteObject(value, reader);
+                                        instance = value;
                                     }
                                     instance.iTextID = reader.ReadInt32();
                                 }
@@ -650,9 +648,9 @@ public sealed partial class sanguoSerializer : TypeModel
                             {
                                 if (instance == null)
                                 {
-                                    sanguoprotocol.MailBaseData value8 = new sanguoprotocol.MailBaseData();
-                                    ProtoBuf.ProtoReader.NoteObject(value8, reader);
-                                    instance = value8;
+                                    sanguoprotocol.MailBaseData value = new sanguoprotocol.MailBaseData();
+                                    ProtoBuf.ProtoReader.NoteObject(value, reader);
+                                    instance = value;
                                 }
                                 instance.iReciveTime = reader.ReadUInt64();
                             }
@@ -661,9 +659,9 @@ public sealed partial class sanguoSerializer : TypeModel
                         {
                             if (instance == null)
                             {
-                                sanguoprotocol.MailBaseData value9 = new sanguoprotocol.MailBaseData();
-                                ProtoBuf.ProtoReader.NoteObject(value9, reader);
-                                instance = value9;
+                                sanguoprotocol.MailBaseData value = new sanguoprotocol.MailBaseData();
+                                ProtoBuf.ProtoReader.NoteObject(value, reader);
+                                instance = value;
                             }
                             instance.iType = reader.ReadInt32();
                         }
@@ -672,9 +670,9 @@ public sealed partial class sanguoSerializer : TypeModel
                     {
                         if (instance == null)
                         {
-                            sanguoprotocol.MailBaseData value10 = new sanguoprotocol.MailBaseData();
-                            ProtoBuf.ProtoReader.NoteObject(value10, reader);
-                            instance = value10;
+                            sanguoprotocol.MailBaseData value = new sanguoprotocol.MailBaseData();
+                            ProtoBuf.ProtoReader.NoteObject(value, reader);
+                            instance = value;
                         }
                         instance.bRead = reader.ReadInt32();
                     }
@@ -683,9 +681,9 @@ public sealed partial class sanguoSerializer : TypeModel
                 {
                     if (instance == null)
                     {
-                        sanguoprotocol.MailBaseData value11 = new sanguoprotocol.MailBaseData();
-                        ProtoBuf.ProtoReader.NoteObject(value11, reader);
-                        instance = value11;
+                        sanguoprotocol.MailBaseData value = new sanguoprotocol.MailBaseData();
+                        ProtoBuf.ProtoReader.NoteObject(value, reader);
+                        instance = value;
                     }
                     instance.bValid = reader.ReadInt32();
                 }
@@ -694,18 +692,18 @@ public sealed partial class sanguoSerializer : TypeModel
             {
                 if (instance == null)
                 {
-                    sanguoprotocol.MailBaseData value12 = new sanguoprotocol.MailBaseData();
-                    ProtoBuf.ProtoReader.NoteObject(value12, reader);
-                    instance = value12;
+                    sanguoprotocol.MailBaseData value = new sanguoprotocol.MailBaseData();
+                    ProtoBuf.ProtoReader.NoteObject(value, reader);
+                    instance = value;
                 }
                 instance.iID = reader.ReadInt32();
             }
         }
         if (instance == null)
         {
-            sanguoprotocol.MailBaseData value13 = new sanguoprotocol.MailBaseData();
-            ProtoBuf.ProtoReader.NoteObject(value13, reader);
-            instance = value13;
+            sanguoprotocol.MailBaseData value = new sanguoprotocol.MailBaseData();
+            ProtoBuf.ProtoReader.NoteObject(value, reader);
+            instance = value;
         }
         return instance;
     }
@@ -722,10 +720,10 @@ public sealed partial class sanguoSerializer : TypeModel
             {
                 while (enumerator.MoveNext())
                 {
-                    sanguoprotocol.MailBaseData MailBaseData = enumerator.Current;
+                    sanguoprotocol.MailBaseData item = enumerator.Current;
                     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(MailBaseData, writer);
-                    Write(MailBaseData, writer);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+                    Write(item, writer);
                     ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
             }
@@ -750,13 +748,13 @@ public sealed partial class sanguoSerializer : TypeModel
             {
                 if (instance == null)
                 {
-                    sanguoprotocol.MailBaseAesst value2 = new sanguoprotocol.MailBaseAesst();
-                    ProtoBuf.ProtoReader.NoteObject(value2, reader);
-                    instance = value2;
+                    sanguoprotocol.MailBaseAesst value = new sanguoprotocol.MailBaseAesst();
+                    ProtoBuf.ProtoReader.NoteObject(value, reader);
+                    instance = value;
                 }
                 sanguoprotocol.MailBaseAesst mailBaseAesst = instance;
                 List<sanguoprotocol.MailBaseData> list = mailBaseAesst.kMailBaseAesst;
-                List<sanguoprotocol.MailBaseData> list2 = list;
+                List<sanguoprotocol.MailBaseData> original = list;
                 if (list == null)
                 {
                     list = new List<sanguoprotocol.MailBaseData>();
@@ -764,25 +762,24 @@ public sealed partial class sanguoSerializer : TypeModel
                 int fieldNumber = reader.FieldNumber;
                 do
                 {
-                    List<sanguoprotocol.MailBaseData> items = list;
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                     sanguoprotocol.MailBaseData item = sanguoSerializer.Read((sanguoprotocol.MailBaseData)null, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    items.Add(item);
+                    list.Add(item);
                 }
                 while (reader.TryReadFieldHeader(fieldNumber));
-                List<sanguoprotocol.MailBaseData> list3 = (list2 == list) ? null : list;
-                if (list3 != null)
+                List<sanguoprotocol.MailBaseData> result = (original == list) ? null : list;
+                if (result != null)
                 {
-                    mailBaseAesst.kMailBaseAesst = list3;
+                    mailBaseAesst.kMailBaseAesst = result;
                 }
             }
         }
         if (instance == null)
         {
-            sanguoprotocol.MailBaseAesst value3 = new sanguoprotocol.MailBaseAesst();
-            ProtoBuf.ProtoReader.NoteObject(value3, reader);
-            instance = value3;
+            sanguoprotocol.MailBaseAesst value = new sanguoprotocol.MailBaseAesst();
+            ProtoBuf.ProtoReader.NoteObject(value, reader);
+            instance = value;
         }
         return instance;
     }
@@ -835,13 +832,13 @@ public sealed partial class sanguoSerializer : TypeModel
                     {
                         if (instance == null)
                         {
-                            sanguoprotocol.OneAttachment value2 = new sanguoprotocol.OneAttachment();
-                            ProtoBuf.ProtoReader.NoteObject(value2, reader);
-                            instance = value2;
+                            sanguoprotocol.OneAttachment value = new sanguoprotocol.OneAttachment();
+                            ProtoBuf.ProtoReader.NoteObject(value, reader);
+                            instance = value;
                         }
                         sanguoprotocol.OneAttachment oneAttachment = instance;
                         List<int> list = oneAttachment.iParam;
-                        List<int> list2 = list;
+                        List<int> original = list;
                         if (list == null)
                         {
                             list = new List<int>();
@@ -864,10 +861,10 @@ public sealed partial class sanguoSerializer : TypeModel
                             }
                             ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         }
-                        List<int> list3 = (list2 == list) ? null : list;
-                        if (list3 != null)
+                        List<int> result = (original == list) ? null : list;
+                        if (result != null)
                         {
-                            oneAttachment.iParam = list3;
+                            oneAttachment.iParam = result;
                         }
                     }
                 }
@@ -875,9 +872,9 @@ public sealed partial class sanguoSerializer : TypeModel
                 {
                     if (instance == null)
                     {
-                        sanguoprotocol.OneAttachment value3 = new sanguoprotocol.OneAttachment();
-                        ProtoBuf.ProtoReader.NoteObject(value3, reader);
-                        instance = value3;
+                        sanguoprotocol.OneAttachment value = new sanguoprotocol.OneAttachment();
+                        ProtoBuf.ProtoReader.NoteObject(value, reader);
+                        instance = value;
                     }
                     instance.iCount = reader.ReadInt32();
                 }
@@ -886,18 +883,18 @@ public sealed partial class sanguoSerializer : TypeModel
             {
                 if (instance == null)
                 {
-                    sanguoprotocol.OneAttachment value4 = new sanguoprotocol.OneAttachment();
-                    ProtoBuf.ProtoReader.NoteObject(value4, reader);
-                    instance = value4;
+                    sanguoprotocol.OneAttachment value = new sanguoprotocol.OneAttachment();
+                    ProtoBuf.ProtoReader.NoteObject(value, reader);
+                    instance = value;
                 }
                 instance.iType = reader.ReadInt32();
             }
         }
         if (instance == null)
         {
-            sanguoprotocol.OneAttachment value5 = new sanguoprotocol.OneAttachment();
-            ProtoBuf.ProtoReader.NoteObject(value5, reader);
-            instance = value5;
+            sanguoprotocol.OneAttachment value = new sanguoprotocol.OneAttachment();
+            ProtoBuf.ProtoReader.NoteObject(value, reader);
+            instance = value;
         }
         return instance;
     }

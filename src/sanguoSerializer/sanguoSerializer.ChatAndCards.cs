@@ -6,15 +6,15 @@ using global::System.Collections.Generic;
 public sealed partial class sanguoSerializer : TypeModel {
 	private static void Write(sanguoprotocol.ChatItem obj, ProtoWriter writer) {
 		if(obj.GetType() != typeof(sanguoprotocol.ChatItem)) TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.ChatItem), obj.GetType());
-		int temp = obj.iType;
-		if(temp != default(int)) {
+		int iType = obj.iType;
+		if(iType != default(int)) {
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(temp, writer);
+			ProtoWriter.WriteInt32(iType, writer);
 		}
-		byte[] temp2 = obj.item;
-		if(temp2 != null) {
+		byte[] item = obj.item;
+		if(item != null) {
 			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-			ProtoWriter.WriteBytes(temp2, writer);
+			ProtoWriter.WriteBytes(item, writer);
 		}
 	}
 	private static sanguoprotocol.ChatItem Read(sanguoprotocol.ChatItem obj, ProtoReader reader) {
@@ -27,8 +27,8 @@ public sealed partial class sanguoSerializer : TypeModel {
 					continue;
 				case 2:
 					if(obj == null) ProtoReader.NoteObject(obj = new sanguoprotocol.ChatItem(), reader);
-					byte[] temp2 = ProtoReader.AppendBytes(obj.item, reader);
-					if(temp2 != null) obj.item = temp2;
+					byte[] item = ProtoReader.AppendBytes(obj.item, reader);
+					if(item != null) obj.item = item;
 					continue;
 				default:
 					if(obj == null) ProtoReader.NoteObject(obj = new sanguoprotocol.ChatItem(), reader);
@@ -41,64 +41,64 @@ public sealed partial class sanguoSerializer : TypeModel {
 	}
 	private static void Write(sanguoprotocol.ChatMsg obj, ProtoWriter writer) {
 		if(obj.GetType() != typeof(sanguoprotocol.ChatMsg)) TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.ChatMsg), obj.GetType());
-		int temp = obj.iChatType;
+		int iChatType = obj.iChatType;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(temp, writer);
-		int temp2 = obj.iSrcID;
+		ProtoWriter.WriteInt32(iChatType, writer);
+		int iSrcID = obj.iSrcID;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(temp2, writer);
-		int temp3 = obj.iTargetID;
+		ProtoWriter.WriteInt32(iSrcID, writer);
+		int iTargetID = obj.iTargetID;
 		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(temp3, writer);
-		string temp4 = obj.strSrcName;
-		if(temp4 != null) {
+		ProtoWriter.WriteInt32(iTargetID, writer);
+		string strSrcName = obj.strSrcName;
+		if(strSrcName != null) {
 			ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
-			ProtoWriter.WriteString(temp4, writer);
+			ProtoWriter.WriteString(strSrcName, writer);
 		}
-		string temp5 = obj.strTargetName;
-		if(temp5 != null) {
+		string strTargetName = obj.strTargetName;
+		if(strTargetName != null) {
 			ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
-			ProtoWriter.WriteString(temp5, writer);
+			ProtoWriter.WriteString(strTargetName, writer);
 		}
-		string temp6 = obj.strContent;
-		if(temp6 != null) {
+		string strContent = obj.strContent;
+		if(strContent != null) {
 			ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
-			ProtoWriter.WriteString(temp6, writer);
+			ProtoWriter.WriteString(strContent, writer);
 		}
-		int temp7 = obj.iHeadCardID;
+		int iHeadCardID = obj.iHeadCardID;
 		ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(temp7, writer);
-		int temp8 = obj.iZhanliLevel;
+		ProtoWriter.WriteInt32(iHeadCardID, writer);
+		int iZhanliLevel = obj.iZhanliLevel;
 		ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(temp8, writer);
-		int temp9 = obj.iRankType;
+		ProtoWriter.WriteInt32(iZhanliLevel, writer);
+		int iRankType = obj.iRankType;
 		ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(temp9, writer);
-		int temp10 = obj.iRankNum;
+		ProtoWriter.WriteInt32(iRankType, writer);
+		int iRankNum = obj.iRankNum;
 		ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(temp10, writer);
-		int temp11 = obj.iServerID;
-		if(temp11 != default(int)) {
+		ProtoWriter.WriteInt32(iRankNum, writer);
+		int iServerID = obj.iServerID;
+		if(iServerID != default(int)) {
 			ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(temp11, writer);
+			ProtoWriter.WriteInt32(iServerID, writer);
 		}
-		int temp12 = obj.iZhangong;
-		if(temp12 != default(int)) {
+		int iZhangong = obj.iZhangong;
+		if(iZhangong != default(int)) {
 			ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(temp12, writer);
+			ProtoWriter.WriteInt32(iZhangong, writer);
 		}
-		List<sanguoprotocol.ChatItem> temp13 = obj.items;
-		if(temp13 != null) {
-			foreach(sanguoprotocol.ChatItem item in temp13) {
+		List<sanguoprotocol.ChatItem> items = obj.items;
+		if(items != null) {
+			foreach(sanguoprotocol.ChatItem item in items) {
 				ProtoWriter.WriteFieldHeader(13, WireType.String, writer);
 				SubItemToken token = ProtoWriter.StartSubItem(item, writer);
 				Write(item, writer);
 				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
-		List<int> temp14 = obj.iParams;
-		if(temp14 != null) {
-			foreach(int item in temp14) {
+		List<int> iParams = obj.iParams;
+		if(iParams != null) {
+			foreach(int item in iParams) {
 				ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(item, writer);
 			}
@@ -122,18 +122,18 @@ public sealed partial class sanguoSerializer : TypeModel {
 					continue;
 				case 4:
 					if(obj == null) ProtoReader.NoteObject(obj = new sanguoprotocol.ChatMsg(), reader);
-					string temp4 = reader.ReadString();
-					if(temp4 != null) obj.strSrcName = temp4;
+					string strSrcName = reader.ReadString();
+					if(strSrcName != null) obj.strSrcName = strSrcName;
 					continue;
 				case 5:
 					if(obj == null) ProtoReader.NoteObject(obj = new sanguoprotocol.ChatMsg(), reader);
-					string temp5 = reader.ReadString();
-					if(temp5 != null) obj.strTargetName = temp5;
+					string strTargetName = reader.ReadString();
+					if(strTargetName != null) obj.strTargetName = strTargetName;
 					continue;
 				case 6:
 					if(obj == null) ProtoReader.NoteObject(obj = new sanguoprotocol.ChatMsg(), reader);
-					string temp6 = reader.ReadString();
-					if(temp6 != null) obj.strContent = temp6;
+					string strContent = reader.ReadString();
+					if(strContent != null) obj.strContent = strContent;
 					continue;
 				case 7:
 					if(obj == null) ProtoReader.NoteObject(obj = new sanguoprotocol.ChatMsg(), reader);
@@ -166,11 +166,10 @@ public sealed partial class sanguoSerializer : TypeModel {
 					else newList13 = temp13;
 					int fieldNumber = reader.FieldNumber;
 					do {
-						List<sanguoprotocol.ChatItem> newList = newList13;
 						SubItemToken token = ProtoReader.StartSubItem(reader);
 						var tmp = Read((sanguoprotocol.ChatItem)null, reader);
 						ProtoReader.EndSubItem(token, reader);
-						newList.Add(tmp);
+						newList13.Add(tmp);
 					}
 					while (reader.TryReadFieldHeader(fieldNumber));
 					if(temp13 != newList13) obj.items = newList13;
@@ -203,40 +202,40 @@ public sealed partial class sanguoSerializer : TypeModel {
 	}
 	private static void Write(sanguoprotocol.SingleCard obj, ProtoWriter writer) {
 		if(obj.GetType() != typeof(sanguoprotocol.SingleCard)) TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.SingleCard), obj.GetType());
-		int temp = obj.cardID;
-		if(temp != default(int)) {
+		int cardID = obj.cardID;
+		if(cardID != default(int)) {
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(temp, writer);
+			ProtoWriter.WriteInt32(cardID, writer);
 		}
-		int temp2 = obj.caredLevel;
-		if(temp2 != default(int)) {
+		int caredLevel = obj.caredLevel;
+		if(caredLevel != default(int)) {
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(temp2, writer);
+			ProtoWriter.WriteInt32(caredLevel, writer);
 		}
-		int temp3 = obj.cardAdvLevel;
-		if(temp3 != default(int)) {
+		int cardAdvLevel = obj.cardAdvLevel;
+		if(cardAdvLevel != default(int)) {
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(temp3, writer);
+			ProtoWriter.WriteInt32(cardAdvLevel, writer);
 		}
-		int temp4 = obj.cardMiliType;
-		if(temp4 != default(int)) {
+		int cardMiliType = obj.cardMiliType;
+		if(cardMiliType != default(int)) {
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(temp4, writer);
+			ProtoWriter.WriteInt32(cardMiliType, writer);
 		}
-		List<sanguoprotocol.CardAttr> temp5 = obj.iBaseAtt;
-		if(temp5 != null) {
-			foreach(sanguoprotocol.CardAttr item in temp5) {
+		List<sanguoprotocol.CardAttr> iBaseAtt = obj.iBaseAtt;
+		if(iBaseAtt != null) {
+			foreach(sanguoprotocol.CardAttr item in iBaseAtt) {
 				ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
 				SubItemToken token = ProtoWriter.StartSubItem(item, writer);
 				Write(item, writer);
 				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
-		sanguoprotocol.OneMagicWeapon temp6 = obj.iWeapon;
-		if(temp6 != null) {
+		sanguoprotocol.OneMagicWeapon iWeapon = obj.iWeapon;
+		if(iWeapon != null) {
 			ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
-			SubItemToken token = ProtoWriter.StartSubItem(temp6, writer);
-			Write(temp6, writer);
+			SubItemToken token = ProtoWriter.StartSubItem(iWeapon, writer);
+			Write(iWeapon, writer);
 			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
@@ -267,11 +266,10 @@ public sealed partial class sanguoSerializer : TypeModel {
 					else newList5 = temp5;
 					int fieldNumber = reader.FieldNumber;
 					do {
-						List<sanguoprotocol.CardAttr> newList = newList5;
 						SubItemToken token = ProtoReader.StartSubItem(reader);
 						var tmp = Read((sanguoprotocol.CardAttr)null, reader);
 						ProtoReader.EndSubItem(token, reader);
-						newList.Add(tmp);
+						newList5.Add(tmp);
 					}
 					while (reader.TryReadFieldHeader(fieldNumber));
 					if(temp5 != newList5) obj.iBaseAtt = newList5;
@@ -294,20 +292,20 @@ public sealed partial class sanguoSerializer : TypeModel {
 	}
 	private static void Write(sanguoprotocol.CardAttr obj, ProtoWriter writer) {
 		if(obj.GetType() != typeof(sanguoprotocol.CardAttr)) TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.CardAttr), obj.GetType());
-		int temp = obj.iWuli;
-		if(temp != default(int)) {
+		int iWuli = obj.iWuli;
+		if(iWuli != default(int)) {
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(temp, writer);
+			ProtoWriter.WriteInt32(iWuli, writer);
 		}
-		int temp2 = obj.iZhili;
-		if(temp2 != default(int)) {
+		int iZhili = obj.iZhili;
+		if(iZhili != default(int)) {
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(temp2, writer);
+			ProtoWriter.WriteInt32(iZhili, writer);
 		}
-		int temp3 = obj.iBingli;
-		if(temp3 != default(int)) {
+		int iBingli = obj.iBingli;
+		if(iBingli != default(int)) {
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(temp3, writer);
+			ProtoWriter.WriteInt32(iBingli, writer);
 		}
 	}
 	private static sanguoprotocol.CardAttr Read(sanguoprotocol.CardAttr obj, ProtoReader reader) {
@@ -337,28 +335,28 @@ public sealed partial class sanguoSerializer : TypeModel {
 	}
 	private static void Write(sanguoprotocol.CSCharActive obj, ProtoWriter writer) {
 		if(obj.GetType() != typeof(sanguoprotocol.CSCharActive)) TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.CSCharActive), obj.GetType());
-		string temp = obj.strSdkUid;
-		if(temp != null) {
+		string strSdkUid = obj.strSdkUid;
+		if(strSdkUid != null) {
 			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-			ProtoWriter.WriteString(temp, writer);
+			ProtoWriter.WriteString(strSdkUid, writer);
 		}
-		uint temp2 = obj.iPlayerId;
+		uint iPlayerId = obj.iPlayerId;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-		ProtoWriter.WriteUInt32(temp2, writer);
-		string temp3 = obj.strSdkIpv4;
-		if(temp3 != null) {
+		ProtoWriter.WriteUInt32(iPlayerId, writer);
+		string strSdkIpv4 = obj.strSdkIpv4;
+		if(strSdkIpv4 != null) {
 			ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-			ProtoWriter.WriteString(temp3, writer);
+			ProtoWriter.WriteString(strSdkIpv4, writer);
 		}
-		string temp4 = obj.strSdkUname;
-		if(temp4 != null) {
+		string strSdkUname = obj.strSdkUname;
+		if(strSdkUname != null) {
 			ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
-			ProtoWriter.WriteString(temp4, writer);
+			ProtoWriter.WriteString(strSdkUname, writer);
 		}
-		string temp5 = obj.strIsNew;
-		if(temp5 != null) {
+		string strIsNew = obj.strIsNew;
+		if(strIsNew != null) {
 			ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
-			ProtoWriter.WriteString(temp5, writer);
+			ProtoWriter.WriteString(strIsNew, writer);
 		}
 	}
 	private static sanguoprotocol.CSCharActive Read(sanguoprotocol.CSCharActive obj, ProtoReader reader) {
@@ -367,8 +365,8 @@ public sealed partial class sanguoSerializer : TypeModel {
 			switch(num) {
 				case 1:
 					if(obj == null) ProtoReader.NoteObject(obj = new sanguoprotocol.CSCharActive(), reader);
-					string temp1 = reader.ReadString();
-					if(temp1 != null) obj.strSdkUid = temp1;
+					string strSdkUid = reader.ReadString();
+					if(strSdkUid != null) obj.strSdkUid = strSdkUid;
 					continue;
 				case 2:
 					if(obj == null) ProtoReader.NoteObject(obj = new sanguoprotocol.CSCharActive(), reader);
@@ -376,18 +374,18 @@ public sealed partial class sanguoSerializer : TypeModel {
 					continue;
 				case 3:
 					if(obj == null) ProtoReader.NoteObject(obj = new sanguoprotocol.CSCharActive(), reader);
-					string temp3 = reader.ReadString();
-					if(temp3 != null) obj.strSdkIpv4 = temp3;
+					string strSdkIpv4 = reader.ReadString();
+					if(strSdkIpv4 != null) obj.strSdkIpv4 = strSdkIpv4;
 					continue;
 				case 4:
 					if(obj == null) ProtoReader.NoteObject(obj = new sanguoprotocol.CSCharActive(), reader);
-					string temp4 = reader.ReadString();
-					if(temp4 != null) obj.strSdkUname = temp4;
+					string strSdkUname = reader.ReadString();
+					if(strSdkUname != null) obj.strSdkUname = strSdkUname;
 					continue;
 				case 5:
 					if(obj == null) ProtoReader.NoteObject(obj = new sanguoprotocol.CSCharActive(), reader);
-					string temp5 = reader.ReadString();
-					if(temp5 != null) obj.strIsNew = temp5;
+					string strIsNew = reader.ReadString();
+					if(strIsNew != null) obj.strIsNew = strIsNew;
 					continue;
 				default:
 					if(obj == null) ProtoReader.NoteObject(obj = new sanguoprotocol.CSCharActive(), reader);
@@ -400,15 +398,15 @@ public sealed partial class sanguoSerializer : TypeModel {
 	}
 	private static void Write(sanguoprotocol.SCPositionAsset obj, ProtoWriter writer) {
 		if(obj.GetType() != typeof(sanguoprotocol.SCPositionAsset)) TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.SCPositionAsset), obj.GetType());
-		int temp = obj.iMapID;
+		int iMapID = obj.iMapID;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(temp, writer);
-		float temp2 = obj.x;
+		ProtoWriter.WriteInt32(iMapID, writer);
+		float x = obj.x;
 		ProtoWriter.WriteFieldHeader(2, WireType.Fixed32, writer);
-		ProtoWriter.WriteSingle(temp2, writer);
-		float temp3 = obj.y;
+		ProtoWriter.WriteSingle(x, writer);
+		float y = obj.y;
 		ProtoWriter.WriteFieldHeader(3, WireType.Fixed32, writer);
-		ProtoWriter.WriteSingle(temp3, writer);
+		ProtoWriter.WriteSingle(y, writer);
 	}
 	private static sanguoprotocol.SCPositionAsset Read(sanguoprotocol.SCPositionAsset obj, ProtoReader reader) {
 		int num;
@@ -437,19 +435,19 @@ public sealed partial class sanguoSerializer : TypeModel {
 	}
 	private static void Write(sanguoprotocol.SCRechargeBackAsset obj, ProtoWriter writer) {
 		if(obj.GetType() != typeof(sanguoprotocol.SCRechargeBackAsset)) TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.SCRechargeBackAsset), obj.GetType());
-		int temp = obj.iFirstActivityID;
+		int iFirstActivityID = obj.iFirstActivityID;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(temp, writer);
-		bool temp2 = obj.bRecharged;
+		ProtoWriter.WriteInt32(iFirstActivityID, writer);
+		bool bRecharged = obj.bRecharged;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-		ProtoWriter.WriteBoolean(temp2, writer);
-		int temp3 = obj.iAcitivityID;
+		ProtoWriter.WriteBoolean(bRecharged, writer);
+		int iAcitivityID = obj.iAcitivityID;
 		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(temp3, writer);
-		byte[] temp4 = obj.bitFlag;
-		if(temp4 != null) {
+		ProtoWriter.WriteInt32(iAcitivityID, writer);
+		byte[] bitFlag = obj.bitFlag;
+		if(bitFlag != null) {
 			ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
-			ProtoWriter.WriteBytes(temp4, writer);
+			ProtoWriter.WriteBytes(bitFlag, writer);
 		}
 	}
 }

@@ -345,8 +345,7 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
     	List<string> jubaopen_news = instance.jubaopen_news;
     	if (jubaopen_news != null)
     	{
-    		List<string> items = jubaopen_news;
-    		using (List<string>.Enumerator enumerator = items.GetEnumerator())
+    		using (List<string>.Enumerator enumerator = jubaopen_news.GetEnumerator())
     		{
     			while (enumerator.MoveNext())
     			{
@@ -511,8 +510,7 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
     	List<sanguoprotocol.GuildApplicantInfo> applicants = instance.applicants;
     	if (applicants != null)
     	{
-    		List<sanguoprotocol.GuildApplicantInfo> items = applicants;
-    		using (List<sanguoprotocol.GuildApplicantInfo>.Enumerator enumerator = items.GetEnumerator())
+    		using (List<sanguoprotocol.GuildApplicantInfo>.Enumerator enumerator = applicants.GetEnumerator())
     		{
     			while (enumerator.MoveNext())
     			{
@@ -585,8 +583,7 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
     	List<sanguoprotocol.GuildNewsInfo> news = instance.news;
     	if (news != null)
     	{
-    		List<sanguoprotocol.GuildNewsInfo> items = news;
-    		using (List<sanguoprotocol.GuildNewsInfo>.Enumerator enumerator = items.GetEnumerator())
+    		using (List<sanguoprotocol.GuildNewsInfo>.Enumerator enumerator = news.GetEnumerator())
     		{
     			while (enumerator.MoveNext())
     			{

@@ -41,19 +41,19 @@ public sealed partial class sanguoSerializer : TypeModel
     {
         if (instance.GetType() != typeof(global::sanguoprotocol.CSReqGuildWarRoundGuildPlayerRanking)) TypeModel.ThrowUnexpectedSubtype(typeof(global::sanguoprotocol.CSReqGuildWarRoundGuildPlayerRanking), instance.GetType());
         {
-            uint __ = instance.guild_id_a;
+            uint value = instance.guild_id_a;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteUInt32(__, dest);
+            ProtoWriter.WriteUInt32(value, dest);
         }
         {
-            uint __ = instance.guild_id_b;
+            uint value = instance.guild_id_b;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteUInt32(__, dest);
+            ProtoWriter.WriteUInt32(value, dest);
         }
         {
-            uint __ = instance.round_idx;
+            uint value = instance.round_idx;
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-            ProtoWriter.WriteUInt32(__, dest);
+            ProtoWriter.WriteUInt32(value, dest);
         }
     }
     private static global::sanguoprotocol.CSReqGuildWarRoundGuildPlayerRanking Read(global::sanguoprotocol.CSReqGuildWarRoundGuildPlayerRanking instance, ProtoReader source)
@@ -88,9 +88,9 @@ public sealed partial class sanguoSerializer : TypeModel
     {
         if (instance.GetType() != typeof(global::sanguoprotocol.SCGuildWarRoundGuildPlayerRanking)) TypeModel.ThrowUnexpectedSubtype(typeof(global::sanguoprotocol.SCGuildWarRoundGuildPlayerRanking), instance.GetType());
         {
-            uint __ = instance.player_id;
+            uint value = instance.player_id;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteUInt32(__, dest);
+            ProtoWriter.WriteUInt32(value, dest);
         }
         if (instance.PlayerScores_a != null)
         {
@@ -149,19 +149,19 @@ public sealed partial class sanguoSerializer : TypeModel
     {
         if (instance.GetType() != typeof(global::sanguoprotocol.CSReqGuildWarRoundGlobalPlayerRanking)) TypeModel.ThrowUnexpectedSubtype(typeof(global::sanguoprotocol.CSReqGuildWarRoundGlobalPlayerRanking), instance.GetType());
         {
-            uint __ = instance.guild_id_a;
+            uint value = instance.guild_id_a;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteUInt32(__, dest);
+            ProtoWriter.WriteUInt32(value, dest);
         }
         {
-            uint __ = instance.guild_id_b;
+            uint value = instance.guild_id_b;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteUInt32(__, dest);
+            ProtoWriter.WriteUInt32(value, dest);
         }
         {
-            uint __ = instance.round_idx;
+            uint value = instance.round_idx;
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-            ProtoWriter.WriteUInt32(__, dest);
+            ProtoWriter.WriteUInt32(value, dest);
         }
     }
     private static global::sanguoprotocol.CSReqGuildWarRoundGlobalPlayerRanking Read(global::sanguoprotocol.CSReqGuildWarRoundGlobalPlayerRanking instance, ProtoReader source)
@@ -196,9 +196,9 @@ public sealed partial class sanguoSerializer : TypeModel
     {
         if (instance.GetType() != typeof(global::sanguoprotocol.SCGuildWarRoundGlobalPlayerRanking)) TypeModel.ThrowUnexpectedSubtype(typeof(global::sanguoprotocol.SCGuildWarRoundGlobalPlayerRanking), instance.GetType());
         {
-            uint __ = instance.player_id;
+            uint value = instance.player_id;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteUInt32(__, dest);
+            ProtoWriter.WriteUInt32(value, dest);
         }
         if (instance.PlayerScores != null)
         {
@@ -243,57 +243,57 @@ public sealed partial class sanguoSerializer : TypeModel
         if (instance.name_1 != null)
         {
             {
-                string __ = instance.name_1;
+                string value = instance.name_1;
                 ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-                ProtoWriter.WriteString(__, dest);
+                ProtoWriter.WriteString(value, dest);
             }
         }
         if (instance.guild_id_1 != 0u)
         {
             {
-                uint __ = instance.guild_id_1;
+                uint value = instance.guild_id_1;
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-                ProtoWriter.WriteUInt32(__, dest);
+                ProtoWriter.WriteUInt32(value, dest);
             }
         }
         if (instance.op_type != 0u)
         {
             {
-                uint __ = instance.op_type;
+                uint value = instance.op_type;
                 ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-                ProtoWriter.WriteUInt32(__, dest);
+                ProtoWriter.WriteUInt32(value, dest);
             }
         }
         if (instance.name_2 != null)
         {
             {
-                string __ = instance.name_2;
+                string value = instance.name_2;
                 ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-                ProtoWriter.WriteString(__, dest);
+                ProtoWriter.WriteString(value, dest);
             }
         }
         if (instance.guild_id_2 != 0u)
         {
             {
-                uint __ = instance.guild_id_2;
+                uint value = instance.guild_id_2;
                 ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-                ProtoWriter.WriteUInt32(__, dest);
+                ProtoWriter.WriteUInt32(value, dest);
             }
         }
         if (instance.extra_data != 0u)
         {
             {
-                uint __ = instance.extra_data;
+                uint value = instance.extra_data;
                 ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-                ProtoWriter.WriteUInt32(__, dest);
+                ProtoWriter.WriteUInt32(value, dest);
             }
         }
         if (instance.time != 0u)
         {
             {
-                uint __ = instance.time;
+                uint value = instance.time;
                 ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
-                ProtoWriter.WriteUInt32(__, dest);
+                ProtoWriter.WriteUInt32(value, dest);
             }
         }
     }
@@ -345,14 +345,14 @@ public sealed partial class sanguoSerializer : TypeModel
     {
         if (instance.GetType() != typeof(global::sanguoprotocol.CSReqGuildWarBattleFeed)) TypeModel.ThrowUnexpectedSubtype(typeof(global::sanguoprotocol.CSReqGuildWarBattleFeed), instance.GetType());
         {
-            uint __ = instance.guild_id_a;
+            uint value = instance.guild_id_a;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteUInt32(__, dest);
+            ProtoWriter.WriteUInt32(value, dest);
         }
         {
-            uint __ = instance.guild_id_b;
+            uint value = instance.guild_id_b;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteUInt32(__, dest);
+            ProtoWriter.WriteUInt32(value, dest);
         }
     }
     private static global::sanguoprotocol.CSReqGuildWarBattleFeed Read(global::sanguoprotocol.CSReqGuildWarBattleFeed instance, ProtoReader source)
@@ -383,14 +383,14 @@ public sealed partial class sanguoSerializer : TypeModel
     {
         if (instance.GetType() != typeof(global::sanguoprotocol.SCGuildWarBattleFeed)) TypeModel.ThrowUnexpectedSubtype(typeof(global::sanguoprotocol.SCGuildWarBattleFeed), instance.GetType());
         {
-            uint __ = instance.guild_id_a;
+            uint value = instance.guild_id_a;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteUInt32(__, dest);
+            ProtoWriter.WriteUInt32(value, dest);
         }
         {
-            uint __ = instance.guild_id_b;
+            uint value = instance.guild_id_b;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteUInt32(__, dest);
+            ProtoWriter.WriteUInt32(value, dest);
         }
         if (instance.feeds != null)
         {

@@ -142,13 +142,12 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                         int next = source.FieldNumber;
                         do
                         {
-                            global::System.Collections.Generic.List<sanguoprotocol.OneAttachment> list_ = list;
                             var tok = ProtoBuf.ProtoReader.StartSubItem(source);
                             var sub = Read(default(sanguoprotocol.OneAttachment), source);
                             ProtoBuf.ProtoReader.EndSubItem(tok, source);
-                            list_.Add(sub);
+                            list.Add(sub);
                         } while (source.TryReadFieldHeader(next));
-                        var value = (object)_tmp_last == (object)list ? null : list;
+                        var value = _tmp_last == list ? null : list;
                         if (value != null) { last.attachments = value; }
                     }
 
@@ -415,13 +414,12 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                         int next = source.FieldNumber;
                         do
                         {
-                            global::System.Collections.Generic.List<sanguoprotocol.OneMailAsset> list_ = list;
                             var tok = ProtoBuf.ProtoReader.StartSubItem(source);
                             var sub = Read(default(sanguoprotocol.OneMailAsset), source);
                             ProtoBuf.ProtoReader.EndSubItem(tok, source);
-                            list_.Add(sub);
+                            list.Add(sub);
                         } while (source.TryReadFieldHeader(next));
-                        var value = (object)_tmp_last == (object)list ? null : list;
+                        var value = _tmp_last == list ? null : list;
                         if (value != null) { last.mails = value; }
                     }
 
@@ -519,7 +517,7 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                             int next = source.FieldNumber;
                             do { list.Add(source.ReadInt32()); } while (source.TryReadFieldHeader(next));
                         }
-                        var value = (object)_tmp_last == (object)list ? null : list;
+                        var value = _tmp_last == list ? null : list;
                         if (value != null) { last.index = value; }
                     }
 

@@ -4,41 +4,41 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 public sealed partial class sanguoSerializer : TypeModel
 {
-  private static void Write(sanguoprotocol.SCAdventureArchive a, ProtoWriter b)
+  private static void Write(sanguoprotocol.SCAdventureArchive obj, ProtoWriter dest)
   {
-    if ((object) a.GetType() != (object) typeof (sanguoprotocol.SCAdventureArchive))
-      TypeModel.ThrowUnexpectedSubtype(typeof (sanguoprotocol.SCAdventureArchive), a.GetType());
-    int prototype = a.prototype;
-    ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-    ProtoWriter.WriteInt32(prototype, b);
-    byte[] arrCardAdventureFlag = a.arrCardAdventureFlag;
+    if (obj.GetType() != typeof (sanguoprotocol.SCAdventureArchive))
+      TypeModel.ThrowUnexpectedSubtype(typeof (sanguoprotocol.SCAdventureArchive), obj.GetType());
+    int prototype = obj.prototype;
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+    ProtoWriter.WriteInt32(prototype, dest);
+    byte[] arrCardAdventureFlag = obj.arrCardAdventureFlag;
     if (arrCardAdventureFlag != null)
     {
-      ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-      ProtoWriter.WriteBytes(arrCardAdventureFlag, b);
+      ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+      ProtoWriter.WriteBytes(arrCardAdventureFlag, dest);
     }
-    int nTopTaskAdventure = a.nTopTaskAdventure;
-    ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-    ProtoWriter.WriteInt32(nTopTaskAdventure, b);
-    int topForceAdventure = a.nTopForceAdventure;
-    ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-    ProtoWriter.WriteInt32(topForceAdventure, b);
-    int adventureCount = a.nTimeAdventureCount;
-    ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
-    ProtoWriter.WriteInt32(adventureCount, b);
-    List<sanguoprotocol.SCAdventureArchive.SCOneTimeAdventure> oneTimeAdventure = a.kSCOneTimeAdventure;
-    if (oneTimeAdventure == null)
+    int nTopTaskAdventure = obj.nTopTaskAdventure;
+    ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
+    ProtoWriter.WriteInt32(nTopTaskAdventure, dest);
+    int topForceAdventure = obj.nTopForceAdventure;
+    ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
+    ProtoWriter.WriteInt32(topForceAdventure, dest);
+    int adventureCount = obj.nTimeAdventureCount;
+    ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
+    ProtoWriter.WriteInt32(adventureCount, dest);
+    List<sanguoprotocol.SCAdventureArchive.SCOneTimeAdventure> kSCOneTimeAdventure = obj.kSCOneTimeAdventure;
+    if (kSCOneTimeAdventure == null)
       return;
-    List<sanguoprotocol.SCAdventureArchive.SCOneTimeAdventure>.Enumerator enumerator = oneTimeAdventure.GetEnumerator();
+    List<sanguoprotocol.SCAdventureArchive.SCOneTimeAdventure>.Enumerator enumerator = kSCOneTimeAdventure.GetEnumerator();
     try
     {
       while (enumerator.MoveNext())
       {
-        sanguoprotocol.SCAdventureArchive.SCOneTimeAdventure oneTimeAdventure1 = enumerator.Current;
-        ProtoWriter.WriteFieldHeader(6, WireType.String, b);
-        SubItemToken token = ProtoWriter.StartSubItem((object) oneTimeAdventure1, b);
-        sanguoSerializer.Write(oneTimeAdventure1, b);
-        ProtoWriter.EndSubItem(token, b);
+        sanguoprotocol.SCAdventureArchive.SCOneTimeAdventure oneTimeAdventure = enumerator.Current;
+        ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
+        SubItemToken token = ProtoWriter.StartSubItem(oneTimeAdventure, dest);
+        sanguoSerializer.Write(oneTimeAdventure, dest);
+        ProtoWriter.EndSubItem(token, dest);
       }
     }
     finally
@@ -113,24 +113,23 @@ public sealed partial class sanguoSerializer : TypeModel
             obj = scAdventureArchive;
           }
           sanguoprotocol.SCAdventureArchive scAdventureArchive2 = obj;
-          List<sanguoprotocol.SCAdventureArchive.SCOneTimeAdventure> oneTimeAdventure1 = scAdventureArchive2.kSCOneTimeAdventure;
-          List<sanguoprotocol.SCAdventureArchive.SCOneTimeAdventure> oneTimeAdventure2 = oneTimeAdventure1;
-          if (oneTimeAdventure1 == null)
-            oneTimeAdventure1 = new List<sanguoprotocol.SCAdventureArchive.SCOneTimeAdventure>();
+          List<sanguoprotocol.SCAdventureArchive.SCOneTimeAdventure> list = scAdventureArchive2.kSCOneTimeAdventure;
+          List<sanguoprotocol.SCAdventureArchive.SCOneTimeAdventure> original = list;
+          if (list == null)
+            list = new List<sanguoprotocol.SCAdventureArchive.SCOneTimeAdventure>();
           int num = source.FieldNumber;
           do
           {
-            List<sanguoprotocol.SCAdventureArchive.SCOneTimeAdventure> oneTimeAdventure3 = oneTimeAdventure1;
             SubItemToken subItemToken = ProtoReader.StartSubItem(source);
-            sanguoprotocol.SCAdventureArchive.SCOneTimeAdventure oneTimeAdventure4 = sanguoSerializer.Read((sanguoprotocol.SCAdventureArchive.SCOneTimeAdventure) null, source);
+            sanguoprotocol.SCAdventureArchive.SCOneTimeAdventure item = sanguoSerializer.Read((sanguoprotocol.SCAdventureArchive.SCOneTimeAdventure) null, source);
             ProtoReader.EndSubItem(subItemToken, source);
-            oneTimeAdventure3.Add(oneTimeAdventure4);
+            list.Add(item);
           }
           while (source.TryReadFieldHeader(num));
-          List<sanguoprotocol.SCAdventureArchive.SCOneTimeAdventure> oneTimeAdventure5 = oneTimeAdventure2 == oneTimeAdventure1 ? (List<sanguoprotocol.SCAdventureArchive.SCOneTimeAdventure>) null : oneTimeAdventure1;
-          if (oneTimeAdventure5 == null)
+          List<sanguoprotocol.SCAdventureArchive.SCOneTimeAdventure> result = original == list ? null : list;
+          if (result == null)
             continue;
-          scAdventureArchive2.kSCOneTimeAdventure = oneTimeAdventure5;
+          scAdventureArchive2.kSCOneTimeAdventure = result;
           continue;
         default:
           if (obj == null)
@@ -152,16 +151,16 @@ public sealed partial class sanguoSerializer : TypeModel
     return obj;
   }
 
-  private static void Write(sanguoprotocol.SCAdventureArchive.SCOneTimeAdventure a, ProtoWriter b)
+  private static void Write(sanguoprotocol.SCAdventureArchive.SCOneTimeAdventure obj, ProtoWriter dest)
   {
-    if ((object) a.GetType() != (object) typeof (sanguoprotocol.SCAdventureArchive.SCOneTimeAdventure))
-      TypeModel.ThrowUnexpectedSubtype(typeof (sanguoprotocol.SCAdventureArchive.SCOneTimeAdventure), a.GetType());
-    int nAdventureId = a.nAdventureID;
-    ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-    ProtoWriter.WriteInt32(nAdventureId, b);
-    ulong nInterval = a.nInterval;
-    ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-    ProtoWriter.WriteUInt64(nInterval, b);
+    if (obj.GetType() != typeof (sanguoprotocol.SCAdventureArchive.SCOneTimeAdventure))
+      TypeModel.ThrowUnexpectedSubtype(typeof (sanguoprotocol.SCAdventureArchive.SCOneTimeAdventure), obj.GetType());
+    int nAdventureId = obj.nAdventureID;
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+    ProtoWriter.WriteInt32(nAdventureId, dest);
+    ulong nInterval = obj.nInterval;
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+    ProtoWriter.WriteUInt64(nInterval, dest);
   }
 
   private static sanguoprotocol.SCAdventureArchive.SCOneTimeAdventure Read(
@@ -211,19 +210,19 @@ public sealed partial class sanguoSerializer : TypeModel
     return obj;
   }
 
-  private static void Write(sanguoprotocol.CSOpenResUnit a, ProtoWriter b)
+  private static void Write(sanguoprotocol.CSOpenResUnit obj, ProtoWriter dest)
   {
-    if ((object) a.GetType() != (object) typeof (sanguoprotocol.CSOpenResUnit))
-      TypeModel.ThrowUnexpectedSubtype(typeof (sanguoprotocol.CSOpenResUnit), a.GetType());
-    int prototype = a.prototype;
-    ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-    ProtoWriter.WriteInt32(prototype, b);
-    int unitindex = a.unitindex;
-    ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-    ProtoWriter.WriteInt32(unitindex, b);
-    int ipaytype = a.ipaytype;
-    ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-    ProtoWriter.WriteInt32(ipaytype, b);
+    if (obj.GetType() != typeof (sanguoprotocol.CSOpenResUnit))
+      TypeModel.ThrowUnexpectedSubtype(typeof (sanguoprotocol.CSOpenResUnit), obj.GetType());
+    int prototype = obj.prototype;
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+    ProtoWriter.WriteInt32(prototype, dest);
+    int unitindex = obj.unitindex;
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+    ProtoWriter.WriteInt32(unitindex, dest);
+    int ipaytype = obj.ipaytype;
+    ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
+    ProtoWriter.WriteInt32(ipaytype, dest);
   }
 
   private static sanguoprotocol.CSOpenResUnit Read(
@@ -282,16 +281,16 @@ public sealed partial class sanguoSerializer : TypeModel
     return obj;
   }
 
-  private static void Write(sanguoprotocol.CSHarvestResUnit a, ProtoWriter b)
+  private static void Write(sanguoprotocol.CSHarvestResUnit obj, ProtoWriter dest)
   {
-    if ((object) a.GetType() != (object) typeof (sanguoprotocol.CSHarvestResUnit))
-      TypeModel.ThrowUnexpectedSubtype(typeof (sanguoprotocol.CSHarvestResUnit), a.GetType());
-    int prototype = a.prototype;
-    ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-    ProtoWriter.WriteInt32(prototype, b);
-    int unitindex = a.unitindex;
-    ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-    ProtoWriter.WriteInt32(unitindex, b);
+    if (obj.GetType() != typeof (sanguoprotocol.CSHarvestResUnit))
+      TypeModel.ThrowUnexpectedSubtype(typeof (sanguoprotocol.CSHarvestResUnit), obj.GetType());
+    int prototype = obj.prototype;
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+    ProtoWriter.WriteInt32(prototype, dest);
+    int unitindex = obj.unitindex;
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+    ProtoWriter.WriteInt32(unitindex, dest);
   }
 
   private static sanguoprotocol.CSHarvestResUnit Read(
@@ -341,19 +340,19 @@ public sealed partial class sanguoSerializer : TypeModel
     return obj;
   }
 
-  private static void Write(sanguoprotocol.CSSetResUnitAttribute a, ProtoWriter b)
+  private static void Write(sanguoprotocol.CSSetResUnitAttribute obj, ProtoWriter dest)
   {
-    if ((object) a.GetType() != (object) typeof (sanguoprotocol.CSSetResUnitAttribute))
-      TypeModel.ThrowUnexpectedSubtype(typeof (sanguoprotocol.CSSetResUnitAttribute), a.GetType());
-    int prototype = a.prototype;
-    ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-    ProtoWriter.WriteInt32(prototype, b);
-    int attrtindex = a.attrtindex;
-    ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-    ProtoWriter.WriteInt32(attrtindex, b);
-    int cardguid = a.cardguid;
-    ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-    ProtoWriter.WriteInt32(cardguid, b);
+    if (obj.GetType() != typeof (sanguoprotocol.CSSetResUnitAttribute))
+      TypeModel.ThrowUnexpectedSubtype(typeof (sanguoprotocol.CSSetResUnitAttribute), obj.GetType());
+    int prototype = obj.prototype;
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+    ProtoWriter.WriteInt32(prototype, dest);
+    int attrtindex = obj.attrtindex;
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+    ProtoWriter.WriteInt32(attrtindex, dest);
+    int cardguid = obj.cardguid;
+    ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
+    ProtoWriter.WriteInt32(cardguid, dest);
   }
 
   private static sanguoprotocol.CSSetResUnitAttribute Read(
@@ -412,35 +411,35 @@ public sealed partial class sanguoSerializer : TypeModel
     return obj;
   }
 
-  private static void Write(sanguoprotocol.SCResourceProduceAsset a, ProtoWriter b)
+  private static void Write(sanguoprotocol.SCResourceProduceAsset obj, ProtoWriter dest)
   {
-    if ((object) a.GetType() != (object) typeof (sanguoprotocol.SCResourceProduceAsset))
-      TypeModel.ThrowUnexpectedSubtype(typeof (sanguoprotocol.SCResourceProduceAsset), a.GetType());
-    int prototype = a.prototype;
-    ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-    ProtoWriter.WriteInt32(prototype, b);
-    int successCount = a.successcount;
-    ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-    ProtoWriter.WriteInt32(successCount, b);
-    long lastsuccesstime = a.lastsuccesstime;
-    ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-    ProtoWriter.WriteInt64(lastsuccesstime, b);
-    long lastplundertime = a.lastplundertime;
-    ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-    ProtoWriter.WriteInt64(lastplundertime, b);
-    long lastlosttime = a.lastlosttime;
-    ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
-    ProtoWriter.WriteInt64(lastlosttime, b);
-    int giud1 = a.giud1;
-    ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
-    ProtoWriter.WriteInt32(giud1, b);
-    int giud2 = a.giud2;
-    ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
-    ProtoWriter.WriteInt32(giud2, b);
-    int giud3 = a.giud3;
-    ProtoWriter.WriteFieldHeader(8, WireType.Variant, b);
-    ProtoWriter.WriteInt32(giud3, b);
-    List<sanguoprotocol.SCResourceProduceAsset.ResUnit> arrUnit = a.arrUnit;
+    if (obj.GetType() != typeof (sanguoprotocol.SCResourceProduceAsset))
+      TypeModel.ThrowUnexpectedSubtype(typeof (sanguoprotocol.SCResourceProduceAsset), obj.GetType());
+    int prototype = obj.prototype;
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+    ProtoWriter.WriteInt32(prototype, dest);
+    int successCount = obj.successcount;
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+    ProtoWriter.WriteInt32(successCount, dest);
+    long lastsuccesstime = obj.lastsuccesstime;
+    ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
+    ProtoWriter.WriteInt64(lastsuccesstime, dest);
+    long lastplundertime = obj.lastplundertime;
+    ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
+    ProtoWriter.WriteInt64(lastplundertime, dest);
+    long lastlosttime = obj.lastlosttime;
+    ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
+    ProtoWriter.WriteInt64(lastlosttime, dest);
+    int giud1 = obj.giud1;
+    ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
+    ProtoWriter.WriteInt32(giud1, dest);
+    int giud2 = obj.giud2;
+    ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
+    ProtoWriter.WriteInt32(giud2, dest);
+    int giud3 = obj.giud3;
+    ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
+    ProtoWriter.WriteInt32(giud3, dest);
+    List<sanguoprotocol.SCResourceProduceAsset.ResUnit> arrUnit = obj.arrUnit;
     if (arrUnit == null)
       return;
     List<sanguoprotocol.SCResourceProduceAsset.ResUnit>.Enumerator enumerator = arrUnit.GetEnumerator();
@@ -449,10 +448,10 @@ public sealed partial class sanguoSerializer : TypeModel
       while (enumerator.MoveNext())
       {
         sanguoprotocol.SCResourceProduceAsset.ResUnit resUnit = enumerator.Current;
-        ProtoWriter.WriteFieldHeader(9, WireType.String, b);
-        SubItemToken token = ProtoWriter.StartSubItem((object) resUnit, b);
-        sanguoSerializer.Write(resUnit, b);
-        ProtoWriter.EndSubItem(token, b);
+        ProtoWriter.WriteFieldHeader(9, WireType.String, dest);
+        SubItemToken token = ProtoWriter.StartSubItem(resUnit, dest);
+        sanguoSerializer.Write(resUnit, dest);
+        ProtoWriter.EndSubItem(token, dest);
       }
     }
     finally
@@ -550,24 +549,23 @@ public sealed partial class sanguoSerializer : TypeModel
             obj = resourceProduceAsset;
           }
           sanguoprotocol.SCResourceProduceAsset resourceProduceAsset1 = obj;
-          List<sanguoprotocol.SCResourceProduceAsset.ResUnit> resUnitList1 = resourceProduceAsset1.arrUnit;
-          List<sanguoprotocol.SCResourceProduceAsset.ResUnit> resUnitList2 = resUnitList1;
-          if (resUnitList1 == null)
-            resUnitList1 = new List<sanguoprotocol.SCResourceProduceAsset.ResUnit>();
+          List<sanguoprotocol.SCResourceProduceAsset.ResUnit> list = resourceProduceAsset1.arrUnit;
+          List<sanguoprotocol.SCResourceProduceAsset.ResUnit> original = list;
+          if (list == null)
+            list = new List<sanguoprotocol.SCResourceProduceAsset.ResUnit>();
           int num = source.FieldNumber;
           do
           {
-            List<sanguoprotocol.SCResourceProduceAsset.ResUnit> resUnitList3 = resUnitList1;
             SubItemToken subItemToken = ProtoReader.StartSubItem(source);
             sanguoprotocol.SCResourceProduceAsset.ResUnit resUnit = sanguoSerializer.Read((sanguoprotocol.SCResourceProduceAsset.ResUnit) null, source);
             ProtoReader.EndSubItem(subItemToken, source);
-            resUnitList3.Add(resUnit);
+            list.Add(resUnit);
           }
           while (source.TryReadFieldHeader(num));
-          List<sanguoprotocol.SCResourceProduceAsset.ResUnit> resUnitList4 = resUnitList2 == resUnitList1 ? (List<sanguoprotocol.SCResourceProduceAsset.ResUnit>) null : resUnitList1;
-          if (resUnitList4 == null)
+          List<sanguoprotocol.SCResourceProduceAsset.ResUnit> result = original == list ? null : list;
+          if (result == null)
             continue;
-          resourceProduceAsset1.arrUnit = resUnitList4;
+          resourceProduceAsset1.arrUnit = result;
           continue;
         default:
           if (obj == null)
@@ -589,25 +587,25 @@ public sealed partial class sanguoSerializer : TypeModel
     return obj;
   }
 
-  private static void Write(sanguoprotocol.SCResourceProduceAsset.ResUnit a, ProtoWriter b)
+  private static void Write(sanguoprotocol.SCResourceProduceAsset.ResUnit obj, ProtoWriter dest)
   {
-    if ((object) a.GetType() != (object) typeof (sanguoprotocol.SCResourceProduceAsset.ResUnit))
-      TypeModel.ThrowUnexpectedSubtype(typeof (sanguoprotocol.SCResourceProduceAsset.ResUnit), a.GetType());
-    int bValid = a.bValid;
-    ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-    ProtoWriter.WriteInt32(bValid, b);
-    int leftRes = a.leftRes;
-    ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-    ProtoWriter.WriteInt32(leftRes, b);
-    long harvesttime = a.harvesttime;
-    ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-    ProtoWriter.WriteInt64(harvesttime, b);
-    int iLevel = a.iLevel;
-    ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-    ProtoWriter.WriteInt32(iLevel, b);
-    int iEventFlag = a.iEventFlag;
-    ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
-    ProtoWriter.WriteInt32(iEventFlag, b);
+    if (obj.GetType() != typeof (sanguoprotocol.SCResourceProduceAsset.ResUnit))
+      TypeModel.ThrowUnexpectedSubtype(typeof (sanguoprotocol.SCResourceProduceAsset.ResUnit), obj.GetType());
+    int bValid = obj.bValid;
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+    ProtoWriter.WriteInt32(bValid, dest);
+    int leftRes = obj.leftRes;
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+    ProtoWriter.WriteInt32(leftRes, dest);
+    long harvesttime = obj.harvesttime;
+    ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
+    ProtoWriter.WriteInt64(harvesttime, dest);
+    int iLevel = obj.iLevel;
+    ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
+    ProtoWriter.WriteInt32(iLevel, dest);
+    int iEventFlag = obj.iEventFlag;
+    ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
+    ProtoWriter.WriteInt32(iEventFlag, dest);
   }
 
   private static sanguoprotocol.SCResourceProduceAsset.ResUnit Read(
@@ -684,17 +682,17 @@ public sealed partial class sanguoSerializer : TypeModel
     return obj;
   }
 
-  private static void Write(sanguoprotocol.LimitAsset a, ProtoWriter b)
+  private static void Write(sanguoprotocol.LimitAsset obj, ProtoWriter dest)
   {
-    if ((object) a.GetType() != (object) typeof (sanguoprotocol.LimitAsset))
-      TypeModel.ThrowUnexpectedSubtype(typeof (sanguoprotocol.LimitAsset), a.GetType());
-    byte[] bitFlag = a.bitFlag;
+    if (obj.GetType() != typeof (sanguoprotocol.LimitAsset))
+      TypeModel.ThrowUnexpectedSubtype(typeof (sanguoprotocol.LimitAsset), obj.GetType());
+    byte[] bitFlag = obj.bitFlag;
     if (bitFlag != null)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-      ProtoWriter.WriteBytes(bitFlag, b);
+      ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+      ProtoWriter.WriteBytes(bitFlag, dest);
     }
-    List<int> intFlag = a.IntFlag;
+    List<int> intFlag = obj.IntFlag;
     if (intFlag == null)
       return;
     List<int>.Enumerator enumerator = intFlag.GetEnumerator();
@@ -703,8 +701,8 @@ public sealed partial class sanguoSerializer : TypeModel
       while (enumerator.MoveNext())
       {
         int num = enumerator.Current;
-        ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-        ProtoWriter.WriteInt32(num, b);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+        ProtoWriter.WriteInt32(num, dest);
       }
     }
     finally
