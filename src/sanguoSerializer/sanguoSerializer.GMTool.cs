@@ -13,65 +13,65 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                 case 1:
                     if (instance == null)
                     {
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::sanguoprotocol.GMLoginRequest()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::sanguoprotocol.GMLoginRequest(), source);
                     }
-                    string stringValue = source.ReadString();
-                    if (stringValue != null)
+                    string username = source.ReadString();
+                    if (username != null)
                     {
-                        instance.username = stringValue;
+                        instance.username = username;
                     }
                     continue;
                 case 2:
                     if (instance == null)
                     {
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::sanguoprotocol.GMLoginRequest()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::sanguoprotocol.GMLoginRequest(), source);
                     }
-                    string stringValue2 = source.ReadString();
-                    if (stringValue2 != null)
+                    string password = source.ReadString();
+                    if (password != null)
                     {
-                        instance.password = stringValue2;
+                        instance.password = password;
                     }
                     continue;
                 case 3:
                     if (instance == null)
                     {
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::sanguoprotocol.GMLoginRequest()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::sanguoprotocol.GMLoginRequest(), source);
                     }
-                    string stringValue3 = source.ReadString();
-                    if (stringValue3 != null)
+                    string signature = source.ReadString();
+                    if (signature != null)
                     {
-                        instance.signature = stringValue3;
+                        instance.signature = signature;
                     }
                     continue;
             }
             if (instance == null)
             {
-                global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::sanguoprotocol.GMLoginRequest()), source);
+                global::ProtoBuf.ProtoReader.NoteObject(instance = new global::sanguoprotocol.GMLoginRequest(), source);
             }
             source.SkipField();
         }
         if (instance == null)
         {
-            global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::sanguoprotocol.GMLoginRequest()), source);
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::sanguoprotocol.GMLoginRequest(), source);
         }
         return instance;
     }
     private static void Write(global::sanguoprotocol.GMCharSet instance, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)instance.GetType() != (object)typeof(global::sanguoprotocol.GMCharSet))
+        if (instance.GetType() != typeof(global::sanguoprotocol.GMCharSet))
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::sanguoprotocol.GMCharSet), instance.GetType());
         }
-        string name = instance.head;
-        if (name != null)
+        string head = instance.head;
+        if (head != null)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(name, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(head, dest);
         }
         string charSet = instance.charSet;
         if (charSet != null)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, global::ProtoBuf.WireType.String, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.ProtoWriter.WriteString(charSet, dest);
         }
     }
@@ -85,18 +85,18 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                 case 1:
                     if (instance == null)
                     {
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::sanguoprotocol.GMCharSet()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::sanguoprotocol.GMCharSet(), source);
                     }
-                    string name = source.ReadString();
-                    if (name != null)
+                    string head = source.ReadString();
+                    if (head != null)
                     {
-                        instance.head = name;
+                        instance.head = head;
                     }
                     continue;
                 case 2:
                     if (instance == null)
                     {
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::sanguoprotocol.GMCharSet()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::sanguoprotocol.GMCharSet(), source);
                     }
                     string charSet = source.ReadString();
                     if (charSet != null)
@@ -107,36 +107,36 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
             }
             if (instance == null)
             {
-                global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::sanguoprotocol.GMCharSet()), source);
+                global::ProtoBuf.ProtoReader.NoteObject(instance = new global::sanguoprotocol.GMCharSet(), source);
             }
             source.SkipField();
         }
         if (instance == null)
         {
-            global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::sanguoprotocol.GMCharSet()), source);
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::sanguoprotocol.GMCharSet(), source);
         }
         return instance;
     }
     private static void Write(global::sanguoprotocol.GMLoginResult instance, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)instance.GetType() != (object)typeof(global::sanguoprotocol.GMLoginResult))
+        if (instance.GetType() != typeof(global::sanguoprotocol.GMLoginResult))
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::sanguoprotocol.GMLoginResult), instance.GetType());
         }
         int result = instance.result;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(result, dest);
         int dsignature = instance.dsignature;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(dsignature, dest);
         string signature = instance.signature;
         if (signature != null)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)3, global::ProtoBuf.WireType.String, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.ProtoWriter.WriteString(signature, dest);
         }
         int charSetCount = instance.charSetCount;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)4, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(charSetCount, dest);
         System.Collections.Generic.List<int> isignatureIndex = instance.isignatureIndex;
         if (isignatureIndex != null)
@@ -147,7 +147,7 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                 while (enumerator.MoveNext())
                 {
                     int value = enumerator.Current;
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)5, global::ProtoBuf.WireType.Variant, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
                 }
             }
@@ -165,7 +165,7 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                 while (enumerator2.MoveNext())
                 {
                     string value2 = enumerator2.Current;
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)6, global::ProtoBuf.WireType.String, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, dest);
                     global::ProtoBuf.ProtoWriter.WriteString(value2, dest);
                 }
             }
@@ -185,21 +185,21 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                 case 1:
                     if (instance == null)
                     {
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::sanguoprotocol.GMLoginResult()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::sanguoprotocol.GMLoginResult(), source);
                     }
                     instance.result = source.ReadInt32();
                     break;
                 case 2:
                     if (instance == null)
                     {
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::sanguoprotocol.GMLoginResult()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::sanguoprotocol.GMLoginResult(), source);
                     }
                     instance.dsignature = source.ReadInt32();
                     break;
                 case 3:
                     if (instance == null)
                     {
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::sanguoprotocol.GMLoginResult()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::sanguoprotocol.GMLoginResult(), source);
                     }
                     string stringValue = source.ReadString();
                     if (stringValue == null) break;
@@ -208,14 +208,14 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                 case 4:
                     if (instance == null)
                     {
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::sanguoprotocol.GMLoginResult()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::sanguoprotocol.GMLoginResult(), source);
                     }
                     instance.charSetCount = source.ReadInt32();
                     break;
                 case 5:
                     if (instance == null)
                     {
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::sanguoprotocol.GMLoginResult()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::sanguoprotocol.GMLoginResult(), source);
                     }
                     global::System.Collections.Generic.List<int> list = instance.isignatureIndex;
                     System.Collections.Generic.List<int> readList = list;
@@ -243,15 +243,14 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                     }
                     System.Collections.Generic.List<int> currentList = instance.isignatureIndex;
-                    System.Collections.Generic.List<int> newList = readList;
-                    System.Collections.Generic.List<int> list2 = ((currentList != newList) ? newList : null);
+                    System.Collections.Generic.List<int> list2 = ((currentList != readList) ? readList : null);
                     if (list2 == null) break;
                     instance.isignatureIndex = list2;
                     break;
                 case 6:
                     if (instance == null)
                     {
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::sanguoprotocol.GMLoginResult()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::sanguoprotocol.GMLoginResult(), source);
                     }
                     global::System.Collections.Generic.List<string> list3 = instance.permission;
                     System.Collections.Generic.List<string> readList2 = list3;
@@ -267,15 +266,14 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                     }
                     while (source.TryReadFieldHeader(fieldNumber2));
                     System.Collections.Generic.List<string> currentList2 = instance.permission;
-                    System.Collections.Generic.List<string> newList2 = readList2;
-                    System.Collections.Generic.List<string> list4 = ((currentList2 != newList2) ? newList2 : null);
+                    System.Collections.Generic.List<string> list4 = ((currentList2 != readList2) ? readList2 : null);
                     if (list4 == null) break;
                     instance.permission = list4;
                     break;
                 default:
                     if (instance == null)
                     {
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::sanguoprotocol.GMLoginResult()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::sanguoprotocol.GMLoginResult(), source);
                     }
                     source.SkipField();
                     break;
@@ -283,26 +281,26 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
         }
         if (instance == null)
         {
-            global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::sanguoprotocol.GMLoginResult()), source);
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::sanguoprotocol.GMLoginResult(), source);
         }
         return instance;
     }
     private static void Write(global::sanguoprotocol.GMClientUpdateRequest instance, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)instance.GetType() != (object)typeof(global::sanguoprotocol.GMClientUpdateRequest))
+        if (instance.GetType() != typeof(global::sanguoprotocol.GMClientUpdateRequest))
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::sanguoprotocol.GMClientUpdateRequest), instance.GetType());
         }
         int destServer = instance.destServer;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(destServer, dest);
         int srcClient = instance.srcClient;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(srcClient, dest);
         string signature = instance.signature;
         if (signature != null)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)3, global::ProtoBuf.WireType.String, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.ProtoWriter.WriteString(signature, dest);
         }
         System.Collections.Generic.List<int> intparam = instance.intparam;
@@ -314,7 +312,7 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                 while (enumerator.MoveNext())
                 {
                     int value = enumerator.Current;
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)4, global::ProtoBuf.WireType.Variant, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
                 }
             }
@@ -332,7 +330,7 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                 while (enumerator2.MoveNext())
                 {
                     string value2 = enumerator2.Current;
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)5, global::ProtoBuf.WireType.String, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
                     global::ProtoBuf.ProtoWriter.WriteString(value2, dest);
                 }
             }
@@ -352,21 +350,21 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                 case 1:
                     if (instance == null)
                     {
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::sanguoprotocol.GMClientUpdateRequest()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::sanguoprotocol.GMClientUpdateRequest(), source);
                     }
                     instance.destServer = source.ReadInt32();
                     break;
                 case 2:
                     if (instance == null)
                     {
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::sanguoprotocol.GMClientUpdateRequest()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::sanguoprotocol.GMClientUpdateRequest(), source);
                     }
                     instance.srcClient = source.ReadInt32();
                     break;
                 case 3:
                     if (instance == null)
                     {
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::sanguoprotocol.GMClientUpdateRequest()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::sanguoprotocol.GMClientUpdateRequest(), source);
                     }
                     string stringValue = source.ReadString();
                     if (stringValue == null) break;
@@ -375,7 +373,7 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                 case 4:
                     if (instance == null)
                     {
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::sanguoprotocol.GMClientUpdateRequest()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::sanguoprotocol.GMClientUpdateRequest(), source);
                     }
                     global::System.Collections.Generic.List<int> list = instance.intparam;
                     System.Collections.Generic.List<int> readList = list;
@@ -403,15 +401,14 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                     }
                     System.Collections.Generic.List<int> currentList = instance.intparam;
-                    System.Collections.Generic.List<int> newList = readList;
-                    System.Collections.Generic.List<int> list2 = ((currentList != newList) ? newList : null);
+                    System.Collections.Generic.List<int> list2 = ((currentList != readList) ? readList : null);
                     if (list2 == null) break;
                     instance.intparam = list2;
                     break;
                 case 5:
                     if (instance == null)
                     {
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::sanguoprotocol.GMClientUpdateRequest()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::sanguoprotocol.GMClientUpdateRequest(), source);
                     }
                     global::System.Collections.Generic.List<string> list3 = instance.strparam;
                     System.Collections.Generic.List<string> readList2 = list3;
@@ -427,15 +424,14 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                     }
                     while (source.TryReadFieldHeader(fieldNumber2));
                     System.Collections.Generic.List<string> currentList2 = instance.strparam;
-                    System.Collections.Generic.List<string> newList2 = readList2;
-                    System.Collections.Generic.List<string> list4 = ((currentList2 != newList2) ? newList2 : null);
+                    System.Collections.Generic.List<string> list4 = ((currentList2 != readList2) ? readList2 : null);
                     if (list4 == null) break;
                     instance.strparam = list4;
                     break;
                 default:
                     if (instance == null)
                     {
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::sanguoprotocol.GMClientUpdateRequest()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::sanguoprotocol.GMClientUpdateRequest(), source);
                     }
                     source.SkipField();
                     break;
@@ -443,18 +439,18 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
         }
         if (instance == null)
         {
-            global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::sanguoprotocol.GMClientUpdateRequest()), source);
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::sanguoprotocol.GMClientUpdateRequest(), source);
         }
         return instance;
     }
     private static void Write(global::sanguoprotocol.GMServerUpdateResult instance, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)instance.GetType() != (object)typeof(global::sanguoprotocol.GMServerUpdateResult))
+        if (instance.GetType() != typeof(global::sanguoprotocol.GMServerUpdateResult))
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::sanguoprotocol.GMServerUpdateResult), instance.GetType());
         }
         int destClient = instance.destClient;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(destClient, dest);
         System.Collections.Generic.List<int> intparam = instance.intparam;
         if (intparam != null)
@@ -465,7 +461,7 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                 while (enumerator.MoveNext())
                 {
                     int value = enumerator.Current;
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, global::ProtoBuf.WireType.Variant, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
                 }
             }
@@ -483,7 +479,7 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                 while (enumerator2.MoveNext())
                 {
                     string value2 = enumerator2.Current;
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)3, global::ProtoBuf.WireType.String, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
                     global::ProtoBuf.ProtoWriter.WriteString(value2, dest);
                 }
             }
@@ -503,14 +499,14 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                 case 1:
                     if (instance == null)
                     {
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::sanguoprotocol.GMServerUpdateResult()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::sanguoprotocol.GMServerUpdateResult(), source);
                     }
                     instance.destClient = source.ReadInt32();
                     break;
                 case 2:
                     if (instance == null)
                     {
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::sanguoprotocol.GMServerUpdateResult()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::sanguoprotocol.GMServerUpdateResult(), source);
                     }
                     global::System.Collections.Generic.List<int> list = instance.intparam;
                     System.Collections.Generic.List<int> readList = list;
@@ -538,15 +534,14 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                     }
                     System.Collections.Generic.List<int> currentList = instance.intparam;
-                    System.Collections.Generic.List<int> newList = readList;
-                    System.Collections.Generic.List<int> list2 = ((currentList != newList) ? newList : null);
+                    System.Collections.Generic.List<int> list2 = ((currentList != readList) ? readList : null);
                     if (list2 == null) break;
                     instance.intparam = list2;
                     break;
                 case 3:
                     if (instance == null)
                     {
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::sanguoprotocol.GMServerUpdateResult()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::sanguoprotocol.GMServerUpdateResult(), source);
                     }
                     global::System.Collections.Generic.List<string> list3 = instance.strparam;
                     System.Collections.Generic.List<string> readList2 = list3;
@@ -562,15 +557,14 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                     }
                     while (source.TryReadFieldHeader(fieldNumber2));
                     System.Collections.Generic.List<string> currentList2 = instance.strparam;
-                    System.Collections.Generic.List<string> newList2 = readList2;
-                    System.Collections.Generic.List<string> list4 = ((currentList2 != newList2) ? newList2 : null);
+                    System.Collections.Generic.List<string> list4 = ((currentList2 != readList2) ? readList2 : null);
                     if (list4 == null) break;
                     instance.strparam = list4;
                     break;
                 default:
                     if (instance == null)
                     {
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::sanguoprotocol.GMServerUpdateResult()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::sanguoprotocol.GMServerUpdateResult(), source);
                     }
                     source.SkipField();
                     break;
@@ -578,20 +572,20 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
         }
         if (instance == null)
         {
-            global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::sanguoprotocol.GMServerUpdateResult()), source);
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::sanguoprotocol.GMServerUpdateResult(), source);
         }
         return instance;
     }
     private static void Write(global::sanguoprotocol.GameConnectGMRequest instance, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)instance.GetType() != (object)typeof(global::sanguoprotocol.GameConnectGMRequest))
+        if (instance.GetType() != typeof(global::sanguoprotocol.GameConnectGMRequest))
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::sanguoprotocol.GameConnectGMRequest), instance.GetType());
         }
         string signature = instance.signature;
         if (signature != null)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, global::ProtoBuf.WireType.String, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.ProtoWriter.WriteString(signature, dest);
         }
     }
@@ -605,7 +599,7 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                 case 1:
                     if (instance == null)
                     {
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::sanguoprotocol.GameConnectGMRequest()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::sanguoprotocol.GameConnectGMRequest(), source);
                     }
                     string stringValue = source.ReadString();
                     if (stringValue != null)
@@ -616,32 +610,32 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
             }
             if (instance == null)
             {
-                global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::sanguoprotocol.GameConnectGMRequest()), source);
+                global::ProtoBuf.ProtoReader.NoteObject(instance = new global::sanguoprotocol.GameConnectGMRequest(), source);
             }
             source.SkipField();
         }
         if (instance == null)
         {
-            global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::sanguoprotocol.GameConnectGMRequest()), source);
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::sanguoprotocol.GameConnectGMRequest(), source);
         }
         return instance;
     }
     private static void Write(global::sanguoprotocol.GMMailFileCreate instance, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)instance.GetType() != (object)typeof(global::sanguoprotocol.GMMailFileCreate))
+        if (instance.GetType() != typeof(global::sanguoprotocol.GMMailFileCreate))
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::sanguoprotocol.GMMailFileCreate), instance.GetType());
         }
         int nOperationId = instance.nOperationID;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(nOperationId, dest);
         int nClientId = instance.nClientID;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(nClientId, dest);
         string strFileName = instance.strFileName;
         if (strFileName != null)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)3, global::ProtoBuf.WireType.String, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.ProtoWriter.WriteString(strFileName, dest);
         }
     }
@@ -655,21 +649,21 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                 case 1:
                     if (instance == null)
                     {
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::sanguoprotocol.GMMailFileCreate()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::sanguoprotocol.GMMailFileCreate(), source);
                     }
                     instance.nOperationID = source.ReadInt32();
                     break;
                 case 2:
                     if (instance == null)
                     {
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::sanguoprotocol.GMMailFileCreate()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::sanguoprotocol.GMMailFileCreate(), source);
                     }
                     instance.nClientID = source.ReadInt32();
                     break;
                 case 3:
                     if (instance == null)
                     {
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::sanguoprotocol.GMMailFileCreate()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::sanguoprotocol.GMMailFileCreate(), source);
                     }
                     string stringValue = source.ReadString();
                     if (stringValue == null) break;
@@ -678,7 +672,7 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                 default:
                     if (instance == null)
                     {
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::sanguoprotocol.GMMailFileCreate()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::sanguoprotocol.GMMailFileCreate(), source);
                     }
                     source.SkipField();
                     break;
@@ -686,26 +680,26 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
         }
         if (instance == null)
         {
-            global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::sanguoprotocol.GMMailFileCreate()), source);
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::sanguoprotocol.GMMailFileCreate(), source);
         }
         return instance;
     }
     private static void Write(global::sanguoprotocol.GMMailFileData instance, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)instance.GetType() != (object)typeof(global::sanguoprotocol.GMMailFileData))
+        if (instance.GetType() != typeof(global::sanguoprotocol.GMMailFileData))
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::sanguoprotocol.GMMailFileData), instance.GetType());
         }
         int nOperationId = instance.nOperationID;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(nOperationId, dest);
         int nClientId = instance.nClientID;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(nClientId, dest);
         string strContent = instance.strContent;
         if (strContent != null)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)3, global::ProtoBuf.WireType.String, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.ProtoWriter.WriteString(strContent, dest);
         }
     }
@@ -719,21 +713,21 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                 case 1:
                     if (instance == null)
                     {
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::sanguoprotocol.GMMailFileData()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::sanguoprotocol.GMMailFileData(), source);
                     }
                     instance.nOperationID = source.ReadInt32();
                     break;
                 case 2:
                     if (instance == null)
                     {
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::sanguoprotocol.GMMailFileData()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::sanguoprotocol.GMMailFileData(), source);
                     }
                     instance.nClientID = source.ReadInt32();
                     break;
                 case 3:
                     if (instance == null)
                     {
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::sanguoprotocol.GMMailFileData()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::sanguoprotocol.GMMailFileData(), source);
                     }
                     string stringValue = source.ReadString();
                     if (stringValue == null) break;
@@ -742,7 +736,7 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                 default:
                     if (instance == null)
                     {
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::sanguoprotocol.GMMailFileData()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::sanguoprotocol.GMMailFileData(), source);
                     }
                     source.SkipField();
                     break;
@@ -750,24 +744,24 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
         }
         if (instance == null)
         {
-            global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::sanguoprotocol.GMMailFileData()), source);
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::sanguoprotocol.GMMailFileData(), source);
         }
         return instance;
     }
     private static void Write(global::sanguoprotocol.GMMailFileEnd instance, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)instance.GetType() != (object)typeof(global::sanguoprotocol.GMMailFileEnd))
+        if (instance.GetType() != typeof(global::sanguoprotocol.GMMailFileEnd))
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::sanguoprotocol.GMMailFileEnd), instance.GetType());
         }
         int nOperationId = instance.nOperationID;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(nOperationId, dest);
         int nClientId = instance.nClientID;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(nClientId, dest);
         int nPackCount = instance.nPackCount;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)3, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(nPackCount, dest);
     }
     private static global::sanguoprotocol.GMMailFileEnd Read(global::sanguoprotocol.GMMailFileEnd instance, global::ProtoBuf.ProtoReader source)
@@ -780,28 +774,28 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                 case 1:
                     if (instance == null)
                     {
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::sanguoprotocol.GMMailFileEnd()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::sanguoprotocol.GMMailFileEnd(), source);
                     }
                     instance.nOperationID = source.ReadInt32();
                     break;
                 case 2:
                     if (instance == null)
                     {
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::sanguoprotocol.GMMailFileEnd()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::sanguoprotocol.GMMailFileEnd(), source);
                     }
                     instance.nClientID = source.ReadInt32();
                     break;
                 case 3:
                     if (instance == null)
                     {
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::sanguoprotocol.GMMailFileEnd()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::sanguoprotocol.GMMailFileEnd(), source);
                     }
                     instance.nPackCount = source.ReadInt32();
                     break;
                 default:
                     if (instance == null)
                     {
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::sanguoprotocol.GMMailFileEnd()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::sanguoprotocol.GMMailFileEnd(), source);
                     }
                     source.SkipField();
                     break;
@@ -809,7 +803,7 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
         }
         if (instance == null)
         {
-            global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::sanguoprotocol.GMMailFileEnd()), source);
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::sanguoprotocol.GMMailFileEnd(), source);
         }
         return instance;
     }

@@ -7,7 +7,7 @@ public sealed partial class sanguoSerializer : TypeModel {
 		int field;
 		while ((field=reader.ReadFieldHeader())>0) {
 			if (field==1) {
-				if (((object)obj)==null) {
+				if (obj==null) {
 					sanguoprotocol.SCRechargeBackAsset created=new sanguoprotocol.SCRechargeBackAsset();
 					ProtoReader.NoteObject(created, reader);
 					obj=created;
@@ -15,7 +15,7 @@ public sealed partial class sanguoSerializer : TypeModel {
 				obj.iFirstActivityID=reader.ReadInt32();
 				continue;
 			} else if (field==2) {
-				if (((object)obj)==null) {
+				if (obj==null) {
 					sanguoprotocol.SCRechargeBackAsset created=new sanguoprotocol.SCRechargeBackAsset();
 					ProtoReader.NoteObject(created, reader);
 					obj=created;
@@ -23,7 +23,7 @@ public sealed partial class sanguoSerializer : TypeModel {
 				obj.bRecharged=reader.ReadBoolean();
 				continue;
 			} else if (field==3) {
-				if (((object)obj)==null) {
+				if (obj==null) {
 					sanguoprotocol.SCRechargeBackAsset created=new sanguoprotocol.SCRechargeBackAsset();
 					ProtoReader.NoteObject(created, reader);
 					obj=created;
@@ -31,26 +31,25 @@ public sealed partial class sanguoSerializer : TypeModel {
 				obj.iAcitivityID=reader.ReadInt32();
 				continue;
 			} else if (field==4) {
-				if (((object)obj)==null) {
+				if (obj==null) {
 					sanguoprotocol.SCRechargeBackAsset created=new sanguoprotocol.SCRechargeBackAsset();
 					ProtoReader.NoteObject(created, reader);
 					obj=created;
 				}
-				sanguoprotocol.SCRechargeBackAsset target=obj;
 				byte[] bytes=ProtoReader.AppendBytes(obj.bitFlag, reader);
 				if (bytes==null)
 					continue;
-				target.bitFlag=bytes;
+				obj.bitFlag=bytes;
 				continue;
 			}
-			if (((object)obj)==null) {
+			if (obj==null) {
 				sanguoprotocol.SCRechargeBackAsset created=new sanguoprotocol.SCRechargeBackAsset();
 				ProtoReader.NoteObject(created, reader);
 				obj=created;
 			}
 			reader.SkipField();
 		}
-		if (((object)obj)==null) {
+		if (obj==null) {
 			sanguoprotocol.SCRechargeBackAsset created=new sanguoprotocol.SCRechargeBackAsset();
 			ProtoReader.NoteObject(created, reader);
 			obj=created;
@@ -59,8 +58,8 @@ public sealed partial class sanguoSerializer : TypeModel {
 	}
 
 	private static void Write(sanguoprotocol.SCLunaCardData obj, ProtoWriter writer) {
-		if (((object)obj).GetType()!=typeof(sanguoprotocol.SCLunaCardData))
-			ThrowUnexpectedSubtype(typeof(sanguoprotocol.SCLunaCardData), ((object)obj).GetType());
+		if (obj.GetType()!=typeof(sanguoprotocol.SCLunaCardData))
+			ThrowUnexpectedSubtype(typeof(sanguoprotocol.SCLunaCardData), obj.GetType());
 		bool paid=obj.bPaid;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteBoolean(paid, writer);
@@ -79,7 +78,7 @@ public sealed partial class sanguoSerializer : TypeModel {
 		int field;
 		while ((field=reader.ReadFieldHeader())>0) {
 			if (field==1) {
-				if (((object)obj)==null) {
+				if (obj==null) {
 					sanguoprotocol.SCLunaCardData created=new sanguoprotocol.SCLunaCardData();
 					ProtoReader.NoteObject(created, reader);
 					obj=created;
@@ -87,7 +86,7 @@ public sealed partial class sanguoSerializer : TypeModel {
 				obj.bPaid=reader.ReadBoolean();
 				continue;
 			} else if (field==2) {
-				if (((object)obj)==null) {
+				if (obj==null) {
 					sanguoprotocol.SCLunaCardData created=new sanguoprotocol.SCLunaCardData();
 					ProtoReader.NoteObject(created, reader);
 					obj=created;
@@ -95,7 +94,7 @@ public sealed partial class sanguoSerializer : TypeModel {
 				obj.iActivityID=reader.ReadInt32();
 				continue;
 			} else if (field==3) {
-				if (((object)obj)==null) {
+				if (obj==null) {
 					sanguoprotocol.SCLunaCardData created=new sanguoprotocol.SCLunaCardData();
 					ProtoReader.NoteObject(created, reader);
 					obj=created;
@@ -103,7 +102,7 @@ public sealed partial class sanguoSerializer : TypeModel {
 				obj.iBuyEndTime=reader.ReadInt64();
 				continue;
 			} else if (field==4) {
-				if (((object)obj)==null) {
+				if (obj==null) {
 					sanguoprotocol.SCLunaCardData created=new sanguoprotocol.SCLunaCardData();
 					ProtoReader.NoteObject(created, reader);
 					obj=created;
@@ -111,14 +110,14 @@ public sealed partial class sanguoSerializer : TypeModel {
 				obj.iCDEndTime=reader.ReadInt64();
 				continue;
 			}
-			if (((object)obj)==null) {
+			if (obj==null) {
 				sanguoprotocol.SCLunaCardData created=new sanguoprotocol.SCLunaCardData();
 				ProtoReader.NoteObject(created, reader);
 				obj=created;
 			}
 			reader.SkipField();
 		}
-		if (((object)obj)==null) {
+		if (obj==null) {
 			sanguoprotocol.SCLunaCardData created=new sanguoprotocol.SCLunaCardData();
 			ProtoReader.NoteObject(created, reader);
 			obj=created;
@@ -127,13 +126,12 @@ public sealed partial class sanguoSerializer : TypeModel {
 	}
 
 	private static void Write(sanguoprotocol.SCLunaCardAsset obj, ProtoWriter writer) {
-		if (((object)obj).GetType()!=typeof(sanguoprotocol.SCLunaCardAsset))
-			ThrowUnexpectedSubtype(typeof(sanguoprotocol.SCLunaCardAsset), ((object)obj).GetType());
+		if (obj.GetType()!=typeof(sanguoprotocol.SCLunaCardAsset))
+			ThrowUnexpectedSubtype(typeof(sanguoprotocol.SCLunaCardAsset), obj.GetType());
 		List<sanguoprotocol.SCLunaCardData> cardDatas=obj.kLunaCardDatas;
 		if (cardDatas==null)
 			return;
-		List<sanguoprotocol.SCLunaCardData> list=cardDatas;
-		foreach (var item in list) {
+		foreach (var item in cardDatas) {
 			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
 			SubItemToken token=ProtoWriter.StartSubItem(item, writer);
 			Write(item, writer);
@@ -145,37 +143,35 @@ public sealed partial class sanguoSerializer : TypeModel {
 		int field;
 		while ((field=reader.ReadFieldHeader())>0) {
 			if (field==1) {
-				if (((object)obj)==null) {
+				if (obj==null) {
 					sanguoprotocol.SCLunaCardAsset created=new sanguoprotocol.SCLunaCardAsset();
 					ProtoReader.NoteObject(created, reader);
 					obj=created;
 				}
-				sanguoprotocol.SCLunaCardAsset target=obj;
-				List<sanguoprotocol.SCLunaCardData> list=target.kLunaCardDatas, original=list;
+				List<sanguoprotocol.SCLunaCardData> list=obj.kLunaCardDatas, original=list;
 				if (list==null)
 					list=new List<sanguoprotocol.SCLunaCardData>();
 				int fieldNumber=reader.FieldNumber;
 				do {
-					List<sanguoprotocol.SCLunaCardData> items=list;
 					SubItemToken token=ProtoReader.StartSubItem(reader);
 					sanguoprotocol.SCLunaCardData item=Read((sanguoprotocol.SCLunaCardData)null, reader);
 					ProtoReader.EndSubItem(token, reader);
-					items.Add(item);
+					list.Add(item);
 				} while (reader.TryReadFieldHeader(fieldNumber));
-				List<sanguoprotocol.SCLunaCardData> result=(((object)original)==((object)list))?null:list;
+				List<sanguoprotocol.SCLunaCardData> result=(original==list)?null:list;
 				if (result==null)
 					continue;
-				target.kLunaCardDatas=result;
+				obj.kLunaCardDatas=result;
 				continue;
 			}
-			if (((object)obj)==null) {
+			if (obj==null) {
 				sanguoprotocol.SCLunaCardAsset created=new sanguoprotocol.SCLunaCardAsset();
 				ProtoReader.NoteObject(created, reader);
 				obj=created;
 			}
 			reader.SkipField();
 		}
-		if (((object)obj)==null) {
+		if (obj==null) {
 			sanguoprotocol.SCLunaCardAsset created=new sanguoprotocol.SCLunaCardAsset();
 			ProtoReader.NoteObject(created, reader);
 			obj=created;
@@ -184,8 +180,8 @@ public sealed partial class sanguoSerializer : TypeModel {
 	}
 
 	private static void Write(sanguoprotocol.SCGiftPackageBuyCount obj, ProtoWriter writer) {
-		if (((object)obj).GetType()!=typeof(sanguoprotocol.SCGiftPackageBuyCount))
-			ThrowUnexpectedSubtype(typeof(sanguoprotocol.SCGiftPackageBuyCount), ((object)obj).GetType());
+		if (obj.GetType()!=typeof(sanguoprotocol.SCGiftPackageBuyCount))
+			ThrowUnexpectedSubtype(typeof(sanguoprotocol.SCGiftPackageBuyCount), obj.GetType());
 		int packageID=obj.nPackageID;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(packageID, writer);
@@ -198,7 +194,7 @@ public sealed partial class sanguoSerializer : TypeModel {
 		int field;
 		while ((field=reader.ReadFieldHeader())>0) {
 			if (field==1) {
-				if (((object)obj)==null) {
+				if (obj==null) {
 					sanguoprotocol.SCGiftPackageBuyCount created=new sanguoprotocol.SCGiftPackageBuyCount();
 					ProtoReader.NoteObject(created, reader);
 					obj=created;
@@ -206,7 +202,7 @@ public sealed partial class sanguoSerializer : TypeModel {
 				obj.nPackageID=reader.ReadInt32();
 				continue;
 			} else if (field==2) {
-				if (((object)obj)==null) {
+				if (obj==null) {
 					sanguoprotocol.SCGiftPackageBuyCount created=new sanguoprotocol.SCGiftPackageBuyCount();
 					ProtoReader.NoteObject(created, reader);
 					obj=created;
@@ -214,14 +210,14 @@ public sealed partial class sanguoSerializer : TypeModel {
 				obj.BoughtCount=reader.ReadUInt32();
 				continue;
 			}
-			if (((object)obj)==null) {
+			if (obj==null) {
 				sanguoprotocol.SCGiftPackageBuyCount created=new sanguoprotocol.SCGiftPackageBuyCount();
 				ProtoReader.NoteObject(created, reader);
 				obj=created;
 			}
 			reader.SkipField();
 		}
-		if (((object)obj)==null) {
+		if (obj==null) {
 			sanguoprotocol.SCGiftPackageBuyCount created=new sanguoprotocol.SCGiftPackageBuyCount();
 			ProtoReader.NoteObject(created, reader);
 			obj=created;
@@ -230,8 +226,8 @@ public sealed partial class sanguoSerializer : TypeModel {
 	}
 
 	private static void Write(sanguoprotocol.SCGiftPackageRefresh obj, ProtoWriter writer) {
-		if (((object)obj).GetType()!=typeof(sanguoprotocol.SCGiftPackageRefresh))
-			ThrowUnexpectedSubtype(typeof(sanguoprotocol.SCGiftPackageRefresh), ((object)obj).GetType());
+		if (obj.GetType()!=typeof(sanguoprotocol.SCGiftPackageRefresh))
+			ThrowUnexpectedSubtype(typeof(sanguoprotocol.SCGiftPackageRefresh), obj.GetType());
 		int packageID=obj.nPackageID;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(packageID, writer);
@@ -244,7 +240,7 @@ public sealed partial class sanguoSerializer : TypeModel {
 		int field;
 		while ((field=reader.ReadFieldHeader())>0) {
 			if (field==1) {
-				if (((object)obj)==null) {
+				if (obj==null) {
 					sanguoprotocol.SCGiftPackageRefresh created=new sanguoprotocol.SCGiftPackageRefresh();
 					ProtoReader.NoteObject(created, reader);
 					obj=created;
@@ -252,7 +248,7 @@ public sealed partial class sanguoSerializer : TypeModel {
 				obj.nPackageID=reader.ReadInt32();
 				continue;
 			} else if (field==2) {
-				if (((object)obj)==null) {
+				if (obj==null) {
 					sanguoprotocol.SCGiftPackageRefresh created=new sanguoprotocol.SCGiftPackageRefresh();
 					ProtoReader.NoteObject(created, reader);
 					obj=created;
@@ -260,14 +256,14 @@ public sealed partial class sanguoSerializer : TypeModel {
 				obj.uiLastRefreshTime=reader.ReadUInt64();
 				continue;
 			}
-			if (((object)obj)==null) {
+			if (obj==null) {
 				sanguoprotocol.SCGiftPackageRefresh created=new sanguoprotocol.SCGiftPackageRefresh();
 				ProtoReader.NoteObject(created, reader);
 				obj=created;
 			}
 			reader.SkipField();
 		}
-		if (((object)obj)==null) {
+		if (obj==null) {
 			sanguoprotocol.SCGiftPackageRefresh created=new sanguoprotocol.SCGiftPackageRefresh();
 			ProtoReader.NoteObject(created, reader);
 			obj=created;
@@ -276,8 +272,8 @@ public sealed partial class sanguoSerializer : TypeModel {
 	}
 
 	private static void Write(sanguoprotocol.SCGiftPackageLoginRecord obj, ProtoWriter writer) {
-		if (((object)obj).GetType()!=typeof(sanguoprotocol.SCGiftPackageLoginRecord))
-			ThrowUnexpectedSubtype(typeof(sanguoprotocol.SCGiftPackageLoginRecord), ((object)obj).GetType());
+		if (obj.GetType()!=typeof(sanguoprotocol.SCGiftPackageLoginRecord))
+			ThrowUnexpectedSubtype(typeof(sanguoprotocol.SCGiftPackageLoginRecord), obj.GetType());
 		int conditionID=obj.nConditionID;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(conditionID, writer);
@@ -290,7 +286,7 @@ public sealed partial class sanguoSerializer : TypeModel {
 		int field;
 		while ((field=reader.ReadFieldHeader())>0) {
 			if (field==1) {
-				if (((object)obj)==null) {
+				if (obj==null) {
 					sanguoprotocol.SCGiftPackageLoginRecord created=new sanguoprotocol.SCGiftPackageLoginRecord();
 					ProtoReader.NoteObject(created, reader);
 					obj=created;
@@ -298,7 +294,7 @@ public sealed partial class sanguoSerializer : TypeModel {
 				obj.nConditionID=reader.ReadInt32();
 				continue;
 			} else if (field==2) {
-				if (((object)obj)==null) {
+				if (obj==null) {
 					sanguoprotocol.SCGiftPackageLoginRecord created=new sanguoprotocol.SCGiftPackageLoginRecord();
 					ProtoReader.NoteObject(created, reader);
 					obj=created;
@@ -306,14 +302,14 @@ public sealed partial class sanguoSerializer : TypeModel {
 				obj.uiLoginTime=reader.ReadUInt64();
 				continue;
 			}
-			if (((object)obj)==null) {
+			if (obj==null) {
 				sanguoprotocol.SCGiftPackageLoginRecord created=new sanguoprotocol.SCGiftPackageLoginRecord();
 				ProtoReader.NoteObject(created, reader);
 				obj=created;
 			}
 			reader.SkipField();
 		}
-		if (((object)obj)==null) {
+		if (obj==null) {
 			sanguoprotocol.SCGiftPackageLoginRecord created=new sanguoprotocol.SCGiftPackageLoginRecord();
 			ProtoReader.NoteObject(created, reader);
 			obj=created;
@@ -322,13 +318,12 @@ public sealed partial class sanguoSerializer : TypeModel {
 	}
 
 	private static void Write(sanguoprotocol.SCGiftPackgeAsset obj, ProtoWriter writer) {
-		if (((object)obj).GetType()!=typeof(sanguoprotocol.SCGiftPackgeAsset))
-			ThrowUnexpectedSubtype(typeof(sanguoprotocol.SCGiftPackgeAsset), ((object)obj).GetType());
+		if (obj.GetType()!=typeof(sanguoprotocol.SCGiftPackgeAsset))
+			ThrowUnexpectedSubtype(typeof(sanguoprotocol.SCGiftPackgeAsset), obj.GetType());
 		{
 			List<sanguoprotocol.SCGiftPackageBuyCount> buyCounts=obj.buyCount;
 			if (buyCounts!=null) {
-				List<sanguoprotocol.SCGiftPackageBuyCount> list=buyCounts;
-				foreach (var item in list) {
+				foreach (var item in buyCounts) {
 					ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
 					SubItemToken token=ProtoWriter.StartSubItem(item, writer);
 					Write(item, writer);
@@ -339,8 +334,7 @@ public sealed partial class sanguoSerializer : TypeModel {
 		{
 			List<sanguoprotocol.SCGiftPackageRefresh> refreshes=obj.refresh;
 			if (refreshes!=null) {
-				List<sanguoprotocol.SCGiftPackageRefresh> list=refreshes;
-				foreach (var item in list) {
+				foreach (var item in refreshes) {
 					ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
 					SubItemToken token=ProtoWriter.StartSubItem(item, writer);
 					Write(item, writer);
@@ -351,8 +345,7 @@ public sealed partial class sanguoSerializer : TypeModel {
 		{
 			List<sanguoprotocol.SCGiftPackageLoginRecord> loginRecords=obj.loginRecord;
 			if (loginRecords!=null) {
-				List<sanguoprotocol.SCGiftPackageLoginRecord> list=loginRecords;
-				foreach (var item in list) {
+				foreach (var item in loginRecords) {
 					ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
 					SubItemToken token=ProtoWriter.StartSubItem(item, writer);
 					Write(item, writer);
@@ -366,83 +359,77 @@ public sealed partial class sanguoSerializer : TypeModel {
 		int field;
 		while ((field=reader.ReadFieldHeader())>0) {
 			if (field==1) {
-				if (((object)obj)==null) {
+				if (obj==null) {
 					sanguoprotocol.SCGiftPackgeAsset created=new sanguoprotocol.SCGiftPackgeAsset();
 					ProtoReader.NoteObject(created, reader);
 					obj=created;
 				}
-				sanguoprotocol.SCGiftPackgeAsset target=obj;
-				List<sanguoprotocol.SCGiftPackageBuyCount> list=target.buyCount, original=list;
+				List<sanguoprotocol.SCGiftPackageBuyCount> list=obj.buyCount, original=list;
 				if (list==null)
 					list=new List<sanguoprotocol.SCGiftPackageBuyCount>();
 				int fieldNumber=reader.FieldNumber;
 				do {
-					List<sanguoprotocol.SCGiftPackageBuyCount> items=list;
 					SubItemToken token=ProtoReader.StartSubItem(reader);
 					sanguoprotocol.SCGiftPackageBuyCount item=Read((sanguoprotocol.SCGiftPackageBuyCount)null, reader);
 					ProtoReader.EndSubItem(token, reader);
-					items.Add(item);
+					list.Add(item);
 				} while (reader.TryReadFieldHeader(fieldNumber));
-				List<sanguoprotocol.SCGiftPackageBuyCount> result=(((object)original)==((object)list))?null:list;
+				List<sanguoprotocol.SCGiftPackageBuyCount> result=(original==list)?null:list;
 				if (result==null)
 					continue;
-				target.buyCount=result;
+				obj.buyCount=result;
 				continue;
 			} else if (field==2) {
-				if (((object)obj)==null) {
+				if (obj==null) {
 					sanguoprotocol.SCGiftPackgeAsset created=new sanguoprotocol.SCGiftPackgeAsset();
 					ProtoReader.NoteObject(created, reader);
 					obj=created;
 				}
-				sanguoprotocol.SCGiftPackgeAsset target=obj;
-				List<sanguoprotocol.SCGiftPackageRefresh> list=target.refresh, original=list;
+				List<sanguoprotocol.SCGiftPackageRefresh> list=obj.refresh, original=list;
 				if (list==null)
 					list=new List<sanguoprotocol.SCGiftPackageRefresh>();
 				int fieldNumber=reader.FieldNumber;
 				do {
-					List<sanguoprotocol.SCGiftPackageRefresh> items=list;
 					SubItemToken token=ProtoReader.StartSubItem(reader);
 					sanguoprotocol.SCGiftPackageRefresh item=Read((sanguoprotocol.SCGiftPackageRefresh)null, reader);
 					ProtoReader.EndSubItem(token, reader);
-					items.Add(item);
+					list.Add(item);
 				} while (reader.TryReadFieldHeader(fieldNumber));
-				List<sanguoprotocol.SCGiftPackageRefresh> result=(((object)original)==((object)list))?null:list;
+				List<sanguoprotocol.SCGiftPackageRefresh> result=(original==list)?null:list;
 				if (result==null)
 					continue;
-				target.refresh=result;
+				obj.refresh=result;
 				continue;
 			} else if (field==3) {
-				if (((object)obj)==null) {
+				if (obj==null) {
 					sanguoprotocol.SCGiftPackgeAsset created=new sanguoprotocol.SCGiftPackgeAsset();
 					ProtoReader.NoteObject(created, reader);
 					obj=created;
 				}
-				sanguoprotocol.SCGiftPackgeAsset target=obj;
-				List<sanguoprotocol.SCGiftPackageLoginRecord> list=target.loginRecord, original=list;
+				List<sanguoprotocol.SCGiftPackageLoginRecord> list=obj.loginRecord, original=list;
 				if (list==null)
 					list=new List<sanguoprotocol.SCGiftPackageLoginRecord>();
 				int fieldNumber=reader.FieldNumber;
 				do {
-					List<sanguoprotocol.SCGiftPackageLoginRecord> items=list;
 					SubItemToken token=ProtoReader.StartSubItem(reader);
 					sanguoprotocol.SCGiftPackageLoginRecord item=Read((sanguoprotocol.SCGiftPackageLoginRecord)null, reader);
 					ProtoReader.EndSubItem(token, reader);
-					items.Add(item);
+					list.Add(item);
 				} while (reader.TryReadFieldHeader(fieldNumber));
-				List<sanguoprotocol.SCGiftPackageLoginRecord> result=(((object)original)==((object)list))?null:list;
+				List<sanguoprotocol.SCGiftPackageLoginRecord> result=(original==list)?null:list;
 				if (result==null)
 					continue;
-				target.loginRecord=result;
+				obj.loginRecord=result;
 				continue;
 			}
-			if (((object)obj)==null) {
+			if (obj==null) {
 				sanguoprotocol.SCGiftPackgeAsset created=new sanguoprotocol.SCGiftPackgeAsset();
 				ProtoReader.NoteObject(created, reader);
 				obj=created;
 			}
 			reader.SkipField();
 		}
-		if (((object)obj)==null) {
+		if (obj==null) {
 			sanguoprotocol.SCGiftPackgeAsset created=new sanguoprotocol.SCGiftPackgeAsset();
 			ProtoReader.NoteObject(created, reader);
 			obj=created;
@@ -451,8 +438,8 @@ public sealed partial class sanguoSerializer : TypeModel {
 	}
 
 	private static void Write(sanguoprotocol.RepeatBattleResult obj, ProtoWriter writer) {
-		if (((object)obj).GetType()!=typeof(sanguoprotocol.RepeatBattleResult))
-			ThrowUnexpectedSubtype(typeof(sanguoprotocol.RepeatBattleResult), ((object)obj).GetType());
+		if (obj.GetType()!=typeof(sanguoprotocol.RepeatBattleResult))
+			ThrowUnexpectedSubtype(typeof(sanguoprotocol.RepeatBattleResult), obj.GetType());
 		int index=obj.index;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(index, writer);
@@ -465,8 +452,7 @@ public sealed partial class sanguoSerializer : TypeModel {
 		List<sanguoprotocol.OneMagicWeapon> weapons=obj.Weapon;
 		if (weapons==null)
 			return;
-		List<sanguoprotocol.OneMagicWeapon> list=weapons;
-		foreach (var weapon in list) {
+		foreach (var weapon in weapons) {
 			ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
 			SubItemToken token=ProtoWriter.StartSubItem(weapon, writer);
 			Write(weapon, writer);
@@ -478,7 +464,7 @@ public sealed partial class sanguoSerializer : TypeModel {
 		int field;
 		while ((field=reader.ReadFieldHeader())>0) {
 			if (field==1) {
-				if (((object)obj)==null) {
+				if (obj==null) {
 					sanguoprotocol.RepeatBattleResult created=new sanguoprotocol.RepeatBattleResult();
 					ProtoReader.NoteObject(created, reader);
 					obj=created;
@@ -486,7 +472,7 @@ public sealed partial class sanguoSerializer : TypeModel {
 				obj.index=reader.ReadInt32();
 				continue;
 			} else if (field==2) {
-				if (((object)obj)==null) {
+				if (obj==null) {
 					sanguoprotocol.RepeatBattleResult created=new sanguoprotocol.RepeatBattleResult();
 					ProtoReader.NoteObject(created, reader);
 					obj=created;
@@ -494,7 +480,7 @@ public sealed partial class sanguoSerializer : TypeModel {
 				obj.iCardID=reader.ReadInt32();
 				continue;
 			} else if (field==3) {
-				if (((object)obj)==null) {
+				if (obj==null) {
 					sanguoprotocol.RepeatBattleResult created=new sanguoprotocol.RepeatBattleResult();
 					ProtoReader.NoteObject(created, reader);
 					obj=created;
@@ -502,37 +488,35 @@ public sealed partial class sanguoSerializer : TypeModel {
 				obj.iCardSoup=reader.ReadInt32();
 				continue;
 			} else if (field==4) {
-				if (((object)obj)==null) {
+				if (obj==null) {
 					sanguoprotocol.RepeatBattleResult created=new sanguoprotocol.RepeatBattleResult();
 					ProtoReader.NoteObject(created, reader);
 					obj=created;
 				}
-				sanguoprotocol.RepeatBattleResult target=obj;
-				List<sanguoprotocol.OneMagicWeapon> list=target.Weapon, original=list;
+				List<sanguoprotocol.OneMagicWeapon> list=obj.Weapon, original=list;
 				if (list==null)
 					list=new List<sanguoprotocol.OneMagicWeapon>();
 				int fieldNumber=reader.FieldNumber;
 				do {
-					List<sanguoprotocol.OneMagicWeapon> items=list;
 					SubItemToken token=ProtoReader.StartSubItem(reader);
 					sanguoprotocol.OneMagicWeapon item=Read((sanguoprotocol.OneMagicWeapon)null, reader);
 					ProtoReader.EndSubItem(token, reader);
-					items.Add(item);
+					list.Add(item);
 				} while (reader.TryReadFieldHeader(fieldNumber));
-				List<sanguoprotocol.OneMagicWeapon> result=(((object)original)==((object)list))?null:list;
+				List<sanguoprotocol.OneMagicWeapon> result=(original==list)?null:list;
 				if (result==null)
 					continue;
-				target.Weapon=result;
+				obj.Weapon=result;
 				continue;
 			}
-			if (((object)obj)==null) {
+			if (obj==null) {
 				sanguoprotocol.RepeatBattleResult created=new sanguoprotocol.RepeatBattleResult();
 				ProtoReader.NoteObject(created, reader);
 				obj=created;
 			}
 			reader.SkipField();
 		}
-		if (((object)obj)==null) {
+		if (obj==null) {
 			sanguoprotocol.RepeatBattleResult created=new sanguoprotocol.RepeatBattleResult();
 			ProtoReader.NoteObject(created, reader);
 			obj=created;
@@ -541,13 +525,12 @@ public sealed partial class sanguoSerializer : TypeModel {
 	}
 
 	private static void Write(sanguoprotocol.RepeatBattleResultList obj, ProtoWriter writer) {
-		if (((object)obj).GetType()!=typeof(sanguoprotocol.RepeatBattleResultList))
-			ThrowUnexpectedSubtype(typeof(sanguoprotocol.RepeatBattleResultList), ((object)obj).GetType());
+		if (obj.GetType()!=typeof(sanguoprotocol.RepeatBattleResultList))
+			ThrowUnexpectedSubtype(typeof(sanguoprotocol.RepeatBattleResultList), obj.GetType());
 		List<sanguoprotocol.RepeatBattleResult> results=obj.kResult;
 		if (results==null)
 			return;
-		List<sanguoprotocol.RepeatBattleResult> list=results;
-		foreach (var item in list) {
+		foreach (var item in results) {
 			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
 			SubItemToken token=ProtoWriter.StartSubItem(item, writer);
 			Write(item, writer);

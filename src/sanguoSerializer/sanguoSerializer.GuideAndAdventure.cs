@@ -93,18 +93,18 @@ public sealed partial class sanguoSerializer : TypeModel {
                 TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.SCRechargeReward), instance.GetType());
             }
             {
-                int val = (int)instance.prototype;
+                int val = instance.prototype;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
             {
-                int val = (int)instance.rspType;
+                int val = instance.rspType;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
             if (instance.cards != null) {
-                var list2 = instance.cards;
-                { foreach(sanguoprotocol.SCShopCardData item in list2) {
+                var list = instance.cards;
+                { foreach(sanguoprotocol.SCShopCardData item in list) {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
                     var tok = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
                     Write(item, dest);
@@ -112,7 +112,7 @@ public sealed partial class sanguoSerializer : TypeModel {
                 }}
             }
             {
-                int val = (int)instance.totalRecharge;
+                int val = instance.totalRecharge;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
@@ -145,27 +145,25 @@ public sealed partial class sanguoSerializer : TypeModel {
                         ProtoReader.NoteObject(newInst, source);
                         instance = newInst;
                     }
-                    var obj = instance;
                     {
-                        var oldVal = obj.cards;
-                        var list2 = oldVal;
-                        if(oldVal == null) {
-                            oldVal = new List<sanguoprotocol.SCShopCardData>();
+                        var list = instance.cards;
+                        var original = list;
+                        if(list == null) {
+                            list = new List<sanguoprotocol.SCShopCardData>();
                         }
                         int fieldNumber = source.FieldNumber;
                         do {
-                            var item = oldVal;
                             {
                                 var tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
                                 var val = Read((sanguoprotocol.SCShopCardData)null, source);
                                 global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
-                                item.Add(val);
+                                list.Add(val);
                             }
                         } while (source.TryReadFieldHeader(fieldNumber));
                         List<sanguoprotocol.SCShopCardData> root;
-                        root = (object)list2 == (object)oldVal ? null : oldVal;
+                        root = original == list ? null : list;
                         if(root == null) {} else {
-                            obj.cards = root;
+                            instance.cards = root;
                         }
                     }
                     break;
@@ -202,12 +200,12 @@ public sealed partial class sanguoSerializer : TypeModel {
                 TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.SCDataGuide), instance.GetType());
             }
             {
-                int val = (int)instance.prototype;
+                int val = instance.prototype;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
             {
-                int val = (int)instance.nGuideData;
+                int val = instance.nGuideData;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
@@ -257,12 +255,12 @@ public sealed partial class sanguoSerializer : TypeModel {
                 TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.CSFinishGuide), instance.GetType());
             }
             {
-                int val = (int)instance.prototype;
+                int val = instance.prototype;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
             {
-                int val = (int)instance.eGuideType;
+                int val = instance.eGuideType;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
@@ -312,13 +310,13 @@ public sealed partial class sanguoSerializer : TypeModel {
                 TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.SCTuituRewardAsset), instance.GetType());
             }
             {
-                int val = (int)instance.prototype;
+                int val = instance.prototype;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
             if (instance.status != null) {
-                var list2 = instance.status;
-                { foreach(int item in list2) {
+                var list = instance.status;
+                { foreach(int item in list) {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(item, dest);
                 }}
@@ -343,35 +341,32 @@ public sealed partial class sanguoSerializer : TypeModel {
                         ProtoReader.NoteObject(newInst, source);
                         instance = newInst;
                     }
-                    var obj = instance;
                     {
-                        var oldVal = obj.status;
-                        var list2 = oldVal;
-                        if(oldVal == null) {
-                            oldVal = new List<int>();
+                        var list = instance.status;
+                        var original = list;
+                        if(list == null) {
+                            list = new List<int>();
                         }
                         if (source.WireType != global::ProtoBuf.WireType.String) {
                             int fieldNumber = source.FieldNumber;
                             do  {
-                                var item = oldVal;
                                 {
-                                    item.Add(source.ReadInt32());
+                                    list.Add(source.ReadInt32());
                                 }
                             } while (source.TryReadFieldHeader(fieldNumber));
                         } else {
-                            var item = oldVal;
                             {
                                 var tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
                                 while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)) {
-                                    item.Add(source.ReadInt32());
+                                    list.Add(source.ReadInt32());
                                 }
                                 global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
                             }
                         }
                         List<int> root;
-                        root = (object)list2 == (object)oldVal ? null : oldVal;
+                        root = original == list ? null : list;
                         if(root == null) {} else {
-                            obj.status = root;
+                            instance.status = root;
                         }
                     }
                     break;
@@ -399,7 +394,7 @@ public sealed partial class sanguoSerializer : TypeModel {
                 TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.CSDailyFreeDiamond), instance.GetType());
             }
             {
-                int val = (int)instance.prototype;
+                int val = instance.prototype;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
@@ -440,12 +435,12 @@ public sealed partial class sanguoSerializer : TypeModel {
                 TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.CSAdventureRequest), instance.GetType());
             }
             {
-                int val = (int)instance.prototype;
+                int val = instance.prototype;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
             {
-                int val = (int)instance.nAdventureID;
+                int val = instance.nAdventureID;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
@@ -495,18 +490,18 @@ public sealed partial class sanguoSerializer : TypeModel {
                 TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.SCAdventureResult), instance.GetType());
             }
             {
-                int val = (int)instance.prototype;
+                int val = instance.prototype;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
             {
-                int val = (int)instance.nAdventureID;
+                int val = instance.nAdventureID;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
             if (instance.nAdventureResultList != null) {
-                var list2 = instance.nAdventureResultList;
-                { foreach(int item in list2) {
+                var list = instance.nAdventureResultList;
+                { foreach(int item in list) {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(item, dest);
                 }}
@@ -540,35 +535,32 @@ public sealed partial class sanguoSerializer : TypeModel {
                         ProtoReader.NoteObject(newInst, source);
                         instance = newInst;
                     }
-                    var obj = instance;
                     {
-                        var oldVal = obj.nAdventureResultList;
-                        var list2 = oldVal;
-                        if(oldVal == null) {
-                            oldVal = new List<int>();
+                        var list = instance.nAdventureResultList;
+                        var original = list;
+                        if(list == null) {
+                            list = new List<int>();
                         }
                         if (source.WireType != global::ProtoBuf.WireType.String) {
                             int fieldNumber = source.FieldNumber;
                             do  {
-                                var item = oldVal;
                                 {
-                                    item.Add(source.ReadInt32());
+                                    list.Add(source.ReadInt32());
                                 }
                             } while (source.TryReadFieldHeader(fieldNumber));
                         } else {
-                            var item = oldVal;
                             {
                                 var tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
                                 while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)) {
-                                    item.Add(source.ReadInt32());
+                                    list.Add(source.ReadInt32());
                                 }
                                 global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
                             }
                         }
                         List<int> root;
-                        root = (object)list2 == (object)oldVal ? null : oldVal;
+                        root = original == list ? null : list;
                         if(root == null) {} else {
-                            obj.nAdventureResultList = root;
+                            instance.nAdventureResultList = root;
                         }
                     }
                     break;
@@ -596,13 +588,13 @@ public sealed partial class sanguoSerializer : TypeModel {
                 TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.SCTimeAdventureInit), instance.GetType());
             }
             {
-                int val = (int)instance.prototype;
+                int val = instance.prototype;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
             if (instance.kOneTimeAdventureList != null) {
-                var list2 = instance.kOneTimeAdventureList;
-                { foreach(sanguoprotocol.SCTimeAdventureInit.OneTimeAdventure item in list2) {
+                var list = instance.kOneTimeAdventureList;
+                { foreach(sanguoprotocol.SCTimeAdventureInit.OneTimeAdventure item in list) {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
                     var tok = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
                     Write(item, dest);
@@ -629,27 +621,25 @@ public sealed partial class sanguoSerializer : TypeModel {
                         ProtoReader.NoteObject(newInst, source);
                         instance = newInst;
                     }
-                    var obj = instance;
                     {
-                        var oldVal = obj.kOneTimeAdventureList;
-                        var list2 = oldVal;
-                        if(oldVal == null) {
-                            oldVal = new List<sanguoprotocol.SCTimeAdventureInit.OneTimeAdventure>();
+                        var list = instance.kOneTimeAdventureList;
+                        var original = list;
+                        if(list == null) {
+                            list = new List<sanguoprotocol.SCTimeAdventureInit.OneTimeAdventure>();
                         }
                         int fieldNumber = source.FieldNumber;
                         do {
-                            var item = oldVal;
                             {
                                 var tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
                                 var val = Read((sanguoprotocol.SCTimeAdventureInit.OneTimeAdventure)null, source);
                                 global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
-                                item.Add(val);
+                                list.Add(val);
                             }
                         } while (source.TryReadFieldHeader(fieldNumber));
                         List<sanguoprotocol.SCTimeAdventureInit.OneTimeAdventure> root;
-                        root = (object)list2 == (object)oldVal ? null : oldVal;
+                        root = original == list ? null : list;
                         if(root == null) {} else {
-                            obj.kOneTimeAdventureList = root;
+                            instance.kOneTimeAdventureList = root;
                         }
                     }
                     break;
@@ -677,12 +667,12 @@ public sealed partial class sanguoSerializer : TypeModel {
                 TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.SCTimeAdventureInit.OneTimeAdventure), instance.GetType());
             }
             {
-                int val = (int)instance.nAdventureID;
+                int val = instance.nAdventureID;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
             {
-                ulong val = (ulong)instance.nInterval;
+                ulong val = instance.nInterval;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt64(val, dest);
             }

@@ -88,12 +88,11 @@ public sealed partial class sanguoSerializer : TypeModel
                     continue;
                 case 2:
                     if(obj == null) {sanguoprotocol.GuildWarGuildSimpleInfo local = new sanguoprotocol.GuildWarGuildSimpleInfo(); ProtoReader.NoteObject(local, reader); obj = local;}
-                    sanguoprotocol.GuildWarGuildSimpleInfo local2 = obj;
                     string value = reader.ReadString();
                     if(value == null) {}
                     else
                     {
-                        local2.guild_name = value;
+                        obj.guild_name = value;
                     }
                     continue;
                 case 3:
@@ -228,28 +227,26 @@ public sealed partial class sanguoSerializer : TypeModel
             {
                 case 1:
                     if(obj == null) {sanguoprotocol.GuildWarPairNode local = new sanguoprotocol.GuildWarPairNode(); ProtoReader.NoteObject(local, reader); obj = local;}
-                    sanguoprotocol.GuildWarPairNode local2 = obj;
-                    sanguoprotocol.GuildWarGuildSimpleInfo local3 = obj.guild_info_a;
+                    sanguoprotocol.GuildWarGuildSimpleInfo guildInfoA = obj.guild_info_a;
                     SubItemToken token = ProtoReader.StartSubItem(reader);
-                    sanguoprotocol.GuildWarGuildSimpleInfo value = Read(local3, reader);
+                    sanguoprotocol.GuildWarGuildSimpleInfo value = Read(guildInfoA, reader);
                     ProtoReader.EndSubItem(token, reader);
                     if(value == null) {}
                     else
                     {
-                        local2.guild_info_a = value;
+                        obj.guild_info_a = value;
                     }
                     continue;
                 case 2:
                     if(obj == null) {sanguoprotocol.GuildWarPairNode local = new sanguoprotocol.GuildWarPairNode(); ProtoReader.NoteObject(local, reader); obj = local;}
-                    sanguoprotocol.GuildWarPairNode local4 = obj;
-                    sanguoprotocol.GuildWarGuildSimpleInfo local5 = obj.guild_info_b;
+                    sanguoprotocol.GuildWarGuildSimpleInfo guildInfoB = obj.guild_info_b;
                     token = ProtoReader.StartSubItem(reader);
-                    sanguoprotocol.GuildWarGuildSimpleInfo value2 = Read(local5, reader);
+                    sanguoprotocol.GuildWarGuildSimpleInfo value2 = Read(guildInfoB, reader);
                     ProtoReader.EndSubItem(token, reader);
                     if(value2 == null) {}
                     else
                     {
-                        local4.guild_info_b = value2;
+                        obj.guild_info_b = value2;
                     }
                     continue;
                 case 3:
@@ -270,16 +267,15 @@ public sealed partial class sanguoSerializer : TypeModel
                     continue;
                 case 7:
                     if(obj == null) {sanguoprotocol.GuildWarPairNode local = new sanguoprotocol.GuildWarPairNode(); ProtoReader.NoteObject(local, reader); obj = local;}
-                    sanguoprotocol.GuildWarPairNode local7 = obj;
-                    List<uint> list = local7.rlts_a, list0 = list;
+                    List<uint> list = obj.rlts_a, list0 = list;
                     if(list0 == null) {list0 = new List<uint>();}
                     if (reader.WireType != WireType.String)
                     {
-                        int orig = reader.FieldNumber;
+                        int fieldNumber = reader.FieldNumber;
                         do
                         {
                             list0.Add(reader.ReadUInt32());
-                        } while (reader.TryReadFieldHeader(orig));
+                        } while (reader.TryReadFieldHeader(fieldNumber));
                     }
                     else
                     {
@@ -290,25 +286,24 @@ public sealed partial class sanguoSerializer : TypeModel
                         }
                         ProtoReader.EndSubItem(subToken, reader);
                     }
-                    List<uint> value3 = ((object)list == (object)list0) ? null : list0;
+                    List<uint> value3 = (list == list0) ? null : list0;
                     if (value3 == null) {}
                     else
                     {
-                        local7.rlts_a = value3;
+                        obj.rlts_a = value3;
                     }
                     continue;
                 case 8:
                     if(obj == null) {sanguoprotocol.GuildWarPairNode local = new sanguoprotocol.GuildWarPairNode(); ProtoReader.NoteObject(local, reader); obj = local;}
-                    sanguoprotocol.GuildWarPairNode local9 = obj;
-                    list0 = local9.rlts_b; list = list0;
+                    list0 = obj.rlts_b; list = list0;
                     if(list == null) {list = new List<uint>();}
                     if (reader.WireType != WireType.String)
                     {
-                        int orig = reader.FieldNumber;
+                        int fieldNumber = reader.FieldNumber;
                         do
                         {
                             list.Add(reader.ReadUInt32());
-                        } while (reader.TryReadFieldHeader(orig));
+                        } while (reader.TryReadFieldHeader(fieldNumber));
                     }
                     else
                     {
@@ -319,11 +314,11 @@ public sealed partial class sanguoSerializer : TypeModel
                         }
                         ProtoReader.EndSubItem(subToken, reader);
                     }
-                    value3 = ((object)list0 == (object)list) ? null : list;
+                    value3 = (list0 == list) ? null : list;
                     if (value3 == null) {}
                     else
                     {
-                        local9.rlts_b = value3;
+                        obj.rlts_b = value3;
                     }
                     continue;
                 default:
@@ -539,15 +534,14 @@ public sealed partial class sanguoSerializer : TypeModel
                     continue;
                 case 9:
                     if(obj == null) {sanguoprotocol.BuildingStateNode local = new sanguoprotocol.BuildingStateNode(); ProtoReader.NoteObject(local, reader); obj = local;}
-                    sanguoprotocol.BuildingStateNode local10 = obj;
-                    sanguoprotocol.BuildingConquereState local11 = obj.conquere_info;
+                    sanguoprotocol.BuildingConquereState conquereInfo = obj.conquere_info;
                     SubItemToken token = ProtoReader.StartSubItem(reader);
-                    sanguoprotocol.BuildingConquereState value = Read(local11, reader);
+                    sanguoprotocol.BuildingConquereState value = Read(conquereInfo, reader);
                     ProtoReader.EndSubItem(token, reader);
                     if(value == null) {}
                     else
                     {
-                        local10.conquere_info = value;
+                        obj.conquere_info = value;
                     }
                     continue;
                 default:

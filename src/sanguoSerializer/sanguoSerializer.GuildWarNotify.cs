@@ -18,24 +18,20 @@ using System.Collections.Generic;
       case 3:
         if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::sanguoprotocol.SCGuildWarBattleFeed(), reader);
         {
-          global::sanguoprotocol.SCGuildWarBattleFeed __localobj0 = obj;
-          global::System.Collections.Generic.List<global::sanguoprotocol.GuildWarBattleFeed> __localvar0 = __localobj0.feeds;
+          global::System.Collections.Generic.List<global::sanguoprotocol.GuildWarBattleFeed> __localvar0 = obj.feeds;
           global::System.Collections.Generic.List<global::sanguoprotocol.GuildWarBattleFeed> __localvar1 = __localvar0;
           if (__localvar0 == null) __localvar0 = new global::System.Collections.Generic.List<global::sanguoprotocol.GuildWarBattleFeed>();
           int __key = reader.FieldNumber;
           do {
-            global::sanguoprotocol.GuildWarBattleFeed __localvalue;
             {
-              global::System.Collections.Generic.List<global::sanguoprotocol.GuildWarBattleFeed> __localvar2 = __localvar0;
               global::ProtoBuf.SubItemToken __token1 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
               global::sanguoprotocol.GuildWarBattleFeed __localvalue1 = Read((global::sanguoprotocol.GuildWarBattleFeed)null, reader);
               global::ProtoBuf.ProtoReader.EndSubItem(__token1, reader);
-              __localvalue = __localvalue1;
-              __localvar2.Add(__localvalue);
+              __localvar0.Add(__localvalue1);
             }
           } while (reader.TryReadFieldHeader(__key));
-          global::System.Collections.Generic.List<global::sanguoprotocol.GuildWarBattleFeed> __localvar3 = ((object)__localvar1 == (object)__localvar0) ? null : __localvar0;
-          if (__localvar3 != null) __localobj0.feeds = __localvar3;
+          global::System.Collections.Generic.List<global::sanguoprotocol.GuildWarBattleFeed> __localvar3 = (__localvar1 == __localvar0) ? null : __localvar0;
+          if (__localvar3 != null) obj.feeds = __localvar3;
         }
         break;
       default:
@@ -76,9 +72,8 @@ using System.Collections.Generic;
       case 2:
         if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::sanguoprotocol.SCNotifyPlayerBattle(), reader);
         {
-          global::sanguoprotocol.SCNotifyPlayerBattle __localobj0 = obj;
           global::System.String __localvar0 = reader.ReadString();
-          if (__localvar0 != null) __localobj0.target_name = __localvar0;
+          if (__localvar0 != null) obj.target_name = __localvar0;
         }
         break;
       case 3:
@@ -88,9 +83,8 @@ using System.Collections.Generic;
       case 4:
         if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::sanguoprotocol.SCNotifyPlayerBattle(), reader);
         {
-          global::sanguoprotocol.SCNotifyPlayerBattle __localobj1 = obj;
           global::System.String __localvar1 = reader.ReadString();
-          if (__localvar1 != null) __localobj1.battle_id = __localvar1;
+          if (__localvar1 != null) obj.battle_id = __localvar1;
         }
         break;
       default:
@@ -103,11 +97,11 @@ using System.Collections.Generic;
     }
     static void Write(global::sanguoprotocol.SCNotifyBuildingConquereState obj, ProtoWriter writer) {
       if(obj.GetType() != typeof(global::sanguoprotocol.SCNotifyBuildingConquereState)) TypeModel.ThrowUnexpectedSubtype(typeof(global::sanguoprotocol.SCNotifyBuildingConquereState), obj.GetType());
-      global::sanguoprotocol.BuildingConquereState __valueToken1 = obj.conquere_info;
-      if (__valueToken1 != null) {
+      global::sanguoprotocol.BuildingConquereState __value0 = obj.conquere_info;
+      if (__value0 != null) {
         ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-        global::ProtoBuf.SubItemToken __token0 = ProtoWriter.StartSubItem(__valueToken1, writer);
-        Write(__valueToken1, writer);
+        global::ProtoBuf.SubItemToken __token0 = ProtoWriter.StartSubItem(__value0, writer);
+        Write(__value0, writer);
         ProtoWriter.EndSubItem(__token0, writer);
       }
     }
@@ -116,12 +110,11 @@ using System.Collections.Generic;
       case 1:
         if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::sanguoprotocol.SCNotifyBuildingConquereState(), reader);
         {
-          global::sanguoprotocol.SCNotifyBuildingConquereState __localobj0 = obj;
           global::sanguoprotocol.BuildingConquereState __localvalue0 = obj.conquere_info;
           global::ProtoBuf.SubItemToken __token1 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
           global::sanguoprotocol.BuildingConquereState __localvar0 = Read(__localvalue0, reader);
           global::ProtoBuf.ProtoReader.EndSubItem(__token1, reader);
-          if (__localvar0 != null) __localobj0.conquere_info = __localvar0;
+          if (__localvar0 != null) obj.conquere_info = __localvar0;
         }
         break;
       default:
@@ -134,13 +127,12 @@ using System.Collections.Generic;
     }
     static void Write(global::sanguoprotocol.SCNotifyBuildingState obj, ProtoWriter writer) {
       if(obj.GetType() != typeof(global::sanguoprotocol.SCNotifyBuildingState)) TypeModel.ThrowUnexpectedSubtype(typeof(global::sanguoprotocol.SCNotifyBuildingState), obj.GetType());
-      global::System.Collections.Generic.List<global::sanguoprotocol.BuildingStateNode> __valueToken1 = obj.state_info;
-      if (__valueToken1 != null) {
-        global::System.Collections.Generic.List<global::sanguoprotocol.BuildingStateNode> __localvar0 = __valueToken1;
-        global::System.Collections.Generic.List<global::sanguoprotocol.BuildingStateNode>.Enumerator __localvar3;
-        using (__localvar3 = __localvar0.GetEnumerator()) {
-          while (__localvar3.MoveNext()) { 
-            global::sanguoprotocol.BuildingStateNode __value0 = __localvar3.Current;
+      global::System.Collections.Generic.List<global::sanguoprotocol.BuildingStateNode> __list = obj.state_info;
+      if (__list != null) {
+        global::System.Collections.Generic.List<global::sanguoprotocol.BuildingStateNode>.Enumerator __enumerator;
+        using (__enumerator = __list.GetEnumerator()) {
+          while (__enumerator.MoveNext()) { 
+            global::sanguoprotocol.BuildingStateNode __value0 = __enumerator.Current;
             ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
             global::ProtoBuf.SubItemToken __token0 = ProtoWriter.StartSubItem(__value0, writer);
             Write(__value0, writer);
@@ -160,24 +152,20 @@ using System.Collections.Generic;
       case 1:
         if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::sanguoprotocol.SCNotifyBuildingState(), reader);
         {
-          global::sanguoprotocol.SCNotifyBuildingState __localobj0 = obj;
-          global::System.Collections.Generic.List<global::sanguoprotocol.BuildingStateNode> __localvar0 = __localobj0.state_info;
+          global::System.Collections.Generic.List<global::sanguoprotocol.BuildingStateNode> __localvar0 = obj.state_info;
           global::System.Collections.Generic.List<global::sanguoprotocol.BuildingStateNode> __localvar1 = __localvar0;
           if (__localvar0 == null) __localvar0 = new global::System.Collections.Generic.List<global::sanguoprotocol.BuildingStateNode>();
           int __key = reader.FieldNumber;
           do {
-            global::sanguoprotocol.BuildingStateNode __localvalue;
             {
-              global::System.Collections.Generic.List<global::sanguoprotocol.BuildingStateNode> __localvar2 = __localvar0;
               global::ProtoBuf.SubItemToken __token1 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
               global::sanguoprotocol.BuildingStateNode __localvalue1 = Read((global::sanguoprotocol.BuildingStateNode)null, reader);
               global::ProtoBuf.ProtoReader.EndSubItem(__token1, reader);
-              __localvalue = __localvalue1;
-              __localvar2.Add(__localvalue);
+              __localvar0.Add(__localvalue1);
             }
           } while (reader.TryReadFieldHeader(__key));
-          global::System.Collections.Generic.List<global::sanguoprotocol.BuildingStateNode> __localvar3 = ((object)__localvar1 == (object)__localvar0) ? null : __localvar0;
-          if (__localvar3 != null) __localobj0.state_info = __localvar3;
+          global::System.Collections.Generic.List<global::sanguoprotocol.BuildingStateNode> __localvar3 = (__localvar1 == __localvar0) ? null : __localvar0;
+          if (__localvar3 != null) obj.state_info = __localvar3;
         }
         break;
       case 2:
@@ -198,13 +186,12 @@ using System.Collections.Generic;
     }
     static void Write(global::sanguoprotocol.SCNotifyGuildWarPlayerState obj, ProtoWriter writer) {
       if(obj.GetType() != typeof(global::sanguoprotocol.SCNotifyGuildWarPlayerState)) TypeModel.ThrowUnexpectedSubtype(typeof(global::sanguoprotocol.SCNotifyGuildWarPlayerState), obj.GetType());
-      global::System.Collections.Generic.List<global::sanguoprotocol.GuildWarPlayerState> __valueToken1 = obj.player_state;
-      if (__valueToken1 != null) {
-        global::System.Collections.Generic.List<global::sanguoprotocol.GuildWarPlayerState> __localvar0 = __valueToken1;
-        global::System.Collections.Generic.List<global::sanguoprotocol.GuildWarPlayerState>.Enumerator __localvar3;
-        using (__localvar3 = __localvar0.GetEnumerator()) {
-          while (__localvar3.MoveNext()) { 
-            global::sanguoprotocol.GuildWarPlayerState __value0 = __localvar3.Current;
+      global::System.Collections.Generic.List<global::sanguoprotocol.GuildWarPlayerState> __list = obj.player_state;
+      if (__list != null) {
+        global::System.Collections.Generic.List<global::sanguoprotocol.GuildWarPlayerState>.Enumerator __enumerator;
+        using (__enumerator = __list.GetEnumerator()) {
+          while (__enumerator.MoveNext()) { 
+            global::sanguoprotocol.GuildWarPlayerState __value0 = __enumerator.Current;
             ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
             global::ProtoBuf.SubItemToken __token0 = ProtoWriter.StartSubItem(__value0, writer);
             Write(__value0, writer);
@@ -224,24 +211,20 @@ using System.Collections.Generic;
       case 1:
         if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::sanguoprotocol.SCNotifyGuildWarPlayerState(), reader);
         {
-          global::sanguoprotocol.SCNotifyGuildWarPlayerState __localobj0 = obj;
-          global::System.Collections.Generic.List<global::sanguoprotocol.GuildWarPlayerState> __localvar0 = __localobj0.player_state;
+          global::System.Collections.Generic.List<global::sanguoprotocol.GuildWarPlayerState> __localvar0 = obj.player_state;
           global::System.Collections.Generic.List<global::sanguoprotocol.GuildWarPlayerState> __localvar1 = __localvar0;
           if (__localvar0 == null) __localvar0 = new global::System.Collections.Generic.List<global::sanguoprotocol.GuildWarPlayerState>();
           int __key = reader.FieldNumber;
           do {
-            global::sanguoprotocol.GuildWarPlayerState __localvalue;
             {
-              global::System.Collections.Generic.List<global::sanguoprotocol.GuildWarPlayerState> __localvar2 = __localvar0;
               global::ProtoBuf.SubItemToken __token1 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
               global::sanguoprotocol.GuildWarPlayerState __localvalue1 = Read((global::sanguoprotocol.GuildWarPlayerState)null, reader);
               global::ProtoBuf.ProtoReader.EndSubItem(__token1, reader);
-              __localvalue = __localvalue1;
-              __localvar2.Add(__localvalue);
+              __localvar0.Add(__localvalue1);
             }
           } while (reader.TryReadFieldHeader(__key));
-          global::System.Collections.Generic.List<global::sanguoprotocol.GuildWarPlayerState> __localvar3 = ((object)__localvar1 == (object)__localvar0) ? null : __localvar0;
-          if (__localvar3 != null) __localobj0.player_state = __localvar3;
+          global::System.Collections.Generic.List<global::sanguoprotocol.GuildWarPlayerState> __localvar3 = (__localvar1 == __localvar0) ? null : __localvar0;
+          if (__localvar3 != null) obj.player_state = __localvar3;
         }
         break;
       case 2:
@@ -262,11 +245,11 @@ using System.Collections.Generic;
     }
     static void Write(global::sanguoprotocol.SCNotifyGuildWarStage obj, ProtoWriter writer) {
       if(obj.GetType() != typeof(global::sanguoprotocol.SCNotifyGuildWarStage)) TypeModel.ThrowUnexpectedSubtype(typeof(global::sanguoprotocol.SCNotifyGuildWarStage), obj.GetType());
-      global::sanguoprotocol.GuildWarGlobalInfo __valueToken1 = obj.season_info;
-      if (__valueToken1 != null) {
+      global::sanguoprotocol.GuildWarGlobalInfo __value0 = obj.season_info;
+      if (__value0 != null) {
         ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-        global::ProtoBuf.SubItemToken __token0 = ProtoWriter.StartSubItem(__valueToken1, writer);
-        Write(__valueToken1, writer);
+        global::ProtoBuf.SubItemToken __token0 = ProtoWriter.StartSubItem(__value0, writer);
+        Write(__value0, writer);
         ProtoWriter.EndSubItem(__token0, writer);
       }
     }
@@ -275,12 +258,11 @@ using System.Collections.Generic;
       case 1:
         if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::sanguoprotocol.SCNotifyGuildWarStage(), reader);
         {
-          global::sanguoprotocol.SCNotifyGuildWarStage __localobj0 = obj;
           global::sanguoprotocol.GuildWarGlobalInfo __localvalue0 = obj.season_info;
           global::ProtoBuf.SubItemToken __token1 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
           global::sanguoprotocol.GuildWarGlobalInfo __localvar0 = Read(__localvalue0, reader);
           global::ProtoBuf.ProtoReader.EndSubItem(__token1, reader);
-          if (__localvar0 != null) __localobj0.season_info = __localvar0;
+          if (__localvar0 != null) obj.season_info = __localvar0;
         }
         break;
       default:
@@ -351,11 +333,11 @@ using System.Collections.Generic;
     }
     static void Write(global::sanguoprotocol.SCGuildWarMasterCmd obj, ProtoWriter writer) {
       if(obj.GetType() != typeof(global::sanguoprotocol.SCGuildWarMasterCmd)) TypeModel.ThrowUnexpectedSubtype(typeof(global::sanguoprotocol.SCGuildWarMasterCmd), obj.GetType());
-      global::sanguoprotocol.GuildWarMasterCmdNode __valueToken1 = obj.cmd;
-      if (__valueToken1 != null) {
+      global::sanguoprotocol.GuildWarMasterCmdNode __value0 = obj.cmd;
+      if (__value0 != null) {
         ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-        global::ProtoBuf.SubItemToken __token0 = ProtoWriter.StartSubItem(__valueToken1, writer);
-        Write(__valueToken1, writer);
+        global::ProtoBuf.SubItemToken __token0 = ProtoWriter.StartSubItem(__value0, writer);
+        Write(__value0, writer);
         ProtoWriter.EndSubItem(__token0, writer);
       }
     }
@@ -364,12 +346,11 @@ using System.Collections.Generic;
       case 1:
         if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::sanguoprotocol.SCGuildWarMasterCmd(), reader);
         {
-          global::sanguoprotocol.SCGuildWarMasterCmd __localobj0 = obj;
           global::sanguoprotocol.GuildWarMasterCmdNode __localvalue0 = obj.cmd;
           global::ProtoBuf.SubItemToken __token1 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
           global::sanguoprotocol.GuildWarMasterCmdNode __localvar0 = Read(__localvalue0, reader);
           global::ProtoBuf.ProtoReader.EndSubItem(__token1, reader);
-          if (__localvar0 != null) __localobj0.cmd = __localvar0;
+          if (__localvar0 != null) obj.cmd = __localvar0;
         }
         break;
       default:
@@ -392,11 +373,11 @@ using System.Collections.Generic;
         ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(__value2, writer);
       }
-      global::sanguoprotocol.CSReqGuildWarAct __valueToken1 = obj.act_info;
-      if (__valueToken1 != null) {
+      global::sanguoprotocol.CSReqGuildWarAct __value0 = obj.act_info;
+      if (__value0 != null) {
         ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-        global::ProtoBuf.SubItemToken __token0 = ProtoWriter.StartSubItem(__valueToken1, writer);
-        Write(__valueToken1, writer);
+        global::ProtoBuf.SubItemToken __token0 = ProtoWriter.StartSubItem(__value0, writer);
+        Write(__value0, writer);
         ProtoWriter.EndSubItem(__token0, writer);
       }
       global::System.UInt32 __value3 = obj.server_id;

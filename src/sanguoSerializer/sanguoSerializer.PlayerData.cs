@@ -31,8 +31,7 @@ public sealed partial class sanguoSerializer : TypeModel {
             ProtoReader.NoteObject(normalOpenTarget, source);
             obj = normalOpenTarget;
           }
-          SCDataLevels normalOpenOwner = obj;
-          List<int> normalOpen = normalOpenOwner.normalopen;
+          List<int> normalOpen = obj.normalopen;
           List<int> normalOpenOriginal = normalOpen;
           if (normalOpen == null) {
             normalOpen = new List<int>();
@@ -54,7 +53,7 @@ public sealed partial class sanguoSerializer : TypeModel {
           if (normalOpenResult == null) {
             continue;
           }
-          normalOpenOwner.normalopen = normalOpenResult;
+          obj.normalopen = normalOpenResult;
           continue;
         case 3:
           if (obj == null) {
@@ -62,8 +61,7 @@ public sealed partial class sanguoSerializer : TypeModel {
             ProtoReader.NoteObject(normalStarsTarget, source);
             obj = normalStarsTarget;
           }
-          SCDataLevels normalStarsOwner = obj;
-          List<int> normalStars = normalStarsOwner.normalstars;
+          List<int> normalStars = obj.normalstars;
           List<int> normalStarsOriginal = normalStars;
           if (normalStars == null) {
             normalStars = new List<int>();
@@ -85,7 +83,7 @@ public sealed partial class sanguoSerializer : TypeModel {
           if (normalStarsResult == null) {
             continue;
           }
-          normalStarsOwner.normalstars = normalStarsResult;
+          obj.normalstars = normalStarsResult;
           continue;
         case 4:
           if (obj == null) {
@@ -93,8 +91,7 @@ public sealed partial class sanguoSerializer : TypeModel {
             ProtoReader.NoteObject(hellStarsTarget, source);
             obj = hellStarsTarget;
           }
-          SCDataLevels hellStarsOwner = obj;
-          List<int> hellStars = hellStarsOwner.hellstars;
+          List<int> hellStars = obj.hellstars;
           List<int> hellStarsOriginal = hellStars;
           if (hellStars == null) {
             hellStars = new List<int>();
@@ -116,7 +113,7 @@ public sealed partial class sanguoSerializer : TypeModel {
           if (hellStarsResult == null) {
             continue;
           }
-          hellStarsOwner.hellstars = hellStarsResult;
+          obj.hellstars = hellStarsResult;
           continue;
       }
     }
@@ -138,8 +135,7 @@ public sealed partial class sanguoSerializer : TypeModel {
     if (soldires == null) {
       return;
     }
-    List<SCDataSoldiresTech.OneSoldireTech> soldiresToWrite = soldires;
-    using (List<SCDataSoldiresTech.OneSoldireTech>.Enumerator enumerator = soldiresToWrite.GetEnumerator()) {
+    using (List<SCDataSoldiresTech.OneSoldireTech>.Enumerator enumerator = soldires.GetEnumerator()) {
       while (enumerator.MoveNext()) {
         SCDataSoldiresTech.OneSoldireTech current = enumerator.Current;
         ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
@@ -175,26 +171,24 @@ public sealed partial class sanguoSerializer : TypeModel {
             ProtoReader.NoteObject(soldiresTarget, source);
             obj = soldiresTarget;
           }
-          SCDataSoldiresTech soldiresOwner = obj;
-          List<SCDataSoldiresTech.OneSoldireTech> soldires = soldiresOwner.soldires;
+          List<SCDataSoldiresTech.OneSoldireTech> soldires = obj.soldires;
           List<SCDataSoldiresTech.OneSoldireTech> soldiresOriginal = soldires;
           if (soldires == null) {
             soldires = new List<SCDataSoldiresTech.OneSoldireTech>();
           }
           int fieldNumber = source.FieldNumber;
           do {
-            List<SCDataSoldiresTech.OneSoldireTech> soldiresAppend = soldires;
             SubItemToken subItemToken = ProtoReader.StartSubItem(source);
             SCDataSoldiresTech.OneSoldireTech oneSoldireTech = Read((SCDataSoldiresTech.OneSoldireTech)null, source);
             ProtoReader.EndSubItem(subItemToken, source);
-            soldiresAppend.Add(oneSoldireTech);
+            soldires.Add(oneSoldireTech);
           }
           while (source.TryReadFieldHeader(fieldNumber));
           List<SCDataSoldiresTech.OneSoldireTech> soldiresResult = soldiresOriginal == soldires ? null : soldires;
           if (soldiresResult == null) {
             continue;
           }
-          soldiresOwner.soldires = soldiresResult;
+          obj.soldires = soldiresResult;
           continue;
       }
     }
@@ -216,8 +210,7 @@ public sealed partial class sanguoSerializer : TypeModel {
     if (itemsLevel == null) {
       return;
     }
-    List<int> itemsLevelToWrite = itemsLevel;
-    using (List<int>.Enumerator enumerator = itemsLevelToWrite.GetEnumerator()) {
+    using (List<int>.Enumerator enumerator = itemsLevel.GetEnumerator()) {
       while (enumerator.MoveNext()) {
         int current = enumerator.Current;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
@@ -251,8 +244,7 @@ public sealed partial class sanguoSerializer : TypeModel {
             ProtoReader.NoteObject(itemsLevelTarget, source);
             obj = itemsLevelTarget;
           }
-          SCDataSoldiresTech.OneSoldireTech itemsLevelOwner = obj;
-          List<int> itemsLevel = itemsLevelOwner.itemsLevel;
+          List<int> itemsLevel = obj.itemsLevel;
           List<int> itemsLevelOriginal = itemsLevel;
           if (itemsLevel == null) {
             itemsLevel = new List<int>();
@@ -274,7 +266,7 @@ public sealed partial class sanguoSerializer : TypeModel {
           if (itemsLevelResult == null) {
             continue;
           }
-          itemsLevelOwner.itemsLevel = itemsLevelResult;
+          obj.itemsLevel = itemsLevelResult;
           continue;
       }
     }
@@ -331,8 +323,7 @@ public sealed partial class sanguoSerializer : TypeModel {
     ProtoWriter.WriteInt32(prototype, dest);
     List<SCDataTroops.OneTroop> troops = obj.troops;
     if (troops != null) {
-      List<SCDataTroops.OneTroop> troopsToWrite = troops;
-      using (List<SCDataTroops.OneTroop>.Enumerator enumerator = troopsToWrite.GetEnumerator()) {
+      using (List<SCDataTroops.OneTroop>.Enumerator enumerator = troops.GetEnumerator()) {
         while (enumerator.MoveNext()) {
           SCDataTroops.OneTroop current = enumerator.Current;
           ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
@@ -389,26 +380,24 @@ public sealed partial class sanguoSerializer : TypeModel {
             ProtoReader.NoteObject(troopsTarget, source);
             obj = troopsTarget;
           }
-          SCDataTroops troopsOwner = obj;
-          List<SCDataTroops.OneTroop> troops = troopsOwner.troops;
+          List<SCDataTroops.OneTroop> troops = obj.troops;
           List<SCDataTroops.OneTroop> troopsOriginal = troops;
           if (troops == null) {
             troops = new List<SCDataTroops.OneTroop>();
           }
           int fieldNumber = source.FieldNumber;
           do {
-            List<SCDataTroops.OneTroop> troopsAppend = troops;
             SubItemToken subItemToken = ProtoReader.StartSubItem(source);
             SCDataTroops.OneTroop oneTroop = Read((SCDataTroops.OneTroop)null, source);
             ProtoReader.EndSubItem(subItemToken, source);
-            troopsAppend.Add(oneTroop);
+            troops.Add(oneTroop);
           }
           while (source.TryReadFieldHeader(fieldNumber));
           List<SCDataTroops.OneTroop> troopsResult = troopsOriginal == troops ? null : troops;
           if (troopsResult == null) {
             continue;
           }
-          troopsOwner.troops = troopsResult;
+          obj.troops = troopsResult;
           continue;
         case 3:
           if (obj == null) {
@@ -598,8 +587,7 @@ public sealed partial class sanguoSerializer : TypeModel {
     ProtoWriter.WriteInt32(prototype, dest);
     List<SCDataCards.OneCard> cards = obj.cards;
     if (cards != null) {
-      List<SCDataCards.OneCard> cardsToWrite = cards;
-      using (List<SCDataCards.OneCard>.Enumerator enumerator = cardsToWrite.GetEnumerator()) {
+      using (List<SCDataCards.OneCard>.Enumerator enumerator = cards.GetEnumerator()) {
         while (enumerator.MoveNext()) {
           SCDataCards.OneCard current = enumerator.Current;
           ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
@@ -641,26 +629,24 @@ public sealed partial class sanguoSerializer : TypeModel {
             ProtoReader.NoteObject(cardsTarget, source);
             obj = cardsTarget;
           }
-          SCDataCards cardsOwner = obj;
-          List<SCDataCards.OneCard> cards = cardsOwner.cards;
+          List<SCDataCards.OneCard> cards = obj.cards;
           List<SCDataCards.OneCard> cardsOriginal = cards;
           if (cards == null) {
             cards = new List<SCDataCards.OneCard>();
           }
           int fieldNumber = source.FieldNumber;
           do {
-            List<SCDataCards.OneCard> cardsAppend = cards;
             SubItemToken subItemToken = ProtoReader.StartSubItem(source);
             SCDataCards.OneCard oneCard = Read((SCDataCards.OneCard)null, source);
             ProtoReader.EndSubItem(subItemToken, source);
-            cardsAppend.Add(oneCard);
+            cards.Add(oneCard);
           }
           while (source.TryReadFieldHeader(fieldNumber));
           List<SCDataCards.OneCard> cardsResult = cardsOriginal == cards ? null : cards;
           if (cardsResult == null) {
             continue;
           }
-          cardsOwner.cards = cardsResult;
+          obj.cards = cardsResult;
           continue;
         case 3:
           if (obj == null) {
@@ -668,12 +654,11 @@ public sealed partial class sanguoSerializer : TypeModel {
             ProtoReader.NoteObject(collectFlagTarget, source);
             obj = collectFlagTarget;
           }
-          SCDataCards collectFlagOwner = obj;
           byte[] arrCollectFlag = ProtoReader.AppendBytes(obj.arrCollectFlag, source);
           if (arrCollectFlag == null) {
             continue;
           }
-          collectFlagOwner.arrCollectFlag = arrCollectFlag;
+          obj.arrCollectFlag = arrCollectFlag;
           continue;
       }
     }

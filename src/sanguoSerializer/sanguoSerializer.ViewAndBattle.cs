@@ -64,11 +64,10 @@ public sealed partial class sanguoSerializer : TypeModel
 								ProtoReader.NoteObject(created, reader);
 								obj = created;
 							}
-							RemotePlayerInfo target = obj;
 							string name = reader.ReadString();
 							if (name != null)
 							{
-								target.playername = name;
+								obj.playername = name;
 							}
 							continue;
 						}
@@ -320,8 +319,7 @@ public sealed partial class sanguoSerializer : TypeModel
 														ProtoReader.NoteObject(created, reader);
 														obj = created;
 													}
-													SCRemotePlayerDetailedInfo target = obj;
-													List<SCDataCards.OneCard> list = target.kTroopInfo;
+													List<SCDataCards.OneCard> list = obj.kTroopInfo;
 													List<SCDataCards.OneCard> original = list;
 													if (list == null)
 													{
@@ -339,7 +337,7 @@ public sealed partial class sanguoSerializer : TypeModel
 													List<SCDataCards.OneCard> result = ((original == list) ? null : list);
 													if (result != null)
 													{
-														target.kTroopInfo = result;
+														obj.kTroopInfo = result;
 													}
 													continue;
 												}
@@ -352,8 +350,7 @@ public sealed partial class sanguoSerializer : TypeModel
 													ProtoReader.NoteObject(created, reader);
 													obj = created;
 												}
-												SCRemotePlayerDetailedInfo target = obj;
-												List<ShrinkedCard> list = target.kShrinkedCardsInfo;
+												List<ShrinkedCard> list = obj.kShrinkedCardsInfo;
 												List<ShrinkedCard> original = list;
 												if (list == null)
 												{
@@ -371,7 +368,7 @@ public sealed partial class sanguoSerializer : TypeModel
 												List<ShrinkedCard> result = ((original == list) ? null : list);
 												if (result != null)
 												{
-													target.kShrinkedCardsInfo = result;
+													obj.kShrinkedCardsInfo = result;
 												}
 												continue;
 											}
@@ -456,11 +453,10 @@ public sealed partial class sanguoSerializer : TypeModel
 						ProtoReader.NoteObject(created, reader);
 						obj = created;
 					}
-					SCRemotePlayerDetailedInfo target = obj;
 					string name = reader.ReadString();
 					if (name != null)
 					{
-						target.strRemotePlayerName = name;
+						obj.strRemotePlayerName = name;
 					}
 					continue;
 				}
@@ -528,8 +524,7 @@ public sealed partial class sanguoSerializer : TypeModel
 					ProtoReader.NoteObject(created, reader);
 					obj = created;
 				}
-				SCViewPlayerAddList target = obj;
-				List<RemotePlayerInfo> list = target.changedlist;
+				List<RemotePlayerInfo> list = obj.changedlist;
 				List<RemotePlayerInfo> original = list;
 				if (list == null)
 				{
@@ -547,7 +542,7 @@ public sealed partial class sanguoSerializer : TypeModel
 				List<RemotePlayerInfo> result = ((original == list) ? null : list);
 				if (result != null)
 				{
-					target.changedlist = result;
+					obj.changedlist = result;
 				}
 			}
 		}
@@ -856,8 +851,7 @@ public sealed partial class sanguoSerializer : TypeModel
 						ProtoReader.NoteObject(created, reader);
 						obj = created;
 					}
-					SCBattleResult target = obj;
-					List<SCBattleResult.Frame> list = target.frames;
+					List<SCBattleResult.Frame> list = obj.frames;
 					List<SCBattleResult.Frame> original = list;
 					if (list == null)
 					{
@@ -875,7 +869,7 @@ public sealed partial class sanguoSerializer : TypeModel
 					List<SCBattleResult.Frame> result = ((original == list) ? null : list);
 					if (result != null)
 					{
-						target.frames = result;
+						obj.frames = result;
 					}
 				}
 			}
