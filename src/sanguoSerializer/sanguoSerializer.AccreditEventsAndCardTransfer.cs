@@ -14,7 +14,7 @@ public sealed partial class sanguoSerializer : TypeModel
                 {
                     if (obj == null) {
                         sanguoprotocol.SCAccreditCardInfo created = new sanguoprotocol.SCAccreditCardInfo();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     var list = obj.AccreditCards;
@@ -24,13 +24,12 @@ public sealed partial class sanguoSerializer : TypeModel
                     }
                     field = reader.FieldNumber;
                     do {
-                        var target = list;
                         SubItemToken token = ProtoReader.StartSubItem(reader);
                         sanguoprotocol.AccreditCardNode item = Read((sanguoprotocol.AccreditCardNode) null, reader);
                         ProtoReader.EndSubItem(token, reader);
-                        target.Add(item);
+                        list.Add(item);
                     } while (reader.TryReadFieldHeader(field));
-                    var newList = ((object) originalList != (object) list ? list : null);
+                    var newList = (originalList != list ? list : null);
                     if (newList == null) {
                     } else {
                         obj.AccreditCards = newList;
@@ -41,7 +40,7 @@ public sealed partial class sanguoSerializer : TypeModel
                 {
                     if (obj == null) {
                         sanguoprotocol.SCAccreditCardInfo created = new sanguoprotocol.SCAccreditCardInfo();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     obj.event_count = reader.ReadUInt32();
@@ -51,7 +50,7 @@ public sealed partial class sanguoSerializer : TypeModel
                 {
                     if (obj == null) {
                         sanguoprotocol.SCAccreditCardInfo created = new sanguoprotocol.SCAccreditCardInfo();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     var counts = obj.reward_counts;
@@ -71,7 +70,7 @@ public sealed partial class sanguoSerializer : TypeModel
                         }
                         ProtoReader.EndSubItem(token, reader);
                     }
-                    var newCounts = ((object) originalCounts != (object) counts ? counts : null);
+                    var newCounts = (originalCounts != counts ? counts : null);
                     if (newCounts == null) {
                     } else {
                         obj.reward_counts = newCounts;
@@ -82,7 +81,7 @@ public sealed partial class sanguoSerializer : TypeModel
                 {
                     if (obj == null) {
                         sanguoprotocol.SCAccreditCardInfo created = new sanguoprotocol.SCAccreditCardInfo();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     var maps = obj.AccreditMaps;
@@ -92,13 +91,12 @@ public sealed partial class sanguoSerializer : TypeModel
                     }
                     field = reader.FieldNumber;
                     do {
-                        var target = maps;
                         SubItemToken token = ProtoReader.StartSubItem(reader);
                         sanguoprotocol.AccreditMapNode item = Read((sanguoprotocol.AccreditMapNode) null, reader);
                         ProtoReader.EndSubItem(token, reader);
-                        target.Add(item);
+                        maps.Add(item);
                     } while (reader.TryReadFieldHeader(field));
-                    var newMaps = ((object) originalMaps != (object) maps ? maps : null);
+                    var newMaps = (originalMaps != maps ? maps : null);
                     if (newMaps == null) {
                     } else {
                         obj.AccreditMaps = newMaps;
@@ -108,7 +106,7 @@ public sealed partial class sanguoSerializer : TypeModel
                 default:
                     if (obj == null) {
                         sanguoprotocol.SCAccreditCardInfo created = new sanguoprotocol.SCAccreditCardInfo();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     reader.SkipField();
@@ -117,7 +115,7 @@ public sealed partial class sanguoSerializer : TypeModel
         }
         if (obj == null) {
             sanguoprotocol.SCAccreditCardInfo created = new sanguoprotocol.SCAccreditCardInfo();
-            ProtoReader.NoteObject((object) created, reader);
+            ProtoReader.NoteObject(created, reader);
             obj = created;
         }
         return obj;
@@ -141,7 +139,7 @@ public sealed partial class sanguoSerializer : TypeModel
                 {
                     if (obj == null) {
                         sanguoprotocol.CSReqCompleteEvent created = new sanguoprotocol.CSReqCompleteEvent();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     obj.event_owner = reader.ReadUInt32();
@@ -151,7 +149,7 @@ public sealed partial class sanguoSerializer : TypeModel
                 {
                     if (obj == null) {
                         sanguoprotocol.CSReqCompleteEvent created = new sanguoprotocol.CSReqCompleteEvent();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     obj.post_event = reader.ReadUInt32();
@@ -160,7 +158,7 @@ public sealed partial class sanguoSerializer : TypeModel
                 default:
                     if (obj == null) {
                         sanguoprotocol.CSReqCompleteEvent created = new sanguoprotocol.CSReqCompleteEvent();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     reader.SkipField();
@@ -169,7 +167,7 @@ public sealed partial class sanguoSerializer : TypeModel
         }
         if (obj == null) {
             sanguoprotocol.CSReqCompleteEvent created = new sanguoprotocol.CSReqCompleteEvent();
-            ProtoReader.NoteObject((object) created, reader);
+            ProtoReader.NoteObject(created, reader);
             obj = created;
         }
         return obj;
@@ -193,7 +191,7 @@ public sealed partial class sanguoSerializer : TypeModel
                 {
                     if (obj == null) {
                         sanguoprotocol.SCNotifyEventShow created = new sanguoprotocol.SCNotifyEventShow();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     obj.event_show = reader.ReadUInt32();
@@ -203,7 +201,7 @@ public sealed partial class sanguoSerializer : TypeModel
                 {
                     if (obj == null) {
                         sanguoprotocol.SCNotifyEventShow created = new sanguoprotocol.SCNotifyEventShow();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     obj.status = reader.ReadUInt32();
@@ -212,7 +210,7 @@ public sealed partial class sanguoSerializer : TypeModel
                 default:
                     if (obj == null) {
                         sanguoprotocol.SCNotifyEventShow created = new sanguoprotocol.SCNotifyEventShow();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     reader.SkipField();
@@ -221,7 +219,7 @@ public sealed partial class sanguoSerializer : TypeModel
         }
         if (obj == null) {
             sanguoprotocol.SCNotifyEventShow created = new sanguoprotocol.SCNotifyEventShow();
-            ProtoReader.NoteObject((object) created, reader);
+            ProtoReader.NoteObject(created, reader);
             obj = created;
         }
         return obj;
@@ -242,7 +240,7 @@ public sealed partial class sanguoSerializer : TypeModel
                 {
                     if (obj == null) {
                         sanguoprotocol.CSReqGetCompleteEventRewards created = new sanguoprotocol.CSReqGetCompleteEventRewards();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     obj.event_count = reader.ReadUInt32();
@@ -251,7 +249,7 @@ public sealed partial class sanguoSerializer : TypeModel
                 default:
                     if (obj == null) {
                         sanguoprotocol.CSReqGetCompleteEventRewards created = new sanguoprotocol.CSReqGetCompleteEventRewards();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     reader.SkipField();
@@ -260,7 +258,7 @@ public sealed partial class sanguoSerializer : TypeModel
         }
         if (obj == null) {
             sanguoprotocol.CSReqGetCompleteEventRewards created = new sanguoprotocol.CSReqGetCompleteEventRewards();
-            ProtoReader.NoteObject((object) created, reader);
+            ProtoReader.NoteObject(created, reader);
             obj = created;
         }
         return obj;
@@ -292,7 +290,7 @@ public sealed partial class sanguoSerializer : TypeModel
                 {
                     if (obj == null) {
                         sanguoprotocol.SCAccreditEventList created = new sanguoprotocol.SCAccreditEventList();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     var events = obj.events;
@@ -312,7 +310,7 @@ public sealed partial class sanguoSerializer : TypeModel
                         }
                         ProtoReader.EndSubItem(token, reader);
                     }
-                    var newEvents = ((object) originalEvents != (object) events ? events : null);
+                    var newEvents = (originalEvents != events ? events : null);
                     if (newEvents == null) {
                     } else {
                         obj.events = newEvents;
@@ -322,7 +320,7 @@ public sealed partial class sanguoSerializer : TypeModel
                 default:
                     if (obj == null) {
                         sanguoprotocol.SCAccreditEventList created = new sanguoprotocol.SCAccreditEventList();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     reader.SkipField();
@@ -331,7 +329,7 @@ public sealed partial class sanguoSerializer : TypeModel
         }
         if (obj == null) {
             sanguoprotocol.SCAccreditEventList created = new sanguoprotocol.SCAccreditEventList();
-            ProtoReader.NoteObject((object) created, reader);
+            ProtoReader.NoteObject(created, reader);
             obj = created;
         }
         return obj;
@@ -373,7 +371,7 @@ public sealed partial class sanguoSerializer : TypeModel
                 {
                     if (obj == null) {
                         sanguoprotocol.SCCardTransferInfo created = new sanguoprotocol.SCCardTransferInfo();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     obj.hammer = reader.ReadUInt32();
@@ -383,7 +381,7 @@ public sealed partial class sanguoSerializer : TypeModel
                 {
                     if (obj == null) {
                         sanguoprotocol.SCCardTransferInfo created = new sanguoprotocol.SCCardTransferInfo();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     obj.gear = reader.ReadUInt32();
@@ -393,7 +391,7 @@ public sealed partial class sanguoSerializer : TypeModel
                 {
                     if (obj == null) {
                         sanguoprotocol.SCCardTransferInfo created = new sanguoprotocol.SCCardTransferInfo();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     obj.blood = reader.ReadUInt32();
@@ -403,7 +401,7 @@ public sealed partial class sanguoSerializer : TypeModel
                 {
                     if (obj == null) {
                         sanguoprotocol.SCCardTransferInfo created = new sanguoprotocol.SCCardTransferInfo();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     obj.hammer_time = reader.ReadUInt32();
@@ -412,7 +410,7 @@ public sealed partial class sanguoSerializer : TypeModel
                 default:
                     if (obj == null) {
                         sanguoprotocol.SCCardTransferInfo created = new sanguoprotocol.SCCardTransferInfo();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     reader.SkipField();
@@ -421,7 +419,7 @@ public sealed partial class sanguoSerializer : TypeModel
         }
         if (obj == null) {
             sanguoprotocol.SCCardTransferInfo created = new sanguoprotocol.SCCardTransferInfo();
-            ProtoReader.NoteObject((object) created, reader);
+            ProtoReader.NoteObject(created, reader);
             obj = created;
         }
         return obj;
@@ -483,7 +481,7 @@ public sealed partial class sanguoSerializer : TypeModel
                 {
                     if (obj == null) {
                         sanguoprotocol.SCTransferCardToBlood created = new sanguoprotocol.SCTransferCardToBlood();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     obj.blood = reader.ReadUInt32();
@@ -493,7 +491,7 @@ public sealed partial class sanguoSerializer : TypeModel
                 {
                     if (obj == null) {
                         sanguoprotocol.SCTransferCardToBlood created = new sanguoprotocol.SCTransferCardToBlood();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     obj.card_soul = reader.ReadUInt32();
@@ -503,7 +501,7 @@ public sealed partial class sanguoSerializer : TypeModel
                 {
                     if (obj == null) {
                         sanguoprotocol.SCTransferCardToBlood created = new sanguoprotocol.SCTransferCardToBlood();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     obj.is_crit = reader.ReadUInt32();
@@ -513,7 +511,7 @@ public sealed partial class sanguoSerializer : TypeModel
                 {
                     if (obj == null) {
                         sanguoprotocol.SCTransferCardToBlood created = new sanguoprotocol.SCTransferCardToBlood();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     var cardGuids = obj.card_guids;
@@ -533,7 +531,7 @@ public sealed partial class sanguoSerializer : TypeModel
                         }
                         ProtoReader.EndSubItem(token, reader);
                     }
-                    var newGuids = ((object) originalGuids != (object) cardGuids ? cardGuids : null);
+                    var newGuids = (originalGuids != cardGuids ? cardGuids : null);
                     if (newGuids == null) {
                     } else {
                         obj.card_guids = newGuids;
@@ -544,7 +542,7 @@ public sealed partial class sanguoSerializer : TypeModel
                 {
                     if (obj == null) {
                         sanguoprotocol.SCTransferCardToBlood created = new sanguoprotocol.SCTransferCardToBlood();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     obj.global_blood = reader.ReadUInt64();
@@ -554,7 +552,7 @@ public sealed partial class sanguoSerializer : TypeModel
                 {
                     if (obj == null) {
                         sanguoprotocol.SCTransferCardToBlood created = new sanguoprotocol.SCTransferCardToBlood();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     obj.global_card_soul = reader.ReadUInt64();
@@ -563,7 +561,7 @@ public sealed partial class sanguoSerializer : TypeModel
                 default:
                     if (obj == null) {
                         sanguoprotocol.SCTransferCardToBlood created = new sanguoprotocol.SCTransferCardToBlood();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     reader.SkipField();
@@ -572,7 +570,7 @@ public sealed partial class sanguoSerializer : TypeModel
         }
         if (obj == null) {
             sanguoprotocol.SCTransferCardToBlood created = new sanguoprotocol.SCTransferCardToBlood();
-            ProtoReader.NoteObject((object) created, reader);
+            ProtoReader.NoteObject(created, reader);
             obj = created;
         }
         return obj;
@@ -620,7 +618,7 @@ public sealed partial class sanguoSerializer : TypeModel
                 {
                     if (obj == null) {
                         sanguoprotocol.CardTransferBloodRankingNode created = new sanguoprotocol.CardTransferBloodRankingNode();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     obj.ranking = reader.ReadUInt32();
@@ -630,7 +628,7 @@ public sealed partial class sanguoSerializer : TypeModel
                 {
                     if (obj == null) {
                         sanguoprotocol.CardTransferBloodRankingNode created = new sanguoprotocol.CardTransferBloodRankingNode();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     obj.uid = reader.ReadUInt32();
@@ -640,7 +638,7 @@ public sealed partial class sanguoSerializer : TypeModel
                 {
                     if (obj == null) {
                         sanguoprotocol.CardTransferBloodRankingNode created = new sanguoprotocol.CardTransferBloodRankingNode();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     obj.total_blood = reader.ReadUInt32();
@@ -650,7 +648,7 @@ public sealed partial class sanguoSerializer : TypeModel
                 {
                     if (obj == null) {
                         sanguoprotocol.CardTransferBloodRankingNode created = new sanguoprotocol.CardTransferBloodRankingNode();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     obj.server_id = reader.ReadUInt32();
@@ -660,7 +658,7 @@ public sealed partial class sanguoSerializer : TypeModel
                 {
                     if (obj == null) {
                         sanguoprotocol.CardTransferBloodRankingNode created = new sanguoprotocol.CardTransferBloodRankingNode();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     var name = reader.ReadString();
@@ -673,7 +671,7 @@ public sealed partial class sanguoSerializer : TypeModel
                 default:
                     if (obj == null) {
                         sanguoprotocol.CardTransferBloodRankingNode created = new sanguoprotocol.CardTransferBloodRankingNode();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     reader.SkipField();
@@ -682,7 +680,7 @@ public sealed partial class sanguoSerializer : TypeModel
         }
         if (obj == null) {
             sanguoprotocol.CardTransferBloodRankingNode created = new sanguoprotocol.CardTransferBloodRankingNode();
-            ProtoReader.NoteObject((object) created, reader);
+            ProtoReader.NoteObject(created, reader);
             obj = created;
         }
         return obj;

@@ -29,7 +29,7 @@ public sealed partial class sanguoSerializer : global::ProtoBuf.Meta.TypeModel
                 while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant,source)) list.Add(source.ReadInt32());
                 ProtoBuf.ProtoReader.EndSubItem(token, source);
             }
-            var replaced = original == (object)list ? null : list;
+            var replaced = original == list ? null : list;
             if(replaced != null) instance.sacrificeCardList = replaced;
             break;
         default:
@@ -127,8 +127,7 @@ public sealed partial class sanguoSerializer : global::ProtoBuf.Meta.TypeModel
         var lieCard = instance.lieCard;
         if(lieCard != null)
         {
-            var cards = lieCard;
-            using(var enumerator = cards.GetEnumerator())
+            using(var enumerator = lieCard.GetEnumerator())
             {
                 while(enumerator.MoveNext())
                 {
@@ -160,13 +159,13 @@ public sealed partial class sanguoSerializer : global::ProtoBuf.Meta.TypeModel
             var original = list;
             if(list == null) list = new global::System.Collections.Generic.List<sanguoprotocol.SCDataCards.OneCard>();
             var field = source.FieldNumber;
-            do { var target = list;
+            do {
             var token = ProtoBuf.ProtoReader.StartSubItem(source);
             var card = Read((sanguoprotocol.SCDataCards.OneCard)null,source);
             ProtoBuf.ProtoReader.EndSubItem(token, source);
-            target.Add(card);
+            list.Add(card);
             } while(source.TryReadFieldHeader(field));
-            var replaced = original == (object)list ? null : list;
+            var replaced = original == list ? null : list;
             if(replaced != null) instance.lieCard = replaced;
             break;
         default:

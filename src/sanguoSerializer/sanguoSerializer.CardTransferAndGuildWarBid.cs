@@ -14,7 +14,7 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.ProtoReader.NoteObject(_0, source);
                         value = _0;
                     }
-                    value.version = ((uint)(source.ReadUInt32()));
+                    value.version = source.ReadUInt32();
                     break;
                 case 2:
                     if ((value == null))
@@ -30,16 +30,15 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                     {
                         _3 = new System.Collections.Generic.List<sanguoprotocol.CardTransferBloodRankingNode>();
                     }
-                    int num1 = source.FieldNumber;
+                    int fieldNumber = source.FieldNumber;
                     do
                     {
-                        System.Collections.Generic.List<sanguoprotocol.CardTransferBloodRankingNode> list = _3;
                         global::ProtoBuf.SubItemToken _5 = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         sanguoprotocol.CardTransferBloodRankingNode _6 = Read(((sanguoprotocol.CardTransferBloodRankingNode)(null)), source);
                         ProtoBuf.ProtoReader.EndSubItem(_5, source);
-                        list.Add(_6);
+                        _3.Add(_6);
                     }
-                    while (source.TryReadFieldHeader(num1));
+                    while (source.TryReadFieldHeader(fieldNumber));
                     System.Collections.Generic.List<sanguoprotocol.CardTransferBloodRankingNode> _7 = ((object.ReferenceEquals(_4, _3)) ? null : _3);
                     if ((_7 == null))
                     {
@@ -154,7 +153,7 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.ProtoReader.NoteObject(_0, source);
                         value = _0;
                     }
-                    value.uid = ((uint)(source.ReadUInt32()));
+                    value.uid = source.ReadUInt32();
                     break;
                 case 2:
                     if ((value == null))
@@ -163,7 +162,7 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.ProtoReader.NoteObject(_1, source);
                         value = _1;
                     }
-                    value.get_blood = ((uint)(source.ReadUInt32()));
+                    value.get_blood = source.ReadUInt32();
                     break;
                 case 3:
                     if ((value == null))
@@ -172,7 +171,7 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.ProtoReader.NoteObject(_2, source);
                         value = _2;
                     }
-                    value.server_id = ((uint)(source.ReadUInt32()));
+                    value.server_id = source.ReadUInt32();
                     break;
                 case 4:
                     if ((value == null))
@@ -198,7 +197,7 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.ProtoReader.NoteObject(_6, source);
                         value = _6;
                     }
-                    value.get_card_soul = ((uint)(source.ReadUInt32()));
+                    value.get_card_soul = source.ReadUInt32();
                     break;
                 case 6:
                     if ((value == null))
@@ -207,7 +206,7 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.ProtoReader.NoteObject(_7, source);
                         value = _7;
                     }
-                    value.round_idx = ((uint)(source.ReadUInt32()));
+                    value.round_idx = source.ReadUInt32();
                     break;
                 case 7:
                     if ((value == null))
@@ -216,7 +215,7 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.ProtoReader.NoteObject(_8, source);
                         value = _8;
                     }
-                    value.time = ((uint)(source.ReadUInt32()));
+                    value.time = source.ReadUInt32();
                     break;
                 default:
                     if ((value == null))
@@ -305,7 +304,7 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.ProtoReader.NoteObject(_0, source);
                         value = _0;
                     }
-                    value.type = ((uint)(source.ReadUInt32()));
+                    value.type = source.ReadUInt32();
                     break;
                 case 2:
                     if ((value == null))
@@ -314,7 +313,7 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.ProtoReader.NoteObject(_1, source);
                         value = _1;
                     }
-                    value.get_blood = ((uint)(source.ReadUInt32()));
+                    value.get_blood = source.ReadUInt32();
                     break;
                 case 3:
                     if ((value == null))
@@ -323,7 +322,7 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.ProtoReader.NoteObject(_2, source);
                         value = _2;
                     }
-                    value.get_card_soul = ((uint)(source.ReadUInt32()));
+                    value.get_card_soul = source.ReadUInt32();
                     break;
                 case 4:
                     if ((value == null))
@@ -332,7 +331,7 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.ProtoReader.NoteObject(_3, source);
                         value = _3;
                     }
-                    value.hammer_time = ((uint)(source.ReadUInt32()));
+                    value.hammer_time = source.ReadUInt32();
                     break;
                 case 5:
                     if ((value == null))
@@ -341,7 +340,7 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.ProtoReader.NoteObject(_4, source);
                         value = _4;
                     }
-                    value.round_idx = ((uint)(source.ReadUInt32()));
+                    value.round_idx = source.ReadUInt32();
                     break;
                 default:
                     if ((value == null))
@@ -384,9 +383,8 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
         }
         else
         {
-            System.Collections.Generic.List<sanguoprotocol.CardTransferBloodNode> elements_1 = _1;
-            {
-                System.Collections.Generic.List<sanguoprotocol.CardTransferBloodNode>.Enumerator enum_1 = elements_1.GetEnumerator();
+                        {
+                System.Collections.Generic.List<sanguoprotocol.CardTransferBloodNode>.Enumerator enum_1 = _1.GetEnumerator();
                 try
                 {
                     while (enum_1.MoveNext())
@@ -438,7 +436,7 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.ProtoReader.NoteObject(_0, source);
                         value = _0;
                     }
-                    value.version = ((uint)(source.ReadUInt32()));
+                    value.version = source.ReadUInt32();
                     break;
                 case 2:
                     if ((value == null))
@@ -454,16 +452,15 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                     {
                         _3 = new System.Collections.Generic.List<sanguoprotocol.CardTransferBloodNode>();
                     }
-                    int num1 = source.FieldNumber;
+                    int fieldNumber = source.FieldNumber;
                     do
                     {
-                        System.Collections.Generic.List<sanguoprotocol.CardTransferBloodNode> list = _3;
                         global::ProtoBuf.SubItemToken _5 = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         sanguoprotocol.CardTransferBloodNode _6 = Read(((sanguoprotocol.CardTransferBloodNode)(null)), source);
                         ProtoBuf.ProtoReader.EndSubItem(_5, source);
-                        list.Add(_6);
+                        _3.Add(_6);
                     }
-                    while (source.TryReadFieldHeader(num1));
+                    while (source.TryReadFieldHeader(fieldNumber));
                     System.Collections.Generic.List<sanguoprotocol.CardTransferBloodNode> _7 = ((object.ReferenceEquals(_4, _3)) ? null : _3);
                     if ((_7 == null))
                     {
@@ -480,7 +477,7 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.ProtoReader.NoteObject(_8, source);
                         value = _8;
                     }
-                    value.global_blood = ((ulong)(source.ReadUInt64()));
+                    value.global_blood = source.ReadUInt64();
                     break;
                 case 4:
                     if ((value == null))
@@ -489,7 +486,7 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.ProtoReader.NoteObject(_9, source);
                         value = _9;
                     }
-                    value.global_card_soul = ((ulong)(source.ReadUInt64()));
+                    value.global_card_soul = source.ReadUInt64();
                     break;
                 default:
                     if ((value == null))
@@ -539,7 +536,7 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.ProtoReader.NoteObject(_0, source);
                         value = _0;
                     }
-                    value.iCardID = ((int)(source.ReadInt32()));
+                    value.iCardID = source.ReadInt32();
                     break;
                 case 2:
                     if ((value == null))
@@ -548,7 +545,7 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.ProtoReader.NoteObject(_1, source);
                         value = _1;
                     }
-                    value.bGetItem = ((bool)(source.ReadBoolean()));
+                    value.bGetItem = source.ReadBoolean();
                     break;
                 default:
                     if ((value == null))
@@ -582,9 +579,8 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
         }
         else
         {
-            System.Collections.Generic.List<sanguoprotocol.RepeatChallengeResult> elements_0 = _0;
-            {
-                System.Collections.Generic.List<sanguoprotocol.RepeatChallengeResult>.Enumerator enum_0 = elements_0.GetEnumerator();
+                        {
+                System.Collections.Generic.List<sanguoprotocol.RepeatChallengeResult>.Enumerator enum_0 = _0.GetEnumerator();
                 try
                 {
                     while (enum_0.MoveNext())
@@ -625,16 +621,15 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                     {
                         _2 = new System.Collections.Generic.List<sanguoprotocol.RepeatChallengeResult>();
                     }
-                    int num1 = source.FieldNumber;
+                    int fieldNumber = source.FieldNumber;
                     do
                     {
-                        System.Collections.Generic.List<sanguoprotocol.RepeatChallengeResult> list = _2;
                         global::ProtoBuf.SubItemToken _4 = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         sanguoprotocol.RepeatChallengeResult _5 = Read(((sanguoprotocol.RepeatChallengeResult)(null)), source);
                         ProtoBuf.ProtoReader.EndSubItem(_4, source);
-                        list.Add(_5);
+                        _2.Add(_5);
                     }
-                    while (source.TryReadFieldHeader(num1));
+                    while (source.TryReadFieldHeader(fieldNumber));
                     System.Collections.Generic.List<sanguoprotocol.RepeatChallengeResult> _6 = ((object.ReferenceEquals(_3, _2)) ? null : _2);
                     if ((_6 == null))
                     {
@@ -713,7 +708,7 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.ProtoReader.NoteObject(_0, source);
                         value = _0;
                     }
-                    value.guild_id = ((uint)(source.ReadUInt32()));
+                    value.guild_id = source.ReadUInt32();
                     break;
                 case 2:
                     if ((value == null))
@@ -739,7 +734,7 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.ProtoReader.NoteObject(_4, source);
                         value = _4;
                     }
-                    value.bid_count = ((uint)(source.ReadUInt32()));
+                    value.bid_count = source.ReadUInt32();
                     break;
                 default:
                     if ((value == null))
@@ -818,7 +813,7 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.ProtoReader.NoteObject(_3, source);
                         value = _3;
                     }
-                    value.bid_count = ((uint)(source.ReadUInt32()));
+                    value.bid_count = source.ReadUInt32();
                     break;
                 default:
                     if ((value == null))

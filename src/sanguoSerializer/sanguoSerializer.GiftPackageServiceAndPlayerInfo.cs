@@ -41,45 +41,45 @@ public sealed partial class sanguoSerializer : TypeModel
             if (fieldNumber == 1){
                 if (message == null)
                 {
-                    SSReqBuyBattleCount sSReqBuyBattleCount = new SSReqBuyBattleCount();
-                    ProtoReader.NoteObject(sSReqBuyBattleCount, reader);
-                    message = sSReqBuyBattleCount;
+                    SSReqBuyBattleCount created = new SSReqBuyBattleCount();
+                    ProtoReader.NoteObject(created, reader);
+                    message = created;
                 }
                 message.player_id = reader.ReadUInt32();
             }
             else if (fieldNumber == 2){
                 if (message == null)
                 {
-                    SSReqBuyBattleCount sSReqBuyBattleCount2 = new SSReqBuyBattleCount();
-                    ProtoReader.NoteObject(sSReqBuyBattleCount2, reader);
-                    message = sSReqBuyBattleCount2;
+                    SSReqBuyBattleCount created = new SSReqBuyBattleCount();
+                    ProtoReader.NoteObject(created, reader);
+                    message = created;
                 }
                 message.guild_id = reader.ReadUInt32();
             }
             else if (fieldNumber == 3){
                 if (message == null)
                 {
-                    SSReqBuyBattleCount sSReqBuyBattleCount3 = new SSReqBuyBattleCount();
-                    ProtoReader.NoteObject(sSReqBuyBattleCount3, reader);
-                    message = sSReqBuyBattleCount3;
+                    SSReqBuyBattleCount created = new SSReqBuyBattleCount();
+                    ProtoReader.NoteObject(created, reader);
+                    message = created;
                 }
                 message.server_id = reader.ReadUInt32();
             }
             else{
                 if (message == null)
                 {
-                    SSReqBuyBattleCount sSReqBuyBattleCount4 = new SSReqBuyBattleCount();
-                    ProtoReader.NoteObject(sSReqBuyBattleCount4, reader);
-                    message = sSReqBuyBattleCount4;
+                    SSReqBuyBattleCount created = new SSReqBuyBattleCount();
+                    ProtoReader.NoteObject(created, reader);
+                    message = created;
                 }
                 reader.SkipField();
             }
         }
         if (message == null)
         {
-            SSReqBuyBattleCount sSReqBuyBattleCount5 = new SSReqBuyBattleCount();
-            ProtoReader.NoteObject(sSReqBuyBattleCount5, reader);
-            message = sSReqBuyBattleCount5;
+            SSReqBuyBattleCount created = new SSReqBuyBattleCount();
+            ProtoReader.NoteObject(created, reader);
+            message = created;
         }
         return message;
     }
@@ -103,27 +103,27 @@ public sealed partial class sanguoSerializer : TypeModel
             if (fieldNumber == 1){
                 if (message == null)
                 {
-                    GiftPackageReq giftPackageReq = new GiftPackageReq();
-                    ProtoReader.NoteObject(giftPackageReq, reader);
-                    message = giftPackageReq;
+                    GiftPackageReq created = new GiftPackageReq();
+                    ProtoReader.NoteObject(created, reader);
+                    message = created;
                 }
                 message.nPackageID = reader.ReadInt32();
             }
             else{
                 if (message == null)
                 {
-                    GiftPackageReq giftPackageReq2 = new GiftPackageReq();
-                    ProtoReader.NoteObject(giftPackageReq2, reader);
-                    message = giftPackageReq2;
+                    GiftPackageReq created = new GiftPackageReq();
+                    ProtoReader.NoteObject(created, reader);
+                    message = created;
                 }
                 reader.SkipField();
             }
         }
         if (message == null)
         {
-            GiftPackageReq giftPackageReq3 = new GiftPackageReq();
-            ProtoReader.NoteObject(giftPackageReq3, reader);
-            message = giftPackageReq3;
+            GiftPackageReq created = new GiftPackageReq();
+            ProtoReader.NoteObject(created, reader);
+            message = created;
         }
         return message;
     }
@@ -147,27 +147,27 @@ public sealed partial class sanguoSerializer : TypeModel
             if (fieldNumber == 1){
                 if (message == null)
                 {
-                    GiftPackageRsp giftPackageRsp = new GiftPackageRsp();
-                    ProtoReader.NoteObject(giftPackageRsp, reader);
-                    message = giftPackageRsp;
+                    GiftPackageRsp created = new GiftPackageRsp();
+                    ProtoReader.NoteObject(created, reader);
+                    message = created;
                 }
                 message.nPackageID = reader.ReadInt32();
             }
             else{
                 if (message == null)
                 {
-                    GiftPackageRsp giftPackageRsp2 = new GiftPackageRsp();
-                    ProtoReader.NoteObject(giftPackageRsp2, reader);
-                    message = giftPackageRsp2;
+                    GiftPackageRsp created = new GiftPackageRsp();
+                    ProtoReader.NoteObject(created, reader);
+                    message = created;
                 }
                 reader.SkipField();
             }
         }
         if (message == null)
         {
-            GiftPackageRsp giftPackageRsp3 = new GiftPackageRsp();
-            ProtoReader.NoteObject(giftPackageRsp3, reader);
-            message = giftPackageRsp3;
+            GiftPackageRsp created = new GiftPackageRsp();
+            ProtoReader.NoteObject(created, reader);
+            message = created;
         }
         return message;
     }
@@ -191,27 +191,27 @@ public sealed partial class sanguoSerializer : TypeModel
             if (fieldNumber == 1){
                 if (message == null)
                 {
-                    GiftPackageBuyCountReset giftPackageBuyCountReset = new GiftPackageBuyCountReset();
-                    ProtoReader.NoteObject(giftPackageBuyCountReset, reader);
-                    message = giftPackageBuyCountReset;
+                    GiftPackageBuyCountReset created = new GiftPackageBuyCountReset();
+                    ProtoReader.NoteObject(created, reader);
+                    message = created;
                 }
                 message.nPackageID = reader.ReadInt32();
             }
             else{
                 if (message == null)
                 {
-                    GiftPackageBuyCountReset giftPackageBuyCountReset2 = new GiftPackageBuyCountReset();
-                    ProtoReader.NoteObject(giftPackageBuyCountReset2, reader);
-                    message = giftPackageBuyCountReset2;
+                    GiftPackageBuyCountReset created = new GiftPackageBuyCountReset();
+                    ProtoReader.NoteObject(created, reader);
+                    message = created;
                 }
                 reader.SkipField();
             }
         }
         if (message == null)
         {
-            GiftPackageBuyCountReset giftPackageBuyCountReset3 = new GiftPackageBuyCountReset();
-            ProtoReader.NoteObject(giftPackageBuyCountReset3, reader);
-            message = giftPackageBuyCountReset3;
+            GiftPackageBuyCountReset created = new GiftPackageBuyCountReset();
+            ProtoReader.NoteObject(created, reader);
+            message = created;
         }
         return message;
     }
@@ -235,27 +235,27 @@ public sealed partial class sanguoSerializer : TypeModel
             if (fieldNumber == 1){
                 if (message == null)
                 {
-                    CSGetPlayerBasicInfo cSGetPlayerBasicInfo = new CSGetPlayerBasicInfo();
-                    ProtoReader.NoteObject(cSGetPlayerBasicInfo, reader);
-                    message = cSGetPlayerBasicInfo;
+                    CSGetPlayerBasicInfo created = new CSGetPlayerBasicInfo();
+                    ProtoReader.NoteObject(created, reader);
+                    message = created;
                 }
                 message.plid = reader.ReadUInt32();
             }
             else{
                 if (message == null)
                 {
-                    CSGetPlayerBasicInfo cSGetPlayerBasicInfo2 = new CSGetPlayerBasicInfo();
-                    ProtoReader.NoteObject(cSGetPlayerBasicInfo2, reader);
-                    message = cSGetPlayerBasicInfo2;
+                    CSGetPlayerBasicInfo created = new CSGetPlayerBasicInfo();
+                    ProtoReader.NoteObject(created, reader);
+                    message = created;
                 }
                 reader.SkipField();
             }
         }
         if (message == null)
         {
-            CSGetPlayerBasicInfo cSGetPlayerBasicInfo3 = new CSGetPlayerBasicInfo();
-            ProtoReader.NoteObject(cSGetPlayerBasicInfo3, reader);
-            message = cSGetPlayerBasicInfo3;
+            CSGetPlayerBasicInfo created = new CSGetPlayerBasicInfo();
+            ProtoReader.NoteObject(created, reader);
+            message = created;
         }
         return message;
     }
@@ -317,19 +317,19 @@ public sealed partial class sanguoSerializer : TypeModel
         List<int> warr_card_id = message.warr_card_id;
         if (warr_card_id == null){ }
         else{
-            global::System.Collections.Generic.List<int>.Enumerator enumerator2 = warr_card_id.GetEnumerator();
+            global::System.Collections.Generic.List<int>.Enumerator enumerator = warr_card_id.GetEnumerator();
             try
             {
-                while (enumerator2.MoveNext())
+                while (enumerator.MoveNext())
                 {
-                    int current2 = enumerator2.Current;
+                    int current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
-                    ProtoWriter.WriteInt32(current2, writer);
+                    ProtoWriter.WriteInt32(current, writer);
                 }
             }
             finally
             {
-                enumerator2.Dispose();
+                enumerator.Dispose();
             }
         }
     }
@@ -342,73 +342,71 @@ public sealed partial class sanguoSerializer : TypeModel
             if (fieldNumber == 1){
                 if (message == null)
                 {
-                    SCGetPlayerBasicInfo sCGetPlayerBasicInfo = new SCGetPlayerBasicInfo();
-                    ProtoReader.NoteObject(sCGetPlayerBasicInfo, reader);
-                    message = sCGetPlayerBasicInfo;
+                    SCGetPlayerBasicInfo created = new SCGetPlayerBasicInfo();
+                    ProtoReader.NoteObject(created, reader);
+                    message = created;
                 }
                 message.err = reader.ReadInt32();
             }
             else if (fieldNumber == 2){
                 if (message == null)
                 {
-                    SCGetPlayerBasicInfo sCGetPlayerBasicInfo2 = new SCGetPlayerBasicInfo();
-                    ProtoReader.NoteObject(sCGetPlayerBasicInfo2, reader);
-                    message = sCGetPlayerBasicInfo2;
+                    SCGetPlayerBasicInfo created = new SCGetPlayerBasicInfo();
+                    ProtoReader.NoteObject(created, reader);
+                    message = created;
                 }
                 message.plid = reader.ReadUInt32();
             }
             else if (fieldNumber == 3){
                 if (message == null)
                 {
-                    SCGetPlayerBasicInfo sCGetPlayerBasicInfo3 = new SCGetPlayerBasicInfo();
-                    ProtoReader.NoteObject(sCGetPlayerBasicInfo3, reader);
-                    message = sCGetPlayerBasicInfo3;
+                    SCGetPlayerBasicInfo created = new SCGetPlayerBasicInfo();
+                    ProtoReader.NoteObject(created, reader);
+                    message = created;
                 }
-                SCGetPlayerBasicInfo sCGetPlayerBasicInfo4 = message;
-                string text = reader.ReadString();
-                if (text == null){ }
+                string name = reader.ReadString();
+                if (name == null){ }
                 else{
-                    sCGetPlayerBasicInfo4.name = text;
+                    message.name = name;
                 }
             }
             else if (fieldNumber == 4){
                 if (message == null)
                 {
-                    SCGetPlayerBasicInfo sCGetPlayerBasicInfo5 = new SCGetPlayerBasicInfo();
-                    ProtoReader.NoteObject(sCGetPlayerBasicInfo5, reader);
-                    message = sCGetPlayerBasicInfo5;
+                    SCGetPlayerBasicInfo created = new SCGetPlayerBasicInfo();
+                    ProtoReader.NoteObject(created, reader);
+                    message = created;
                 }
                 message.zhanli = reader.ReadInt32();
             }
             else if (fieldNumber == 5){
                 if (message == null)
                 {
-                    SCGetPlayerBasicInfo sCGetPlayerBasicInfo6 = new SCGetPlayerBasicInfo();
-                    ProtoReader.NoteObject(sCGetPlayerBasicInfo6, reader);
-                    message = sCGetPlayerBasicInfo6;
+                    SCGetPlayerBasicInfo created = new SCGetPlayerBasicInfo();
+                    ProtoReader.NoteObject(created, reader);
+                    message = created;
                 }
                 message.arena_lv = reader.ReadInt32();
             }
             else if (fieldNumber == 6){
                 if (message == null)
                 {
-                    SCGetPlayerBasicInfo sCGetPlayerBasicInfo7 = new SCGetPlayerBasicInfo();
-                    ProtoReader.NoteObject(sCGetPlayerBasicInfo7, reader);
-                    message = sCGetPlayerBasicInfo7;
+                    SCGetPlayerBasicInfo created = new SCGetPlayerBasicInfo();
+                    ProtoReader.NoteObject(created, reader);
+                    message = created;
                 }
-                SCGetPlayerBasicInfo sCGetPlayerBasicInfo8 = message;
-                List<int> tech_lv = sCGetPlayerBasicInfo8.tech_lv;
-                List<int> list = tech_lv;
+                List<int> tech_lv = message.tech_lv;
+                List<int> originalTechLv = tech_lv;
                 if (tech_lv == null){
                     tech_lv = new List<int>();
                 }
                 if (reader.WireType == WireType.String){
-                    SubItemToken value = ProtoReader.StartSubItem(reader);
+                    SubItemToken token = ProtoReader.StartSubItem(reader);
                     while (ProtoReader.HasSubValue(WireType.Variant, reader))
                     {
                         tech_lv.Add(reader.ReadInt32());
                     }
-                    ProtoReader.EndSubItem(value, reader);
+                    ProtoReader.EndSubItem(token, reader);
                 }
                 else{
                     int field = reader.FieldNumber;
@@ -418,62 +416,61 @@ public sealed partial class sanguoSerializer : TypeModel
                     }
                     while (reader.TryReadFieldHeader(field));
                 }
-                List<int> list2 = (list == tech_lv) ? null : tech_lv;
-                if (list2 == null){ }
+                List<int> newTechLv = (originalTechLv == tech_lv) ? null : tech_lv;
+                if (newTechLv == null){ }
                 else{
-                    sCGetPlayerBasicInfo8.tech_lv = list2;
+                    message.tech_lv = newTechLv;
                 }
             }
             else if (fieldNumber == 7){
                 if (message == null)
                 {
-                    SCGetPlayerBasicInfo sCGetPlayerBasicInfo9 = new SCGetPlayerBasicInfo();
-                    ProtoReader.NoteObject(sCGetPlayerBasicInfo9, reader);
-                    message = sCGetPlayerBasicInfo9;
+                    SCGetPlayerBasicInfo created = new SCGetPlayerBasicInfo();
+                    ProtoReader.NoteObject(created, reader);
+                    message = created;
                 }
-                SCGetPlayerBasicInfo sCGetPlayerBasicInfo10 = message;
-                List<int> warr_card_id = sCGetPlayerBasicInfo10.warr_card_id;
-                List<int> list3 = warr_card_id;
+                List<int> warr_card_id = message.warr_card_id;
+                List<int> originalWarrCardId = warr_card_id;
                 if (warr_card_id == null){
                     warr_card_id = new List<int>();
                 }
                 if (reader.WireType == WireType.String){
-                    SubItemToken value2 = ProtoReader.StartSubItem(reader);
+                    SubItemToken token = ProtoReader.StartSubItem(reader);
                     while (ProtoReader.HasSubValue(WireType.Variant, reader))
                     {
                         warr_card_id.Add(reader.ReadInt32());
                     }
-                    ProtoReader.EndSubItem(value2, reader);
+                    ProtoReader.EndSubItem(token, reader);
                 }
                 else{
-                    int field2 = reader.FieldNumber;
+                    int field = reader.FieldNumber;
                     do
                     {
                         warr_card_id.Add(reader.ReadInt32());
                     }
-                    while (reader.TryReadFieldHeader(field2));
+                    while (reader.TryReadFieldHeader(field));
                 }
-                List<int> list4 = (list3 == warr_card_id) ? null : warr_card_id;
-                if (list4 == null){ }
+                List<int> newWarrCardId = (originalWarrCardId == warr_card_id) ? null : warr_card_id;
+                if (newWarrCardId == null){ }
                 else{
-                    sCGetPlayerBasicInfo10.warr_card_id = list4;
+                    message.warr_card_id = newWarrCardId;
                 }
             }
             else{
                 if (message == null)
                 {
-                    SCGetPlayerBasicInfo sCGetPlayerBasicInfo11 = new SCGetPlayerBasicInfo();
-                    ProtoReader.NoteObject(sCGetPlayerBasicInfo11, reader);
-                    message = sCGetPlayerBasicInfo11;
+                    SCGetPlayerBasicInfo created = new SCGetPlayerBasicInfo();
+                    ProtoReader.NoteObject(created, reader);
+                    message = created;
                 }
                 reader.SkipField();
             }
         }
         if (message == null)
         {
-            SCGetPlayerBasicInfo sCGetPlayerBasicInfo12 = new SCGetPlayerBasicInfo();
-            ProtoReader.NoteObject(sCGetPlayerBasicInfo12, reader);
-            message = sCGetPlayerBasicInfo12;
+            SCGetPlayerBasicInfo created = new SCGetPlayerBasicInfo();
+            ProtoReader.NoteObject(created, reader);
+            message = created;
         }
         return message;
     }

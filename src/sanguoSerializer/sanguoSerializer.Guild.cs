@@ -2,7 +2,7 @@ using System;
 using ProtoBuf.Meta;
 
 public sealed partial class sanguoSerializer : TypeModel {
-    private static sanguoprotocol.SCGuildList Read(sanguoprotocol.SCGuildList object_, ProtoBuf.ProtoReader reader) {
+    private static sanguoprotocol.SCGuildList Read(sanguoprotocol.SCGuildList obj, ProtoBuf.ProtoReader reader) {
         int num;
         while ((num = reader.ReadFieldHeader()) > 0) {
             System.Collections.Generic.List<sanguoprotocol.GuildDetailInfo> guild_infos;
@@ -10,12 +10,12 @@ public sealed partial class sanguoSerializer : TypeModel {
             int fieldNumber;
             switch (num) {
                 case 1:
-                    if (object_ == null) {
+                    if (obj == null) {
                         sanguoprotocol.SCGuildList createdForGuildInfos = new sanguoprotocol.SCGuildList();
                         ProtoBuf.ProtoReader.NoteObject(createdForGuildInfos, reader);
-                        object_ = createdForGuildInfos;
+                        obj = createdForGuildInfos;
                     }
-                    sanguoprotocol.SCGuildList list = object_;
+                    sanguoprotocol.SCGuildList list = obj;
                     guild_infos = list.guild_infos;
                     for_reuse = guild_infos;
                     if (guild_infos == null) {
@@ -23,27 +23,26 @@ public sealed partial class sanguoSerializer : TypeModel {
                     }
                     fieldNumber = reader.FieldNumber;
                     do {
-                        System.Collections.Generic.List<sanguoprotocol.GuildDetailInfo> target = guild_infos;
                         ProtoBuf.SubItemToken itemToken = ProtoBuf.ProtoReader.StartSubItem(reader);
                         sanguoprotocol.GuildDetailInfo item = Read((sanguoprotocol.GuildDetailInfo) null, reader);
                         ProtoBuf.ProtoReader.EndSubItem(itemToken, reader);
-                        target.Add(item);
+                        guild_infos.Add(item);
                     }
                     while (reader.TryReadFieldHeader(fieldNumber));
-                    System.Collections.Generic.List<sanguoprotocol.GuildDetailInfo> guild_info = ReferenceEquals(for_reuse, guild_infos) ? null : guild_infos;
-                    if (guild_info == null) {
+                    System.Collections.Generic.List<sanguoprotocol.GuildDetailInfo> newGuildInfos = ReferenceEquals(for_reuse, guild_infos) ? null : guild_infos;
+                    if (newGuildInfos == null) {
                         continue;
                     }
-                    list.guild_infos = guild_info;
+                    list.guild_infos = newGuildInfos;
                     continue;
 
                 case 2:
-                    if (object_ == null) {
+                    if (obj == null) {
                         sanguoprotocol.SCGuildList createdForAppliedGuilds = new sanguoprotocol.SCGuildList();
                         ProtoBuf.ProtoReader.NoteObject(createdForAppliedGuilds, reader);
-                        object_ = createdForAppliedGuilds;
+                        obj = createdForAppliedGuilds;
                     }
-                    sanguoprotocol.SCGuildList appliedList = object_;
+                    sanguoprotocol.SCGuildList appliedList = obj;
                     System.Collections.Generic.List<uint> applied_guilds = appliedList.applied_guilds;
                     System.Collections.Generic.List<uint> appliedForReuse = applied_guilds;
                     if (applied_guilds == null) {
@@ -63,53 +62,53 @@ public sealed partial class sanguoSerializer : TypeModel {
                         }
                         ProtoBuf.ProtoReader.EndSubItem(token, reader);
                     }
-                    System.Collections.Generic.List<uint> guild_ids = ReferenceEquals(appliedForReuse, applied_guilds) ? null : applied_guilds;
-                    if (guild_ids == null) {
+                    System.Collections.Generic.List<uint> newAppliedGuilds = ReferenceEquals(appliedForReuse, applied_guilds) ? null : applied_guilds;
+                    if (newAppliedGuilds == null) {
                         continue;
                     }
-                    appliedList.applied_guilds = guild_ids;
+                    appliedList.applied_guilds = newAppliedGuilds;
                     continue;
             }
-            if (object_ == null) {
+            if (obj == null) {
                 sanguoprotocol.SCGuildList createdForSkip = new sanguoprotocol.SCGuildList();
                 ProtoBuf.ProtoReader.NoteObject(createdForSkip, reader);
-                object_ = createdForSkip;
+                obj = createdForSkip;
             }
             reader.SkipField();
         }
-        if (object_ == null) {
+        if (obj == null) {
             sanguoprotocol.SCGuildList createdForResult = new sanguoprotocol.SCGuildList();
             ProtoBuf.ProtoReader.NoteObject(createdForResult, reader);
-            object_ = createdForResult;
+            obj = createdForResult;
         }
-        return object_;
+        return obj;
     }
 
-    private static void Write(sanguoprotocol.CSReqCreateGuild object_, ProtoBuf.ProtoWriter writer) {
-        if (((object) object_).GetType() != typeof(sanguoprotocol.CSReqCreateGuild)) {
-            TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.CSReqCreateGuild), ((object) object_).GetType());
+    private static void Write(sanguoprotocol.CSReqCreateGuild obj, ProtoBuf.ProtoWriter writer) {
+        if (obj.GetType() != typeof(sanguoprotocol.CSReqCreateGuild)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.CSReqCreateGuild), obj.GetType());
         }
-        string guild_name = object_.guild_name;
+        string guild_name = obj.guild_name;
         if (guild_name != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(guild_name, writer);
         }
-        uint pay_id = object_.pay_id;
+        uint pay_id = obj.pay_id;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(pay_id, writer);
     }
 
-    private static sanguoprotocol.CSReqCreateGuild Read(sanguoprotocol.CSReqCreateGuild object_, ProtoBuf.ProtoReader reader) {
+    private static sanguoprotocol.CSReqCreateGuild Read(sanguoprotocol.CSReqCreateGuild obj, ProtoBuf.ProtoReader reader) {
         int num;
         while ((num = reader.ReadFieldHeader()) > 0) {
             switch (num) {
                 case 1:
-                    if (object_ == null) {
+                    if (obj == null) {
                         sanguoprotocol.CSReqCreateGuild createdForName = new sanguoprotocol.CSReqCreateGuild();
                         ProtoBuf.ProtoReader.NoteObject(createdForName, reader);
-                        object_ = createdForName;
+                        obj = createdForName;
                     }
-                    sanguoprotocol.CSReqCreateGuild guild = object_;
+                    sanguoprotocol.CSReqCreateGuild guild = obj;
                     string guild_name = reader.ReadString();
                     if (guild_name == null) {
                         continue;
@@ -118,34 +117,34 @@ public sealed partial class sanguoSerializer : TypeModel {
                     continue;
 
                 case 2:
-                    if (object_ == null) {
+                    if (obj == null) {
                         sanguoprotocol.CSReqCreateGuild createdForPayId = new sanguoprotocol.CSReqCreateGuild();
                         ProtoBuf.ProtoReader.NoteObject(createdForPayId, reader);
-                        object_ = createdForPayId;
+                        obj = createdForPayId;
                     }
-                    object_.pay_id = reader.ReadUInt32();
+                    obj.pay_id = reader.ReadUInt32();
                     continue;
             }
-            if (object_ == null) {
+            if (obj == null) {
                 sanguoprotocol.CSReqCreateGuild createdForSkip = new sanguoprotocol.CSReqCreateGuild();
                 ProtoBuf.ProtoReader.NoteObject(createdForSkip, reader);
-                object_ = createdForSkip;
+                obj = createdForSkip;
             }
             reader.SkipField();
         }
-        if (object_ == null) {
+        if (obj == null) {
             sanguoprotocol.CSReqCreateGuild createdForResult = new sanguoprotocol.CSReqCreateGuild();
             ProtoBuf.ProtoReader.NoteObject(createdForResult, reader);
-            object_ = createdForResult;
+            obj = createdForResult;
         }
-        return object_;
+        return obj;
     }
 
-    private static void Write(sanguoprotocol.SCCreateGuild object_, ProtoBuf.ProtoWriter writer) {
-        if (((object) object_).GetType() != typeof(sanguoprotocol.SCCreateGuild)) {
-            TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.SCCreateGuild), ((object) object_).GetType());
+    private static void Write(sanguoprotocol.SCCreateGuild obj, ProtoBuf.ProtoWriter writer) {
+        if (obj.GetType() != typeof(sanguoprotocol.SCCreateGuild)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.SCCreateGuild), obj.GetType());
         }
-        sanguoprotocol.GuildDetailInfo guild_info = object_.guild_info;
+        sanguoprotocol.GuildDetailInfo guild_info = obj.guild_info;
         if (guild_info != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(guild_info, writer);
@@ -154,18 +153,18 @@ public sealed partial class sanguoSerializer : TypeModel {
         }
     }
 
-    private static sanguoprotocol.SCCreateGuild Read(sanguoprotocol.SCCreateGuild object_, ProtoBuf.ProtoReader reader) {
+    private static sanguoprotocol.SCCreateGuild Read(sanguoprotocol.SCCreateGuild obj, ProtoBuf.ProtoReader reader) {
         int num;
         while ((num = reader.ReadFieldHeader()) > 0) {
             switch (num) {
                 case 1:
-                    if (object_ == null) {
+                    if (obj == null) {
                         sanguoprotocol.SCCreateGuild createdForInfo = new sanguoprotocol.SCCreateGuild();
                         ProtoBuf.ProtoReader.NoteObject(createdForInfo, reader);
-                        object_ = createdForInfo;
+                        obj = createdForInfo;
                     }
-                    sanguoprotocol.SCCreateGuild guild = object_;
-                    sanguoprotocol.GuildDetailInfo guild_info = object_.guild_info;
+                    sanguoprotocol.SCCreateGuild guild = obj;
+                    sanguoprotocol.GuildDetailInfo guild_info = obj.guild_info;
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                     sanguoprotocol.GuildDetailInfo readInfo = Read(guild_info, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
@@ -175,124 +174,124 @@ public sealed partial class sanguoSerializer : TypeModel {
                     guild.guild_info = readInfo;
                     continue;
             }
-            if (object_ == null) {
+            if (obj == null) {
                 sanguoprotocol.SCCreateGuild createdForSkip = new sanguoprotocol.SCCreateGuild();
                 ProtoBuf.ProtoReader.NoteObject(createdForSkip, reader);
-                object_ = createdForSkip;
+                obj = createdForSkip;
             }
             reader.SkipField();
         }
-        if (object_ == null) {
+        if (obj == null) {
             sanguoprotocol.SCCreateGuild createdForResult = new sanguoprotocol.SCCreateGuild();
             ProtoBuf.ProtoReader.NoteObject(createdForResult, reader);
-            object_ = createdForResult;
+            obj = createdForResult;
         }
-        return object_;
+        return obj;
     }
 
-    private static void Write(sanguoprotocol.CSReqApplyGuild object_, ProtoBuf.ProtoWriter writer) {
-        if (((object) object_).GetType() != typeof(sanguoprotocol.CSReqApplyGuild)) {
-            TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.CSReqApplyGuild), ((object) object_).GetType());
+    private static void Write(sanguoprotocol.CSReqApplyGuild obj, ProtoBuf.ProtoWriter writer) {
+        if (obj.GetType() != typeof(sanguoprotocol.CSReqApplyGuild)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.CSReqApplyGuild), obj.GetType());
         }
-        uint guild_id = object_.guild_id;
+        uint guild_id = obj.guild_id;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(guild_id, writer);
-        uint op_type = object_.op_type;
+        uint op_type = obj.op_type;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(op_type, writer);
     }
 
-    private static sanguoprotocol.CSReqApplyGuild Read(sanguoprotocol.CSReqApplyGuild object_, ProtoBuf.ProtoReader reader) {
+    private static sanguoprotocol.CSReqApplyGuild Read(sanguoprotocol.CSReqApplyGuild obj, ProtoBuf.ProtoReader reader) {
         int num;
         while ((num = reader.ReadFieldHeader()) > 0) {
             switch (num) {
                 case 1:
-                    if (object_ == null) {
+                    if (obj == null) {
                         sanguoprotocol.CSReqApplyGuild createdForGuildId = new sanguoprotocol.CSReqApplyGuild();
                         ProtoBuf.ProtoReader.NoteObject(createdForGuildId, reader);
-                        object_ = createdForGuildId;
+                        obj = createdForGuildId;
                     }
-                    object_.guild_id = reader.ReadUInt32();
+                    obj.guild_id = reader.ReadUInt32();
                     continue;
 
                 case 2:
-                    if (object_ == null) {
+                    if (obj == null) {
                         sanguoprotocol.CSReqApplyGuild createdForOpType = new sanguoprotocol.CSReqApplyGuild();
                         ProtoBuf.ProtoReader.NoteObject(createdForOpType, reader);
-                        object_ = createdForOpType;
+                        obj = createdForOpType;
                     }
-                    object_.op_type = reader.ReadUInt32();
+                    obj.op_type = reader.ReadUInt32();
                     continue;
             }
-            if (object_ == null) {
+            if (obj == null) {
                 sanguoprotocol.CSReqApplyGuild createdForSkip = new sanguoprotocol.CSReqApplyGuild();
                 ProtoBuf.ProtoReader.NoteObject(createdForSkip, reader);
-                object_ = createdForSkip;
+                obj = createdForSkip;
             }
             reader.SkipField();
         }
-        if (object_ == null) {
+        if (obj == null) {
             sanguoprotocol.CSReqApplyGuild createdForResult = new sanguoprotocol.CSReqApplyGuild();
             ProtoBuf.ProtoReader.NoteObject(createdForResult, reader);
-            object_ = createdForResult;
+            obj = createdForResult;
         }
-        return object_;
+        return obj;
     }
 
-    private static void Write(sanguoprotocol.SCApplyGuild object_, ProtoBuf.ProtoWriter writer) {
-        if (((object) object_).GetType() != typeof(sanguoprotocol.SCApplyGuild)) {
-            TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.SCApplyGuild), ((object) object_).GetType());
+    private static void Write(sanguoprotocol.SCApplyGuild obj, ProtoBuf.ProtoWriter writer) {
+        if (obj.GetType() != typeof(sanguoprotocol.SCApplyGuild)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.SCApplyGuild), obj.GetType());
         }
-        uint guild_id = object_.guild_id;
+        uint guild_id = obj.guild_id;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(guild_id, writer);
-        uint status = object_.status;
+        uint status = obj.status;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(status, writer);
     }
 
-    private static sanguoprotocol.SCApplyGuild Read(sanguoprotocol.SCApplyGuild object_, ProtoBuf.ProtoReader reader) {
+    private static sanguoprotocol.SCApplyGuild Read(sanguoprotocol.SCApplyGuild obj, ProtoBuf.ProtoReader reader) {
         int num;
         while ((num = reader.ReadFieldHeader()) > 0) {
             switch (num) {
                 case 1:
-                    if (object_ == null) {
+                    if (obj == null) {
                         sanguoprotocol.SCApplyGuild createdForGuildId = new sanguoprotocol.SCApplyGuild();
                         ProtoBuf.ProtoReader.NoteObject(createdForGuildId, reader);
-                        object_ = createdForGuildId;
+                        obj = createdForGuildId;
                     }
-                    object_.guild_id = reader.ReadUInt32();
+                    obj.guild_id = reader.ReadUInt32();
                     continue;
 
                 case 2:
-                    if (object_ == null) {
+                    if (obj == null) {
                         sanguoprotocol.SCApplyGuild createdForStatus = new sanguoprotocol.SCApplyGuild();
                         ProtoBuf.ProtoReader.NoteObject(createdForStatus, reader);
-                        object_ = createdForStatus;
+                        obj = createdForStatus;
                     }
-                    object_.status = reader.ReadUInt32();
+                    obj.status = reader.ReadUInt32();
                     continue;
             }
-            if (object_ == null) {
+            if (obj == null) {
                 sanguoprotocol.SCApplyGuild createdForSkip = new sanguoprotocol.SCApplyGuild();
                 ProtoBuf.ProtoReader.NoteObject(createdForSkip, reader);
-                object_ = createdForSkip;
+                obj = createdForSkip;
             }
             reader.SkipField();
         }
-        if (object_ == null) {
+        if (obj == null) {
             sanguoprotocol.SCApplyGuild createdForResult = new sanguoprotocol.SCApplyGuild();
             ProtoBuf.ProtoReader.NoteObject(createdForResult, reader);
-            object_ = createdForResult;
+            obj = createdForResult;
         }
-        return object_;
+        return obj;
     }
 
-    private static void Write(sanguoprotocol.SCGuildBaseInfo object_, ProtoBuf.ProtoWriter writer) {
-        if (((object) object_).GetType() != typeof(sanguoprotocol.SCGuildBaseInfo)) {
-            TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.SCGuildBaseInfo), ((object) object_).GetType());
+    private static void Write(sanguoprotocol.SCGuildBaseInfo obj, ProtoBuf.ProtoWriter writer) {
+        if (obj.GetType() != typeof(sanguoprotocol.SCGuildBaseInfo)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.SCGuildBaseInfo), obj.GetType());
         }
-        sanguoprotocol.GuildDetailInfo guild_info = object_.guild_info;
+        sanguoprotocol.GuildDetailInfo guild_info = obj.guild_info;
         if (guild_info != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(guild_info, writer);
@@ -301,18 +300,18 @@ public sealed partial class sanguoSerializer : TypeModel {
         }
     }
 
-    private static sanguoprotocol.SCGuildBaseInfo Read(sanguoprotocol.SCGuildBaseInfo object_, ProtoBuf.ProtoReader reader) {
+    private static sanguoprotocol.SCGuildBaseInfo Read(sanguoprotocol.SCGuildBaseInfo obj, ProtoBuf.ProtoReader reader) {
         int num;
         while ((num = reader.ReadFieldHeader()) > 0) {
             switch (num) {
                 case 1:
-                    if (object_ == null) {
+                    if (obj == null) {
                         sanguoprotocol.SCGuildBaseInfo createdForInfo = new sanguoprotocol.SCGuildBaseInfo();
                         ProtoBuf.ProtoReader.NoteObject(createdForInfo, reader);
-                        object_ = createdForInfo;
+                        obj = createdForInfo;
                     }
-                    sanguoprotocol.SCGuildBaseInfo proto = object_;
-                    sanguoprotocol.GuildDetailInfo guild_info = object_.guild_info;
+                    sanguoprotocol.SCGuildBaseInfo proto = obj;
+                    sanguoprotocol.GuildDetailInfo guild_info = obj.guild_info;
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                     sanguoprotocol.GuildDetailInfo readInfo = Read(guild_info, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
@@ -322,29 +321,28 @@ public sealed partial class sanguoSerializer : TypeModel {
                     proto.guild_info = readInfo;
                     continue;
             }
-            if (object_ == null) {
+            if (obj == null) {
                 sanguoprotocol.SCGuildBaseInfo createdForSkip = new sanguoprotocol.SCGuildBaseInfo();
                 ProtoBuf.ProtoReader.NoteObject(createdForSkip, reader);
-                object_ = createdForSkip;
+                obj = createdForSkip;
             }
             reader.SkipField();
         }
-        if (object_ == null) {
+        if (obj == null) {
             sanguoprotocol.SCGuildBaseInfo createdForResult = new sanguoprotocol.SCGuildBaseInfo();
             ProtoBuf.ProtoReader.NoteObject(createdForResult, reader);
-            object_ = createdForResult;
+            obj = createdForResult;
         }
-        return object_;
+        return obj;
     }
 
-    private static void Write(sanguoprotocol.SCReqGuildMemberList object_, ProtoBuf.ProtoWriter writer) {
-        if (((object) object_).GetType() != typeof(sanguoprotocol.SCReqGuildMemberList)) {
-            TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.SCReqGuildMemberList), ((object) object_).GetType());
+    private static void Write(sanguoprotocol.SCReqGuildMemberList obj, ProtoBuf.ProtoWriter writer) {
+        if (obj.GetType() != typeof(sanguoprotocol.SCReqGuildMemberList)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.SCReqGuildMemberList), obj.GetType());
         }
-        System.Collections.Generic.List<sanguoprotocol.GuildMemberInfo> members = object_.members;
+        System.Collections.Generic.List<sanguoprotocol.GuildMemberInfo> members = obj.members;
         if (members != null) {
-            System.Collections.Generic.List<sanguoprotocol.GuildMemberInfo> list = members;
-            foreach (sanguoprotocol.GuildMemberInfo info in list) {
+            foreach (sanguoprotocol.GuildMemberInfo info in members) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(info, writer);
                 Write(info, writer);
@@ -353,29 +351,28 @@ public sealed partial class sanguoSerializer : TypeModel {
         }
     }
 
-    private static sanguoprotocol.SCReqGuildMemberList Read(sanguoprotocol.SCReqGuildMemberList object_, ProtoBuf.ProtoReader reader) {
+    private static sanguoprotocol.SCReqGuildMemberList Read(sanguoprotocol.SCReqGuildMemberList obj, ProtoBuf.ProtoReader reader) {
         int num;
         while ((num = reader.ReadFieldHeader()) > 0) {
             switch (num) {
                 case 1:
-                    if (object_ == null) {
+                    if (obj == null) {
                         sanguoprotocol.SCReqGuildMemberList createdForMembers = new sanguoprotocol.SCReqGuildMemberList();
                         ProtoBuf.ProtoReader.NoteObject(createdForMembers, reader);
-                        object_ = createdForMembers;
+                        obj = createdForMembers;
                     }
-                    sanguoprotocol.SCReqGuildMemberList list = object_;
-                    System.Collections.Generic.List<sanguoprotocol.GuildMemberInfo> members = object_.members;
+                    sanguoprotocol.SCReqGuildMemberList list = obj;
+                    System.Collections.Generic.List<sanguoprotocol.GuildMemberInfo> members = obj.members;
                     System.Collections.Generic.List<sanguoprotocol.GuildMemberInfo> for_reuse = members;
                     if (members == null) {
                         members = new System.Collections.Generic.List<sanguoprotocol.GuildMemberInfo>();
                     }
                     int fieldNumber = reader.FieldNumber;
                     do {
-                        System.Collections.Generic.List<sanguoprotocol.GuildMemberInfo> target = members;
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                         sanguoprotocol.GuildMemberInfo member = Read((sanguoprotocol.GuildMemberInfo) null, reader);
                         ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        target.Add(member);
+                        members.Add(member);
                     }
                     while (reader.TryReadFieldHeader(fieldNumber));
                     System.Collections.Generic.List<sanguoprotocol.GuildMemberInfo> newMembers = ReferenceEquals(for_reuse, members) ? null : members;
@@ -385,214 +382,214 @@ public sealed partial class sanguoSerializer : TypeModel {
                     list.members = newMembers;
                     continue;
             }
-            if (object_ == null) {
+            if (obj == null) {
                 sanguoprotocol.SCReqGuildMemberList createdForSkip = new sanguoprotocol.SCReqGuildMemberList();
                 ProtoBuf.ProtoReader.NoteObject(createdForSkip, reader);
-                object_ = createdForSkip;
+                obj = createdForSkip;
             }
             reader.SkipField();
         }
-        if (object_ == null) {
+        if (obj == null) {
             sanguoprotocol.SCReqGuildMemberList createdForResult = new sanguoprotocol.SCReqGuildMemberList();
             ProtoBuf.ProtoReader.NoteObject(createdForResult, reader);
-            object_ = createdForResult;
+            obj = createdForResult;
         }
-        return object_;
+        return obj;
     }
 
-    private static void Write(sanguoprotocol.CSReqDonateToGuild object_, ProtoBuf.ProtoWriter writer) {
-        if (((object) object_).GetType() != typeof(sanguoprotocol.CSReqDonateToGuild)) {
-            TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.CSReqDonateToGuild), ((object) object_).GetType());
+    private static void Write(sanguoprotocol.CSReqDonateToGuild obj, ProtoBuf.ProtoWriter writer) {
+        if (obj.GetType() != typeof(sanguoprotocol.CSReqDonateToGuild)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.CSReqDonateToGuild), obj.GetType());
         }
-        uint donate_id = object_.donate_id;
+        uint donate_id = obj.donate_id;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(donate_id, writer);
     }
 
-    private static sanguoprotocol.CSReqDonateToGuild Read(sanguoprotocol.CSReqDonateToGuild object_, ProtoBuf.ProtoReader reader) {
+    private static sanguoprotocol.CSReqDonateToGuild Read(sanguoprotocol.CSReqDonateToGuild obj, ProtoBuf.ProtoReader reader) {
         int num;
         while ((num = reader.ReadFieldHeader()) > 0) {
             switch (num) {
                 case 1:
-                    if (object_ == null) {
+                    if (obj == null) {
                         sanguoprotocol.CSReqDonateToGuild createdForDonateId = new sanguoprotocol.CSReqDonateToGuild();
                         ProtoBuf.ProtoReader.NoteObject(createdForDonateId, reader);
-                        object_ = createdForDonateId;
+                        obj = createdForDonateId;
                     }
-                    object_.donate_id = reader.ReadUInt32();
+                    obj.donate_id = reader.ReadUInt32();
                     continue;
             }
-            if (object_ == null) {
+            if (obj == null) {
                 sanguoprotocol.CSReqDonateToGuild createdForSkip = new sanguoprotocol.CSReqDonateToGuild();
                 ProtoBuf.ProtoReader.NoteObject(createdForSkip, reader);
-                object_ = createdForSkip;
+                obj = createdForSkip;
             }
             reader.SkipField();
         }
-        if (object_ == null) {
+        if (obj == null) {
             sanguoprotocol.CSReqDonateToGuild createdForResult = new sanguoprotocol.CSReqDonateToGuild();
             ProtoBuf.ProtoReader.NoteObject(createdForResult, reader);
-            object_ = createdForResult;
+            obj = createdForResult;
         }
-        return object_;
+        return obj;
     }
 
-    private static void Write(sanguoprotocol.SCDonateToGuild object_, ProtoBuf.ProtoWriter writer) {
-        if (((object) object_).GetType() != typeof(sanguoprotocol.SCDonateToGuild)) {
-            TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.SCDonateToGuild), ((object) object_).GetType());
+    private static void Write(sanguoprotocol.SCDonateToGuild obj, ProtoBuf.ProtoWriter writer) {
+        if (obj.GetType() != typeof(sanguoprotocol.SCDonateToGuild)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.SCDonateToGuild), obj.GetType());
         }
-        ulong cur_contribution = object_.cur_contribution;
+        ulong cur_contribution = obj.cur_contribution;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt64(cur_contribution, writer);
-        ulong total_contribution = object_.total_contribution;
+        ulong total_contribution = obj.total_contribution;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt64(total_contribution, writer);
-        ulong guild_money = object_.guild_money;
+        ulong guild_money = obj.guild_money;
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt64(guild_money, writer);
-        uint guild_exp = object_.guild_exp;
+        uint guild_exp = obj.guild_exp;
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(guild_exp, writer);
-        uint guild_level = object_.guild_level;
+        uint guild_level = obj.guild_level;
         ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(guild_level, writer);
-        uint guild_tech_level = object_.guild_tech_level;
+        uint guild_tech_level = obj.guild_tech_level;
         ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(guild_tech_level, writer);
     }
 
-    private static sanguoprotocol.SCDonateToGuild Read(sanguoprotocol.SCDonateToGuild object_, ProtoBuf.ProtoReader reader) {
+    private static sanguoprotocol.SCDonateToGuild Read(sanguoprotocol.SCDonateToGuild obj, ProtoBuf.ProtoReader reader) {
         int num;
         while ((num = reader.ReadFieldHeader()) > 0) {
             switch (num) {
                 case 1:
-                    if (object_ == null) {
+                    if (obj == null) {
                         sanguoprotocol.SCDonateToGuild createdForCurContribution = new sanguoprotocol.SCDonateToGuild();
                         ProtoBuf.ProtoReader.NoteObject(createdForCurContribution, reader);
-                        object_ = createdForCurContribution;
+                        obj = createdForCurContribution;
                     }
-                    object_.cur_contribution = reader.ReadUInt64();
+                    obj.cur_contribution = reader.ReadUInt64();
                     continue;
 
                 case 2:
-                    if (object_ == null) {
+                    if (obj == null) {
                         sanguoprotocol.SCDonateToGuild createdForTotalContribution = new sanguoprotocol.SCDonateToGuild();
                         ProtoBuf.ProtoReader.NoteObject(createdForTotalContribution, reader);
-                        object_ = createdForTotalContribution;
+                        obj = createdForTotalContribution;
                     }
-                    object_.total_contribution = reader.ReadUInt64();
+                    obj.total_contribution = reader.ReadUInt64();
                     continue;
 
                 case 3:
-                    if (object_ == null) {
+                    if (obj == null) {
                         sanguoprotocol.SCDonateToGuild createdForGuildMoney = new sanguoprotocol.SCDonateToGuild();
                         ProtoBuf.ProtoReader.NoteObject(createdForGuildMoney, reader);
-                        object_ = createdForGuildMoney;
+                        obj = createdForGuildMoney;
                     }
-                    object_.guild_money = reader.ReadUInt64();
+                    obj.guild_money = reader.ReadUInt64();
                     continue;
 
                 case 4:
-                    if (object_ == null) {
+                    if (obj == null) {
                         sanguoprotocol.SCDonateToGuild createdForGuildExp = new sanguoprotocol.SCDonateToGuild();
                         ProtoBuf.ProtoReader.NoteObject(createdForGuildExp, reader);
-                        object_ = createdForGuildExp;
+                        obj = createdForGuildExp;
                     }
-                    object_.guild_exp = reader.ReadUInt32();
+                    obj.guild_exp = reader.ReadUInt32();
                     continue;
 
                 case 5:
-                    if (object_ == null) {
+                    if (obj == null) {
                         sanguoprotocol.SCDonateToGuild createdForGuildLevel = new sanguoprotocol.SCDonateToGuild();
                         ProtoBuf.ProtoReader.NoteObject(createdForGuildLevel, reader);
-                        object_ = createdForGuildLevel;
+                        obj = createdForGuildLevel;
                     }
-                    object_.guild_level = reader.ReadUInt32();
+                    obj.guild_level = reader.ReadUInt32();
                     continue;
 
                 case 6:
-                    if (object_ == null) {
+                    if (obj == null) {
                         sanguoprotocol.SCDonateToGuild createdForTechLevel = new sanguoprotocol.SCDonateToGuild();
                         ProtoBuf.ProtoReader.NoteObject(createdForTechLevel, reader);
-                        object_ = createdForTechLevel;
+                        obj = createdForTechLevel;
                     }
-                    object_.guild_tech_level = reader.ReadUInt32();
+                    obj.guild_tech_level = reader.ReadUInt32();
                     continue;
             }
-            if (object_ == null) {
+            if (obj == null) {
                 sanguoprotocol.SCDonateToGuild createdForSkip = new sanguoprotocol.SCDonateToGuild();
                 ProtoBuf.ProtoReader.NoteObject(createdForSkip, reader);
-                object_ = createdForSkip;
+                obj = createdForSkip;
             }
             reader.SkipField();
         }
-        if (object_ == null) {
+        if (obj == null) {
             sanguoprotocol.SCDonateToGuild createdForResult = new sanguoprotocol.SCDonateToGuild();
             ProtoBuf.ProtoReader.NoteObject(createdForResult, reader);
-            object_ = createdForResult;
+            obj = createdForResult;
         }
-        return object_;
+        return obj;
     }
 
-    private static void Write(sanguoprotocol.SCQuitGuild object_, ProtoBuf.ProtoWriter writer) {
-        if (((object) object_).GetType() != typeof(sanguoprotocol.SCQuitGuild)) {
-            TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.SCQuitGuild), ((object) object_).GetType());
+    private static void Write(sanguoprotocol.SCQuitGuild obj, ProtoBuf.ProtoWriter writer) {
+        if (obj.GetType() != typeof(sanguoprotocol.SCQuitGuild)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.SCQuitGuild), obj.GetType());
         }
-        uint guild_id = object_.guild_id;
+        uint guild_id = obj.guild_id;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(guild_id, writer);
     }
 
-    private static sanguoprotocol.SCQuitGuild Read(sanguoprotocol.SCQuitGuild object_, ProtoBuf.ProtoReader reader) {
+    private static sanguoprotocol.SCQuitGuild Read(sanguoprotocol.SCQuitGuild obj, ProtoBuf.ProtoReader reader) {
         int num;
         while ((num = reader.ReadFieldHeader()) > 0) {
             switch (num) {
                 case 1:
-                    if (object_ == null) {
+                    if (obj == null) {
                         sanguoprotocol.SCQuitGuild createdForGuildId = new sanguoprotocol.SCQuitGuild();
                         ProtoBuf.ProtoReader.NoteObject(createdForGuildId, reader);
-                        object_ = createdForGuildId;
+                        obj = createdForGuildId;
                     }
-                    object_.guild_id = reader.ReadUInt32();
+                    obj.guild_id = reader.ReadUInt32();
                     continue;
             }
-            if (object_ == null) {
+            if (obj == null) {
                 sanguoprotocol.SCQuitGuild createdForSkip = new sanguoprotocol.SCQuitGuild();
                 ProtoBuf.ProtoReader.NoteObject(createdForSkip, reader);
-                object_ = createdForSkip;
+                obj = createdForSkip;
             }
             reader.SkipField();
         }
-        if (object_ == null) {
+        if (obj == null) {
             sanguoprotocol.SCQuitGuild createdForResult = new sanguoprotocol.SCQuitGuild();
             ProtoBuf.ProtoReader.NoteObject(createdForResult, reader);
-            object_ = createdForResult;
+            obj = createdForResult;
         }
-        return object_;
+        return obj;
     }
 
-    private static void Write(sanguoprotocol.CSReqModifyGuildDesc object_, ProtoBuf.ProtoWriter writer) {
-        if (((object) object_).GetType() != typeof(sanguoprotocol.CSReqModifyGuildDesc)) {
-            TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.CSReqModifyGuildDesc), ((object) object_).GetType());
+    private static void Write(sanguoprotocol.CSReqModifyGuildDesc obj, ProtoBuf.ProtoWriter writer) {
+        if (obj.GetType() != typeof(sanguoprotocol.CSReqModifyGuildDesc)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.CSReqModifyGuildDesc), obj.GetType());
         }
-        string new_desc = object_.new_desc;
+        string new_desc = obj.new_desc;
         if (new_desc != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(new_desc, writer);
         }
     }
 
-    private static sanguoprotocol.CSReqModifyGuildDesc Read(sanguoprotocol.CSReqModifyGuildDesc object_, ProtoBuf.ProtoReader reader) {
+    private static sanguoprotocol.CSReqModifyGuildDesc Read(sanguoprotocol.CSReqModifyGuildDesc obj, ProtoBuf.ProtoReader reader) {
         int num;
         while ((num = reader.ReadFieldHeader()) > 0) {
             switch (num) {
                 case 1:
-                    if (object_ == null) {
+                    if (obj == null) {
                         sanguoprotocol.CSReqModifyGuildDesc createdForDesc = new sanguoprotocol.CSReqModifyGuildDesc();
                         ProtoBuf.ProtoReader.NoteObject(createdForDesc, reader);
-                        object_ = createdForDesc;
+                        obj = createdForDesc;
                     }
-                    sanguoprotocol.CSReqModifyGuildDesc desc = object_;
+                    sanguoprotocol.CSReqModifyGuildDesc desc = obj;
                     string new_desc = reader.ReadString();
                     if (new_desc == null) {
                         continue;
@@ -600,43 +597,43 @@ public sealed partial class sanguoSerializer : TypeModel {
                     desc.new_desc = new_desc;
                     continue;
             }
-            if (object_ == null) {
+            if (obj == null) {
                 sanguoprotocol.CSReqModifyGuildDesc createdForSkip = new sanguoprotocol.CSReqModifyGuildDesc();
                 ProtoBuf.ProtoReader.NoteObject(createdForSkip, reader);
-                object_ = createdForSkip;
+                obj = createdForSkip;
             }
             reader.SkipField();
         }
-        if (object_ == null) {
+        if (obj == null) {
             sanguoprotocol.CSReqModifyGuildDesc createdForResult = new sanguoprotocol.CSReqModifyGuildDesc();
             ProtoBuf.ProtoReader.NoteObject(createdForResult, reader);
-            object_ = createdForResult;
+            obj = createdForResult;
         }
-        return object_;
+        return obj;
     }
 
-    private static void Write(sanguoprotocol.SCModifyGuildDesc object_, ProtoBuf.ProtoWriter writer) {
-        if (((object) object_).GetType() != typeof(sanguoprotocol.SCModifyGuildDesc)) {
-            TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.SCModifyGuildDesc), ((object) object_).GetType());
+    private static void Write(sanguoprotocol.SCModifyGuildDesc obj, ProtoBuf.ProtoWriter writer) {
+        if (obj.GetType() != typeof(sanguoprotocol.SCModifyGuildDesc)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.SCModifyGuildDesc), obj.GetType());
         }
-        string new_desc = object_.new_desc;
+        string new_desc = obj.new_desc;
         if (new_desc != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(new_desc, writer);
         }
     }
 
-    private static sanguoprotocol.SCModifyGuildDesc Read(sanguoprotocol.SCModifyGuildDesc object_, ProtoBuf.ProtoReader reader) {
+    private static sanguoprotocol.SCModifyGuildDesc Read(sanguoprotocol.SCModifyGuildDesc obj, ProtoBuf.ProtoReader reader) {
         int num;
         while ((num = reader.ReadFieldHeader()) > 0) {
             switch (num) {
                 case 1:
-                    if (object_ == null) {
+                    if (obj == null) {
                         sanguoprotocol.SCModifyGuildDesc createdForDesc = new sanguoprotocol.SCModifyGuildDesc();
                         ProtoBuf.ProtoReader.NoteObject(createdForDesc, reader);
-                        object_ = createdForDesc;
+                        obj = createdForDesc;
                     }
-                    sanguoprotocol.SCModifyGuildDesc desc = object_;
+                    sanguoprotocol.SCModifyGuildDesc desc = obj;
                     string new_desc = reader.ReadString();
                     if (new_desc == null) {
                         continue;
@@ -644,63 +641,63 @@ public sealed partial class sanguoSerializer : TypeModel {
                     desc.new_desc = new_desc;
                     continue;
             }
-            if (object_ == null) {
+            if (obj == null) {
                 sanguoprotocol.SCModifyGuildDesc createdForSkip = new sanguoprotocol.SCModifyGuildDesc();
                 ProtoBuf.ProtoReader.NoteObject(createdForSkip, reader);
-                object_ = createdForSkip;
+                obj = createdForSkip;
             }
             reader.SkipField();
         }
-        if (object_ == null) {
+        if (obj == null) {
             sanguoprotocol.SCModifyGuildDesc createdForResult = new sanguoprotocol.SCModifyGuildDesc();
             ProtoBuf.ProtoReader.NoteObject(createdForResult, reader);
-            object_ = createdForResult;
+            obj = createdForResult;
         }
-        return object_;
+        return obj;
     }
 
-    private static void Write(sanguoprotocol.SCDismissGuild object_, ProtoBuf.ProtoWriter writer) {
-        if (((object) object_).GetType() != typeof(sanguoprotocol.SCDismissGuild)) {
-            TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.SCDismissGuild), ((object) object_).GetType());
+    private static void Write(sanguoprotocol.SCDismissGuild obj, ProtoBuf.ProtoWriter writer) {
+        if (obj.GetType() != typeof(sanguoprotocol.SCDismissGuild)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.SCDismissGuild), obj.GetType());
         }
-        uint cur_guild_id = object_.cur_guild_id;
+        uint cur_guild_id = obj.cur_guild_id;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(cur_guild_id, writer);
     }
 
-    private static sanguoprotocol.SCDismissGuild Read(sanguoprotocol.SCDismissGuild object_, ProtoBuf.ProtoReader reader) {
+    private static sanguoprotocol.SCDismissGuild Read(sanguoprotocol.SCDismissGuild obj, ProtoBuf.ProtoReader reader) {
         int num;
         while ((num = reader.ReadFieldHeader()) > 0) {
             switch (num) {
                 case 1:
-                    if (object_ == null) {
+                    if (obj == null) {
                         sanguoprotocol.SCDismissGuild createdForGuildId = new sanguoprotocol.SCDismissGuild();
                         ProtoBuf.ProtoReader.NoteObject(createdForGuildId, reader);
-                        object_ = createdForGuildId;
+                        obj = createdForGuildId;
                     }
-                    object_.cur_guild_id = reader.ReadUInt32();
+                    obj.cur_guild_id = reader.ReadUInt32();
                     continue;
             }
-            if (object_ == null) {
+            if (obj == null) {
                 sanguoprotocol.SCDismissGuild createdForSkip = new sanguoprotocol.SCDismissGuild();
                 ProtoBuf.ProtoReader.NoteObject(createdForSkip, reader);
-                object_ = createdForSkip;
+                obj = createdForSkip;
             }
             reader.SkipField();
         }
-        if (object_ == null) {
+        if (obj == null) {
             sanguoprotocol.SCDismissGuild createdForResult = new sanguoprotocol.SCDismissGuild();
             ProtoBuf.ProtoReader.NoteObject(createdForResult, reader);
-            object_ = createdForResult;
+            obj = createdForResult;
         }
-        return object_;
+        return obj;
     }
 
-    private static void Write(sanguoprotocol.CSReqPassGuildApplicant object_, ProtoBuf.ProtoWriter writer) {
-        if (((object) object_).GetType() != typeof(sanguoprotocol.CSReqPassGuildApplicant)) {
-            TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.CSReqPassGuildApplicant), ((object) object_).GetType());
+    private static void Write(sanguoprotocol.CSReqPassGuildApplicant obj, ProtoBuf.ProtoWriter writer) {
+        if (obj.GetType() != typeof(sanguoprotocol.CSReqPassGuildApplicant)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.CSReqPassGuildApplicant), obj.GetType());
         }
-        uint applicant_uid = object_.applicant_uid;
+        uint applicant_uid = obj.applicant_uid;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(applicant_uid, writer);
     }

@@ -48,32 +48,32 @@ public sealed partial class sanguoSerializer : TypeModel
 			case 1:
 				if (instance == null)
 				{
-					sanguoprotocol.BuildingBattlePairNode buildingBattlePairNode = (sanguoprotocol.BuildingBattlePairNode)(instance = new sanguoprotocol.BuildingBattlePairNode());
-					ProtoReader.NoteObject(buildingBattlePairNode, source);
+					sanguoprotocol.BuildingBattlePairNode created = instance = new sanguoprotocol.BuildingBattlePairNode();
+					ProtoReader.NoteObject(created, source);
 				}
 				instance.player_id_A = source.ReadUInt32();
 				break;
 			case 2:
 				if (instance == null)
 				{
-					sanguoprotocol.BuildingBattlePairNode buildingBattlePairNode2 = (sanguoprotocol.BuildingBattlePairNode)(instance = new sanguoprotocol.BuildingBattlePairNode());
-					ProtoReader.NoteObject(buildingBattlePairNode2, source);
+					sanguoprotocol.BuildingBattlePairNode created = instance = new sanguoprotocol.BuildingBattlePairNode();
+					ProtoReader.NoteObject(created, source);
 				}
 				instance.player_id_B = source.ReadUInt32();
 				break;
 			case 3:
 				if (instance == null)
 				{
-					sanguoprotocol.BuildingBattlePairNode buildingBattlePairNode3 = (sanguoprotocol.BuildingBattlePairNode)(instance = new sanguoprotocol.BuildingBattlePairNode());
-					ProtoReader.NoteObject(buildingBattlePairNode3, source);
+					sanguoprotocol.BuildingBattlePairNode created = instance = new sanguoprotocol.BuildingBattlePairNode();
+					ProtoReader.NoteObject(created, source);
 				}
 				instance.winner_id = source.ReadUInt32();
 				break;
 			case 4:
 				if (instance == null)
 				{
-					sanguoprotocol.BuildingBattlePairNode buildingBattlePairNode4 = (sanguoprotocol.BuildingBattlePairNode)(instance = new sanguoprotocol.BuildingBattlePairNode());
-					ProtoReader.NoteObject(buildingBattlePairNode4, source);
+					sanguoprotocol.BuildingBattlePairNode created = instance = new sanguoprotocol.BuildingBattlePairNode();
+					ProtoReader.NoteObject(created, source);
 				}
 				instance.left_time = source.ReadUInt32();
 				break;
@@ -81,22 +81,21 @@ public sealed partial class sanguoSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					sanguoprotocol.BuildingBattlePairNode buildingBattlePairNode5 = (sanguoprotocol.BuildingBattlePairNode)(instance = new sanguoprotocol.BuildingBattlePairNode());
-					ProtoReader.NoteObject(buildingBattlePairNode5, source);
+					sanguoprotocol.BuildingBattlePairNode created = instance = new sanguoprotocol.BuildingBattlePairNode();
+					ProtoReader.NoteObject(created, source);
 				}
-				sanguoprotocol.BuildingBattlePairNode buildingBattlePairNode6 = instance;
-				string text = source.ReadString();
-				if (text != null)
+				string battle_id = source.ReadString();
+				if (battle_id != null)
 				{
-					buildingBattlePairNode6.battle_id = text;
+					instance.battle_id = battle_id;
 				}
 				break;
 			}
 			default:
 				if (instance == null)
 				{
-					sanguoprotocol.BuildingBattlePairNode buildingBattlePairNode7 = (sanguoprotocol.BuildingBattlePairNode)(instance = new sanguoprotocol.BuildingBattlePairNode());
-					ProtoReader.NoteObject(buildingBattlePairNode7, source);
+					sanguoprotocol.BuildingBattlePairNode created = instance = new sanguoprotocol.BuildingBattlePairNode();
+					ProtoReader.NoteObject(created, source);
 				}
 				source.SkipField();
 				break;
@@ -104,8 +103,8 @@ public sealed partial class sanguoSerializer : TypeModel
 		}
 		if (instance == null)
 		{
-			sanguoprotocol.BuildingBattlePairNode buildingBattlePairNode8 = (sanguoprotocol.BuildingBattlePairNode)(instance = new sanguoprotocol.BuildingBattlePairNode());
-			ProtoReader.NoteObject(buildingBattlePairNode8, source);
+			sanguoprotocol.BuildingBattlePairNode created = instance = new sanguoprotocol.BuildingBattlePairNode();
+			ProtoReader.NoteObject(created, source);
 		}
 		return instance;
 	}
@@ -125,8 +124,7 @@ public sealed partial class sanguoSerializer : TypeModel
 			return;
 		}
 		
-		System.Collections.Generic.List<sanguoprotocol.GuildWarGuildSimpleInfo> list = guilds;
-		foreach (sanguoprotocol.GuildWarGuildSimpleInfo current in list)
+		foreach (sanguoprotocol.GuildWarGuildSimpleInfo current in guilds)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
 			SubItemToken token = ProtoWriter.StartSubItem(current, dest);
@@ -140,15 +138,14 @@ public sealed partial class sanguoSerializer : TypeModel
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0)
 		{
-			int num2 = num;
-			if (num2 != 1)
+						if (num != 1)
 			{
-				if (num2 != 2)
+				if (num != 2)
 				{
 					if (instance == null)
 					{
-						sanguoprotocol.GuildWarSingleServerGuilds guildWarSingleServerGuilds = (sanguoprotocol.GuildWarSingleServerGuilds)(instance = new sanguoprotocol.GuildWarSingleServerGuilds());
-						ProtoReader.NoteObject(guildWarSingleServerGuilds, source);
+						sanguoprotocol.GuildWarSingleServerGuilds created = instance = new sanguoprotocol.GuildWarSingleServerGuilds();
+						ProtoReader.NoteObject(created, source);
 					}
 					source.SkipField();
 				}
@@ -156,11 +153,10 @@ public sealed partial class sanguoSerializer : TypeModel
 				{
 					if (instance == null)
 					{
-						sanguoprotocol.GuildWarSingleServerGuilds guildWarSingleServerGuilds2 = (sanguoprotocol.GuildWarSingleServerGuilds)(instance = new sanguoprotocol.GuildWarSingleServerGuilds());
-						ProtoReader.NoteObject(guildWarSingleServerGuilds2, source);
+						sanguoprotocol.GuildWarSingleServerGuilds created = instance = new sanguoprotocol.GuildWarSingleServerGuilds();
+						ProtoReader.NoteObject(created, source);
 					}
-					sanguoprotocol.GuildWarSingleServerGuilds guildWarSingleServerGuilds3 = instance;
-					System.Collections.Generic.List<sanguoprotocol.GuildWarGuildSimpleInfo> list = guildWarSingleServerGuilds3.guilds;
+					System.Collections.Generic.List<sanguoprotocol.GuildWarGuildSimpleInfo> list = instance.guilds;
 					System.Collections.Generic.List<sanguoprotocol.GuildWarGuildSimpleInfo> original = list;
 					if (list == null)
 					{
@@ -177,7 +173,7 @@ public sealed partial class sanguoSerializer : TypeModel
 					while (source.TryReadFieldHeader(fieldNumber));
 					if (original != list)
 					{
-						guildWarSingleServerGuilds3.guilds = list;
+						instance.guilds = list;
 					}
 				}
 			}
@@ -185,16 +181,16 @@ public sealed partial class sanguoSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					sanguoprotocol.GuildWarSingleServerGuilds guildWarSingleServerGuilds4 = (sanguoprotocol.GuildWarSingleServerGuilds)(instance = new sanguoprotocol.GuildWarSingleServerGuilds());
-					ProtoReader.NoteObject(guildWarSingleServerGuilds4, source);
+					sanguoprotocol.GuildWarSingleServerGuilds created = instance = new sanguoprotocol.GuildWarSingleServerGuilds();
+					ProtoReader.NoteObject(created, source);
 				}
 				instance.server_id = source.ReadUInt32();
 			}
 		}
 		if (instance == null)
 		{
-			sanguoprotocol.GuildWarSingleServerGuilds guildWarSingleServerGuilds5 = (sanguoprotocol.GuildWarSingleServerGuilds)(instance = new sanguoprotocol.GuildWarSingleServerGuilds());
-			ProtoReader.NoteObject(guildWarSingleServerGuilds5, source);
+			sanguoprotocol.GuildWarSingleServerGuilds created = instance = new sanguoprotocol.GuildWarSingleServerGuilds();
+			ProtoReader.NoteObject(created, source);
 		}
 		return instance;
 	}
@@ -211,8 +207,7 @@ public sealed partial class sanguoSerializer : TypeModel
 			return;
 		}
 		
-		System.Collections.Generic.List<sanguoprotocol.GuildWarSingleServerGuilds> list = server_guilds;
-		foreach (sanguoprotocol.GuildWarSingleServerGuilds current in list)
+		foreach (sanguoprotocol.GuildWarSingleServerGuilds current in server_guilds)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
 			SubItemToken token = ProtoWriter.StartSubItem(current, dest);
@@ -226,13 +221,12 @@ public sealed partial class sanguoSerializer : TypeModel
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0)
 		{
-			int num2 = num;
-			if (num2 != 1)
+						if (num != 1)
 			{
 				if (instance == null)
 				{
-					sanguoprotocol.SCGroupServerGuilds sCGroupServerGuilds = (sanguoprotocol.SCGroupServerGuilds)(instance = new sanguoprotocol.SCGroupServerGuilds());
-					ProtoReader.NoteObject(sCGroupServerGuilds, source);
+					sanguoprotocol.SCGroupServerGuilds created = instance = new sanguoprotocol.SCGroupServerGuilds();
+					ProtoReader.NoteObject(created, source);
 				}
 				source.SkipField();
 			}
@@ -240,11 +234,10 @@ public sealed partial class sanguoSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					sanguoprotocol.SCGroupServerGuilds sCGroupServerGuilds2 = (sanguoprotocol.SCGroupServerGuilds)(instance = new sanguoprotocol.SCGroupServerGuilds());
-					ProtoReader.NoteObject(sCGroupServerGuilds2, source);
+					sanguoprotocol.SCGroupServerGuilds created = instance = new sanguoprotocol.SCGroupServerGuilds();
+					ProtoReader.NoteObject(created, source);
 				}
-				sanguoprotocol.SCGroupServerGuilds sCGroupServerGuilds3 = instance;
-				System.Collections.Generic.List<sanguoprotocol.GuildWarSingleServerGuilds> list = sCGroupServerGuilds3.server_guilds;
+				System.Collections.Generic.List<sanguoprotocol.GuildWarSingleServerGuilds> list = instance.server_guilds;
 				System.Collections.Generic.List<sanguoprotocol.GuildWarSingleServerGuilds> original = list;
 				if (list == null)
 				{
@@ -261,14 +254,14 @@ public sealed partial class sanguoSerializer : TypeModel
 				while (source.TryReadFieldHeader(fieldNumber));
 				if (original != list)
 				{
-					sCGroupServerGuilds3.server_guilds = list;
+					instance.server_guilds = list;
 				}
 			}
 		}
 		if (instance == null)
 		{
-			sanguoprotocol.SCGroupServerGuilds sCGroupServerGuilds4 = (sanguoprotocol.SCGroupServerGuilds)(instance = new sanguoprotocol.SCGroupServerGuilds());
-			ProtoReader.NoteObject(sCGroupServerGuilds4, source);
+			sanguoprotocol.SCGroupServerGuilds created = instance = new sanguoprotocol.SCGroupServerGuilds();
+			ProtoReader.NoteObject(created, source);
 		}
 		return instance;
 	}
@@ -293,8 +286,8 @@ public sealed partial class sanguoSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					sanguoprotocol.CSReqGlobalGuildInfo cSReqGlobalGuildInfo = (sanguoprotocol.CSReqGlobalGuildInfo)(instance = new sanguoprotocol.CSReqGlobalGuildInfo());
-					ProtoReader.NoteObject(cSReqGlobalGuildInfo, source);
+					sanguoprotocol.CSReqGlobalGuildInfo created = instance = new sanguoprotocol.CSReqGlobalGuildInfo();
+					ProtoReader.NoteObject(created, source);
 				}
 				source.SkipField();
 			}
@@ -302,16 +295,16 @@ public sealed partial class sanguoSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					sanguoprotocol.CSReqGlobalGuildInfo cSReqGlobalGuildInfo2 = (sanguoprotocol.CSReqGlobalGuildInfo)(instance = new sanguoprotocol.CSReqGlobalGuildInfo());
-					ProtoReader.NoteObject(cSReqGlobalGuildInfo2, source);
+					sanguoprotocol.CSReqGlobalGuildInfo created = instance = new sanguoprotocol.CSReqGlobalGuildInfo();
+					ProtoReader.NoteObject(created, source);
 				}
 				instance.guild_id = source.ReadUInt32();
 			}
 		}
 		if (instance == null)
 		{
-			sanguoprotocol.CSReqGlobalGuildInfo cSReqGlobalGuildInfo3 = (sanguoprotocol.CSReqGlobalGuildInfo)(instance = new sanguoprotocol.CSReqGlobalGuildInfo());
-			ProtoReader.NoteObject(cSReqGlobalGuildInfo3, source);
+			sanguoprotocol.CSReqGlobalGuildInfo created = instance = new sanguoprotocol.CSReqGlobalGuildInfo();
+			ProtoReader.NoteObject(created, source);
 		}
 		return instance;
 	}
@@ -348,16 +341,16 @@ public sealed partial class sanguoSerializer : TypeModel
 			case 1:
 				if (instance == null)
 				{
-					sanguoprotocol.SCGlobalGuildInfo sCGlobalGuildInfo = (sanguoprotocol.SCGlobalGuildInfo)(instance = new sanguoprotocol.SCGlobalGuildInfo());
-					ProtoReader.NoteObject(sCGlobalGuildInfo, source);
+					sanguoprotocol.SCGlobalGuildInfo created = instance = new sanguoprotocol.SCGlobalGuildInfo();
+					ProtoReader.NoteObject(created, source);
 				}
 				instance.avatar_id = source.ReadUInt32();
 				break;
 			case 2:
 				if (instance == null)
 				{
-					sanguoprotocol.SCGlobalGuildInfo sCGlobalGuildInfo2 = (sanguoprotocol.SCGlobalGuildInfo)(instance = new sanguoprotocol.SCGlobalGuildInfo());
-					ProtoReader.NoteObject(sCGlobalGuildInfo2, source);
+					sanguoprotocol.SCGlobalGuildInfo created = instance = new sanguoprotocol.SCGlobalGuildInfo();
+					ProtoReader.NoteObject(created, source);
 				}
 				instance.master_id = source.ReadUInt32();
 				break;
@@ -365,30 +358,29 @@ public sealed partial class sanguoSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					sanguoprotocol.SCGlobalGuildInfo sCGlobalGuildInfo3 = (sanguoprotocol.SCGlobalGuildInfo)(instance = new sanguoprotocol.SCGlobalGuildInfo());
-					ProtoReader.NoteObject(sCGlobalGuildInfo3, source);
+					sanguoprotocol.SCGlobalGuildInfo created = instance = new sanguoprotocol.SCGlobalGuildInfo();
+					ProtoReader.NoteObject(created, source);
 				}
-				sanguoprotocol.SCGlobalGuildInfo sCGlobalGuildInfo4 = instance;
-				string text = source.ReadString();
-				if (text != null)
+				string master_name = source.ReadString();
+				if (master_name != null)
 				{
-					sCGlobalGuildInfo4.master_name = text;
+					instance.master_name = master_name;
 				}
 				break;
 			}
 			case 4:
 				if (instance == null)
 				{
-					sanguoprotocol.SCGlobalGuildInfo sCGlobalGuildInfo5 = (sanguoprotocol.SCGlobalGuildInfo)(instance = new sanguoprotocol.SCGlobalGuildInfo());
-					ProtoReader.NoteObject(sCGlobalGuildInfo5, source);
+					sanguoprotocol.SCGlobalGuildInfo created = instance = new sanguoprotocol.SCGlobalGuildInfo();
+					ProtoReader.NoteObject(created, source);
 				}
 				instance.master_fighting = source.ReadUInt32();
 				break;
 			default:
 				if (instance == null)
 				{
-					sanguoprotocol.SCGlobalGuildInfo sCGlobalGuildInfo6 = (sanguoprotocol.SCGlobalGuildInfo)(instance = new sanguoprotocol.SCGlobalGuildInfo());
-					ProtoReader.NoteObject(sCGlobalGuildInfo6, source);
+					sanguoprotocol.SCGlobalGuildInfo created = instance = new sanguoprotocol.SCGlobalGuildInfo();
+					ProtoReader.NoteObject(created, source);
 				}
 				source.SkipField();
 				break;
@@ -396,8 +388,8 @@ public sealed partial class sanguoSerializer : TypeModel
 		}
 		if (instance == null)
 		{
-			sanguoprotocol.SCGlobalGuildInfo sCGlobalGuildInfo7 = (sanguoprotocol.SCGlobalGuildInfo)(instance = new sanguoprotocol.SCGlobalGuildInfo());
-			ProtoReader.NoteObject(sCGlobalGuildInfo7, source);
+			sanguoprotocol.SCGlobalGuildInfo created = instance = new sanguoprotocol.SCGlobalGuildInfo();
+			ProtoReader.NoteObject(created, source);
 		}
 		return instance;
 	}
@@ -414,8 +406,7 @@ public sealed partial class sanguoSerializer : TypeModel
 		System.Collections.Generic.List<sanguoprotocol.GuildWarPairNode> pairs = instance.pairs;
 		if (pairs != null)
 		{
-			System.Collections.Generic.List<sanguoprotocol.GuildWarPairNode> list = pairs;
-			foreach (sanguoprotocol.GuildWarPairNode current in list)
+			foreach (sanguoprotocol.GuildWarPairNode current in pairs)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
 				SubItemToken token = ProtoWriter.StartSubItem(current, dest);
@@ -441,8 +432,8 @@ public sealed partial class sanguoSerializer : TypeModel
 			case 1:
 				if (instance == null)
 				{
-					sanguoprotocol.GuildWarRoundPairNode guildWarRoundPairNode = (sanguoprotocol.GuildWarRoundPairNode)(instance = new sanguoprotocol.GuildWarRoundPairNode());
-					ProtoReader.NoteObject(guildWarRoundPairNode, source);
+					sanguoprotocol.GuildWarRoundPairNode created = instance = new sanguoprotocol.GuildWarRoundPairNode();
+					ProtoReader.NoteObject(created, source);
 				}
 				instance.round_id = source.ReadUInt32();
 				break;
@@ -450,11 +441,10 @@ public sealed partial class sanguoSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					sanguoprotocol.GuildWarRoundPairNode guildWarRoundPairNode2 = (sanguoprotocol.GuildWarRoundPairNode)(instance = new sanguoprotocol.GuildWarRoundPairNode());
-					ProtoReader.NoteObject(guildWarRoundPairNode2, source);
+					sanguoprotocol.GuildWarRoundPairNode created = instance = new sanguoprotocol.GuildWarRoundPairNode();
+					ProtoReader.NoteObject(created, source);
 				}
-				sanguoprotocol.GuildWarRoundPairNode guildWarRoundPairNode3 = instance;
-				System.Collections.Generic.List<sanguoprotocol.GuildWarPairNode> list = guildWarRoundPairNode3.pairs;
+				System.Collections.Generic.List<sanguoprotocol.GuildWarPairNode> list = instance.pairs;
 				System.Collections.Generic.List<sanguoprotocol.GuildWarPairNode> original = list;
 				if (list == null)
 				{
@@ -471,31 +461,31 @@ public sealed partial class sanguoSerializer : TypeModel
 				while (source.TryReadFieldHeader(fieldNumber));
 				if (original != list)
 				{
-					guildWarRoundPairNode3.pairs = list;
+					instance.pairs = list;
 				}
 				break;
 			}
 			case 3:
 				if (instance == null)
 				{
-					sanguoprotocol.GuildWarRoundPairNode guildWarRoundPairNode4 = (sanguoprotocol.GuildWarRoundPairNode)(instance = new sanguoprotocol.GuildWarRoundPairNode());
-					ProtoReader.NoteObject(guildWarRoundPairNode4, source);
+					sanguoprotocol.GuildWarRoundPairNode created = instance = new sanguoprotocol.GuildWarRoundPairNode();
+					ProtoReader.NoteObject(created, source);
 				}
 				instance.stage_idx = source.ReadUInt32();
 				break;
 			case 4:
 				if (instance == null)
 				{
-					sanguoprotocol.GuildWarRoundPairNode guildWarRoundPairNode5 = (sanguoprotocol.GuildWarRoundPairNode)(instance = new sanguoprotocol.GuildWarRoundPairNode());
-					ProtoReader.NoteObject(guildWarRoundPairNode5, source);
+					sanguoprotocol.GuildWarRoundPairNode created = instance = new sanguoprotocol.GuildWarRoundPairNode();
+					ProtoReader.NoteObject(created, source);
 				}
 				instance.stage_end_time = source.ReadUInt32();
 				break;
 			default:
 				if (instance == null)
 				{
-					sanguoprotocol.GuildWarRoundPairNode guildWarRoundPairNode6 = (sanguoprotocol.GuildWarRoundPairNode)(instance = new sanguoprotocol.GuildWarRoundPairNode());
-					ProtoReader.NoteObject(guildWarRoundPairNode6, source);
+					sanguoprotocol.GuildWarRoundPairNode created = instance = new sanguoprotocol.GuildWarRoundPairNode();
+					ProtoReader.NoteObject(created, source);
 				}
 				source.SkipField();
 				break;
@@ -503,8 +493,8 @@ public sealed partial class sanguoSerializer : TypeModel
 		}
 		if (instance == null)
 		{
-			sanguoprotocol.GuildWarRoundPairNode guildWarRoundPairNode7 = (sanguoprotocol.GuildWarRoundPairNode)(instance = new sanguoprotocol.GuildWarRoundPairNode());
-			ProtoReader.NoteObject(guildWarRoundPairNode7, source);
+			sanguoprotocol.GuildWarRoundPairNode created = instance = new sanguoprotocol.GuildWarRoundPairNode();
+			ProtoReader.NoteObject(created, source);
 		}
 		return instance;
 	}
@@ -547,40 +537,40 @@ public sealed partial class sanguoSerializer : TypeModel
 			case 1:
 				if (instance == null)
 				{
-					sanguoprotocol.GuildWarMasterCmdNode guildWarMasterCmdNode = (sanguoprotocol.GuildWarMasterCmdNode)(instance = new sanguoprotocol.GuildWarMasterCmdNode());
-					ProtoReader.NoteObject(guildWarMasterCmdNode, source);
+					sanguoprotocol.GuildWarMasterCmdNode created = instance = new sanguoprotocol.GuildWarMasterCmdNode();
+					ProtoReader.NoteObject(created, source);
 				}
 				instance.cmd_id = source.ReadUInt32();
 				break;
 			case 2:
 				if (instance == null)
 				{
-					sanguoprotocol.GuildWarMasterCmdNode guildWarMasterCmdNode2 = (sanguoprotocol.GuildWarMasterCmdNode)(instance = new sanguoprotocol.GuildWarMasterCmdNode());
-					ProtoReader.NoteObject(guildWarMasterCmdNode2, source);
+					sanguoprotocol.GuildWarMasterCmdNode created = instance = new sanguoprotocol.GuildWarMasterCmdNode();
+					ProtoReader.NoteObject(created, source);
 				}
 				instance.cmd_type = source.ReadUInt32();
 				break;
 			case 3:
 				if (instance == null)
 				{
-					sanguoprotocol.GuildWarMasterCmdNode guildWarMasterCmdNode3 = (sanguoprotocol.GuildWarMasterCmdNode)(instance = new sanguoprotocol.GuildWarMasterCmdNode());
-					ProtoReader.NoteObject(guildWarMasterCmdNode3, source);
+					sanguoprotocol.GuildWarMasterCmdNode created = instance = new sanguoprotocol.GuildWarMasterCmdNode();
+					ProtoReader.NoteObject(created, source);
 				}
 				instance.building_id = source.ReadUInt32();
 				break;
 			case 4:
 				if (instance == null)
 				{
-					sanguoprotocol.GuildWarMasterCmdNode guildWarMasterCmdNode4 = (sanguoprotocol.GuildWarMasterCmdNode)(instance = new sanguoprotocol.GuildWarMasterCmdNode());
-					ProtoReader.NoteObject(guildWarMasterCmdNode4, source);
+					sanguoprotocol.GuildWarMasterCmdNode created = instance = new sanguoprotocol.GuildWarMasterCmdNode();
+					ProtoReader.NoteObject(created, source);
 				}
 				instance.send_time = source.ReadUInt32();
 				break;
 			default:
 				if (instance == null)
 				{
-					sanguoprotocol.GuildWarMasterCmdNode guildWarMasterCmdNode5 = (sanguoprotocol.GuildWarMasterCmdNode)(instance = new sanguoprotocol.GuildWarMasterCmdNode());
-					ProtoReader.NoteObject(guildWarMasterCmdNode5, source);
+					sanguoprotocol.GuildWarMasterCmdNode created = instance = new sanguoprotocol.GuildWarMasterCmdNode();
+					ProtoReader.NoteObject(created, source);
 				}
 				source.SkipField();
 				break;
@@ -588,8 +578,8 @@ public sealed partial class sanguoSerializer : TypeModel
 		}
 		if (instance == null)
 		{
-			sanguoprotocol.GuildWarMasterCmdNode guildWarMasterCmdNode6 = (sanguoprotocol.GuildWarMasterCmdNode)(instance = new sanguoprotocol.GuildWarMasterCmdNode());
-			ProtoReader.NoteObject(guildWarMasterCmdNode6, source);
+			sanguoprotocol.GuildWarMasterCmdNode created = instance = new sanguoprotocol.GuildWarMasterCmdNode();
+			ProtoReader.NoteObject(created, source);
 		}
 		return instance;
 	}
@@ -618,24 +608,24 @@ public sealed partial class sanguoSerializer : TypeModel
 			case 1:
 				if (instance == null)
 				{
-					sanguoprotocol.CSReqGuildWarInfo cSReqGuildWarInfo = (sanguoprotocol.CSReqGuildWarInfo)(instance = new sanguoprotocol.CSReqGuildWarInfo());
-					ProtoReader.NoteObject(cSReqGuildWarInfo, source);
+					sanguoprotocol.CSReqGuildWarInfo created = instance = new sanguoprotocol.CSReqGuildWarInfo();
+					ProtoReader.NoteObject(created, source);
 				}
 				instance.guild_id = source.ReadUInt32();
 				break;
 			case 2:
 				if (instance == null)
 				{
-					sanguoprotocol.CSReqGuildWarInfo cSReqGuildWarInfo2 = (sanguoprotocol.CSReqGuildWarInfo)(instance = new sanguoprotocol.CSReqGuildWarInfo());
-					ProtoReader.NoteObject(cSReqGuildWarInfo2, source);
+					sanguoprotocol.CSReqGuildWarInfo created = instance = new sanguoprotocol.CSReqGuildWarInfo();
+					ProtoReader.NoteObject(created, source);
 				}
 				instance.server_id = source.ReadUInt32();
 				break;
 			default:
 				if (instance == null)
 				{
-					sanguoprotocol.CSReqGuildWarInfo cSReqGuildWarInfo3 = (sanguoprotocol.CSReqGuildWarInfo)(instance = new sanguoprotocol.CSReqGuildWarInfo());
-					ProtoReader.NoteObject(cSReqGuildWarInfo3, source);
+					sanguoprotocol.CSReqGuildWarInfo created = instance = new sanguoprotocol.CSReqGuildWarInfo();
+					ProtoReader.NoteObject(created, source);
 				}
 				source.SkipField();
 				break;
@@ -643,8 +633,8 @@ public sealed partial class sanguoSerializer : TypeModel
 		}
 		if (instance == null)
 		{
-			sanguoprotocol.CSReqGuildWarInfo cSReqGuildWarInfo4 = (sanguoprotocol.CSReqGuildWarInfo)(instance = new sanguoprotocol.CSReqGuildWarInfo());
-			ProtoReader.NoteObject(cSReqGuildWarInfo4, source);
+			sanguoprotocol.CSReqGuildWarInfo created = instance = new sanguoprotocol.CSReqGuildWarInfo();
+			ProtoReader.NoteObject(created, source);
 		}
 		return instance;
 	}

@@ -54,17 +54,16 @@
                     var __val = instance;
                     var tmpValues = __val.positions;
                     var tmpOrigin = tmpValues; if(tmpValues is null) { tmpValues = new global::System.Collections.Generic.List<sanguoprotocol.CSTroopsBuzhenInfo.vector2>();}
-                    var endPos = source.FieldNumber;
+                    var fieldNumber = source.FieldNumber;
                     do
                     {
-                        var tmpValue = tmpValues;
                         var tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         var __newItem = Read((sanguoprotocol.CSTroopsBuzhenInfo.vector2)null, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
-                        tmpValue.Add(__newItem);
+                        tmpValues.Add(__newItem);
                     }
-                    while(source.TryReadFieldHeader(endPos));
-                    var tmpSet = ReferenceEquals(tmpValues, tmpOrigin) ? (object)null : (object)tmpValues; if (tmpSet != null)
+                    while(source.TryReadFieldHeader(fieldNumber));
+                    var tmpSet = ReferenceEquals(tmpValues, tmpOrigin) ? null : tmpValues; if (tmpSet != null)
                     {
                         __val.positions = tmpValues;
                     }
