@@ -3,15 +3,13 @@ using System.Collections.Generic;
 
     using global::ProtoBuf.Meta;
     using global::ProtoBuf;
-    using global::System;
-    using global::System.Collections.Generic;
 
     public sealed partial class sanguoSerializer : TypeModel
     {
             private static void Write(sanguoprotocol.SCModifyGuildNotice obj, ProtoWriter writer)
             {
-                if(((object)obj).GetType()!= typeof(sanguoprotocol.SCModifyGuildNotice))
-                    TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.SCModifyGuildNotice), ((object)obj).GetType());
+                if(obj.GetType()!= typeof(sanguoprotocol.SCModifyGuildNotice))
+                    TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.SCModifyGuildNotice), obj.GetType());
 
                 string val_new_notice = obj.new_notice;
                 if (val_new_notice != null)
@@ -72,8 +70,8 @@ using System.Collections.Generic;
         
             private static void Write(sanguoprotocol.CompetitorData obj, ProtoWriter writer)
             {
-                if(((object)obj).GetType()!= typeof(sanguoprotocol.CompetitorData))
-                    TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.CompetitorData), ((object)obj).GetType());
+                if(obj.GetType()!= typeof(sanguoprotocol.CompetitorData))
+                    TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.CompetitorData), obj.GetType());
 
                 uint val_id = obj.id;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -222,8 +220,8 @@ using System.Collections.Generic;
         
             private static void Write(sanguoprotocol.CompetitorInfo obj, ProtoWriter writer)
             {
-                if(((object)obj).GetType()!= typeof(sanguoprotocol.CompetitorInfo))
-                    TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.CompetitorInfo), ((object)obj).GetType());
+                if(obj.GetType()!= typeof(sanguoprotocol.CompetitorInfo))
+                    TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.CompetitorInfo), obj.GetType());
 
                 List<sanguoprotocol.CompetitorData> val_kCompetitorInfo = obj.kCompetitorInfo;
                 if (val_kCompetitorInfo != null)
@@ -303,8 +301,8 @@ using System.Collections.Generic;
             }
             private static void Write(sanguoprotocol.GuildHuangjinRankingNode obj, ProtoWriter writer)
             {
-                if(((object)obj).GetType()!= typeof(sanguoprotocol.GuildHuangjinRankingNode))
-                    TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.GuildHuangjinRankingNode), ((object)obj).GetType());
+                if(obj.GetType()!= typeof(sanguoprotocol.GuildHuangjinRankingNode))
+                    TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.GuildHuangjinRankingNode), obj.GetType());
 
                 uint val_ranking = obj.ranking;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -411,8 +409,8 @@ using System.Collections.Generic;
         
             private static void Write(sanguoprotocol.SCGuildHuangjinRankingInfo obj, ProtoWriter writer)
             {
-                if(((object)obj).GetType()!= typeof(sanguoprotocol.SCGuildHuangjinRankingInfo))
-                    TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.SCGuildHuangjinRankingInfo), ((object)obj).GetType());
+                if(obj.GetType()!= typeof(sanguoprotocol.SCGuildHuangjinRankingInfo))
+                    TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.SCGuildHuangjinRankingInfo), obj.GetType());
 
                 List<sanguoprotocol.GuildHuangjinRankingNode> val_rankings = obj.rankings;
                 if (val_rankings != null)
@@ -430,9 +428,9 @@ using System.Collections.Generic;
                 if (val_self_guild_info != null)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-                    SubItemToken val_9 = global::ProtoBuf.ProtoWriter.StartSubItem(val_self_guild_info, writer);
+                    SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(val_self_guild_info, writer);
                     Write(val_self_guild_info, writer);
-                    global::ProtoBuf.ProtoWriter.EndSubItem(val_9, writer);
+                    global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
             }
     
@@ -497,11 +495,11 @@ using System.Collections.Generic;
                                 }
 
                                 SubItemToken token = ProtoReader.StartSubItem(reader);
-                                sanguoprotocol.GuildHuangjinRankingNode obj2 = Read(obj.self_guild_info, reader);
+                                sanguoprotocol.GuildHuangjinRankingNode val_self_guild_info = Read(obj.self_guild_info, reader);
                                 ProtoReader.EndSubItem(token, reader);
-                                if (obj2 != null)
+                                if (val_self_guild_info != null)
                                 {
-                                    obj.self_guild_info = obj2;
+                                    obj.self_guild_info = val_self_guild_info;
                                 }
 
                                 break;
@@ -521,8 +519,8 @@ using System.Collections.Generic;
         
             private static void Write(sanguoprotocol.AccreditCardRequestNode obj, ProtoWriter writer)
             {
-                if(((object)obj).GetType()!= typeof(sanguoprotocol.AccreditCardRequestNode))
-                    TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.AccreditCardRequestNode), ((object)obj).GetType());
+                if(obj.GetType()!= typeof(sanguoprotocol.AccreditCardRequestNode))
+                    TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.AccreditCardRequestNode), obj.GetType());
 
                 uint val_map_id = obj.map_id;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -590,8 +588,8 @@ using System.Collections.Generic;
         
             private static void Write(sanguoprotocol.CSReqAccreditCard obj, ProtoWriter writer)
             {
-                if(((object)obj).GetType()!= typeof(sanguoprotocol.CSReqAccreditCard))
-                    TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.CSReqAccreditCard), ((object)obj).GetType());
+                if(obj.GetType()!= typeof(sanguoprotocol.CSReqAccreditCard))
+                    TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.CSReqAccreditCard), obj.GetType());
 
                 List<sanguoprotocol.AccreditCardRequestNode> val_AccreditRequests = obj.AccreditRequests;
                 if (val_AccreditRequests != null)
@@ -671,8 +669,8 @@ using System.Collections.Generic;
             }
             private static void Write(sanguoprotocol.AccreditCardNode obj, ProtoWriter writer)
             {
-                if(((object)obj).GetType()!= typeof(sanguoprotocol.AccreditCardNode))
-                    TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.AccreditCardNode), ((object)obj).GetType());
+                if(obj.GetType()!= typeof(sanguoprotocol.AccreditCardNode))
+                    TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.AccreditCardNode), obj.GetType());
 
                 uint val_map_id = obj.map_id;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -770,8 +768,8 @@ using System.Collections.Generic;
         
             private static void Write(sanguoprotocol.AccreditMapNode obj, ProtoWriter writer)
             {
-                if(((object)obj).GetType()!= typeof(sanguoprotocol.AccreditMapNode))
-                    TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.AccreditMapNode), ((object)obj).GetType());
+                if(obj.GetType()!= typeof(sanguoprotocol.AccreditMapNode))
+                    TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.AccreditMapNode), obj.GetType());
 
                 uint val_map_id = obj.map_id;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -839,8 +837,8 @@ using System.Collections.Generic;
         
             private static void Write(sanguoprotocol.SCAccreditCardInfo obj, ProtoWriter writer)
             {
-                if(((object)obj).GetType()!= typeof(sanguoprotocol.SCAccreditCardInfo))
-                    TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.SCAccreditCardInfo), ((object)obj).GetType());
+                if(obj.GetType()!= typeof(sanguoprotocol.SCAccreditCardInfo))
+                    TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.SCAccreditCardInfo), obj.GetType());
 
                 List<sanguoprotocol.AccreditCardNode> val_AccreditCards = obj.AccreditCards;
                 if (val_AccreditCards != null)

@@ -100,11 +100,10 @@ public sealed partial class sanguoSerializer : TypeModel {
             }
             int fieldNumber = reader.FieldNumber;
             do {
-                List<global::sanguoprotocol.WarriorDesc> items = list;
                 SubItemToken token = ProtoReader.StartSubItem(reader);
                 global::sanguoprotocol.WarriorDesc warrior = Read(default(global::sanguoprotocol.WarriorDesc), reader);
                 ProtoReader.EndSubItem(token, reader);
-                items.Add(warrior);
+                list.Add(warrior);
             } while(reader.TryReadFieldHeader(fieldNumber));
             List<global::sanguoprotocol.WarriorDesc> assigned = original == list ? null : list;
             if (assigned != null) {
@@ -127,8 +126,8 @@ public sealed partial class sanguoSerializer : TypeModel {
     return value;
   }
   private static void Write(sanguoprotocol.BattleData value, ProtoWriter writer) {
-    if (((object) value).GetType() != typeof(global::sanguoprotocol.BattleData)) {
-        TypeModel.ThrowUnexpectedSubtype(typeof(global::sanguoprotocol.BattleData), ((object) value).GetType());
+    if (value.GetType() != typeof(global::sanguoprotocol.BattleData)) {
+        TypeModel.ThrowUnexpectedSubtype(typeof(global::sanguoprotocol.BattleData), value.GetType());
     }
     string id = value.id;
     if (id != null) {
@@ -294,8 +293,8 @@ public sealed partial class sanguoSerializer : TypeModel {
     return value;
   }
   private static void Write(sanguoprotocol.TroopAbstract value, ProtoWriter writer) {
-    if (((object) value).GetType() != typeof(global::sanguoprotocol.TroopAbstract)) {
-        TypeModel.ThrowUnexpectedSubtype(typeof(global::sanguoprotocol.TroopAbstract), ((object) value).GetType());
+    if (value.GetType() != typeof(global::sanguoprotocol.TroopAbstract)) {
+        TypeModel.ThrowUnexpectedSubtype(typeof(global::sanguoprotocol.TroopAbstract), value.GetType());
     }
     uint pid = value.pid;
     if (pid != 0) {
@@ -324,8 +323,7 @@ public sealed partial class sanguoSerializer : TypeModel {
     }
     List<int> csvid = value.csvid;
     if (csvid != null) {
-        List<int> list = csvid;
-        using (List<int>.Enumerator enumerator = list.GetEnumerator()) {
+        using (List<int>.Enumerator enumerator = csvid.GetEnumerator()) {
             while (enumerator.MoveNext()) {
                 int item = enumerator.Current;
                 ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
@@ -440,8 +438,8 @@ public sealed partial class sanguoSerializer : TypeModel {
     return value;
   }
   private static void Write(sanguoprotocol.BattleAbstract value, ProtoWriter writer) {
-    if (((object) value).GetType() != typeof(global::sanguoprotocol.BattleAbstract)) {
-        TypeModel.ThrowUnexpectedSubtype(typeof(global::sanguoprotocol.BattleAbstract), ((object) value).GetType());
+    if (value.GetType() != typeof(global::sanguoprotocol.BattleAbstract)) {
+        TypeModel.ThrowUnexpectedSubtype(typeof(global::sanguoprotocol.BattleAbstract), value.GetType());
     }
     string id = value.id;
     if (id != null) {
@@ -556,8 +554,8 @@ public sealed partial class sanguoSerializer : TypeModel {
     return value;
   }
   private static void Write(sanguoprotocol.PVPRegister value, ProtoWriter writer) {
-    if (((object) value).GetType() != typeof(global::sanguoprotocol.PVPRegister)) {
-        TypeModel.ThrowUnexpectedSubtype(typeof(global::sanguoprotocol.PVPRegister), ((object) value).GetType());
+    if (value.GetType() != typeof(global::sanguoprotocol.PVPRegister)) {
+        TypeModel.ThrowUnexpectedSubtype(typeof(global::sanguoprotocol.PVPRegister), value.GetType());
     }
     global::sanguoprotocol.TroopAbstract abs = value.abs;
     SubItemToken token;
@@ -626,8 +624,8 @@ public sealed partial class sanguoSerializer : TypeModel {
     return value;
   }
   private static void Write(sanguoprotocol.BattleInfo value, ProtoWriter writer) {
-    if (((object) value).GetType() != typeof(global::sanguoprotocol.BattleInfo)) {
-        TypeModel.ThrowUnexpectedSubtype(typeof(global::sanguoprotocol.BattleInfo), ((object) value).GetType());
+    if (value.GetType() != typeof(global::sanguoprotocol.BattleInfo)) {
+        TypeModel.ThrowUnexpectedSubtype(typeof(global::sanguoprotocol.BattleInfo), value.GetType());
     }
     uint pid = value.pid;
     if (pid != 0) {
@@ -671,8 +669,7 @@ public sealed partial class sanguoSerializer : TypeModel {
     }
     List<int> iparam = value.iparam;
     if (iparam != null) {
-        List<int> list = iparam;
-        using (List<int>.Enumerator enumerator = list.GetEnumerator()) {
+        using (List<int>.Enumerator enumerator = iparam.GetEnumerator()) {
             while (enumerator.MoveNext()) {
                 int item = enumerator.Current;
                 ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);

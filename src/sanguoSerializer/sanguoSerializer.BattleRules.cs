@@ -8,8 +8,7 @@ public sealed partial class sanguoSerializer : TypeModel {
 		if (obj.GetType() != typeof(sanguoprotocol.MiliRestraint)) ThrowUnexpectedSubtype(typeof(sanguoprotocol.MiliRestraint), obj.GetType());
 		List<float> row0 = obj.row0;
 		if (row0 != null) {
-			List<float> values = row0;
-			using (List<float>.Enumerator enumerator = values.GetEnumerator()) {
+			using (List<float>.Enumerator enumerator = row0.GetEnumerator()) {
 				while (enumerator.MoveNext()) {
 					float item = enumerator.Current;
 					ProtoWriter.WriteFieldHeader(1, WireType.Fixed32, writer);
@@ -17,25 +16,23 @@ public sealed partial class sanguoSerializer : TypeModel {
 				}
 			}
 		}
-		List<float> row = obj.row1;
-		if (row != null) {
-			List<float> values = row;
-			using (List<float>.Enumerator enumerator2 = values.GetEnumerator()) {
-				while (enumerator2.MoveNext()) {
-					float item2 = enumerator2.Current;
+		List<float> row1 = obj.row1;
+		if (row1 != null) {
+			using (List<float>.Enumerator enumerator = row1.GetEnumerator()) {
+				while (enumerator.MoveNext()) {
+					float item = enumerator.Current;
 					ProtoWriter.WriteFieldHeader(2, WireType.Fixed32, writer);
-					ProtoWriter.WriteSingle(item2, writer);
+					ProtoWriter.WriteSingle(item, writer);
 				}
 			}
 		}
 		List<float> row2 = obj.row2;
 		if (row2 != null) {
-			List<float> values = row2;
-			using (List<float>.Enumerator enumerator3 = values.GetEnumerator()) {
-				while (enumerator3.MoveNext()) {
-					float item3 = enumerator3.Current;
+			using (List<float>.Enumerator enumerator = row2.GetEnumerator()) {
+				while (enumerator.MoveNext()) {
+					float item = enumerator.Current;
 					ProtoWriter.WriteFieldHeader(3, WireType.Fixed32, writer);
-					ProtoWriter.WriteSingle(item3, writer);
+					ProtoWriter.WriteSingle(item, writer);
 				}
 			}
 		}
@@ -88,17 +85,17 @@ public sealed partial class sanguoSerializer : TypeModel {
 					list = new List<float>();
 				}
 				if (reader.WireType != WireType.String) {
-					int num2 = reader.FieldNumber;
+					int num = reader.FieldNumber;
 					do {
 						list.Add(reader.ReadSingle());
 					}
-					while (reader.TryReadFieldHeader(num2));
+					while (reader.TryReadFieldHeader(num));
 				} else {
-					SubItemToken token2 = ProtoReader.StartSubItem(reader);
+					SubItemToken token = ProtoReader.StartSubItem(reader);
 					while (ProtoReader.HasSubValue(WireType.Fixed32, reader)) {
 						list.Add(reader.ReadSingle());
 					}
-					ProtoReader.EndSubItem(token2, reader);
+					ProtoReader.EndSubItem(token, reader);
 				}
 				List<float> assigned = (original != list) ? list : null;
 				if (assigned != null) {
@@ -119,17 +116,17 @@ public sealed partial class sanguoSerializer : TypeModel {
 					list = new List<float>();
 				}
 				if (reader.WireType != WireType.String) {
-					int num3 = reader.FieldNumber;
+					int num = reader.FieldNumber;
 					do {
 						list.Add(reader.ReadSingle());
 					}
-					while (reader.TryReadFieldHeader(num3));
+					while (reader.TryReadFieldHeader(num));
 				} else {
-					SubItemToken token3 = ProtoReader.StartSubItem(reader);
+					SubItemToken token = ProtoReader.StartSubItem(reader);
 					while (ProtoReader.HasSubValue(WireType.Fixed32, reader)) {
 						list.Add(reader.ReadSingle());
 					}
-					ProtoReader.EndSubItem(token3, reader);
+					ProtoReader.EndSubItem(token, reader);
 				}
 				List<float> assigned = (original != list) ? list : null;
 				if (assigned != null) {
@@ -158,8 +155,7 @@ public sealed partial class sanguoSerializer : TypeModel {
 		if (obj.GetType() != typeof(sanguoprotocol.SpecialAttack)) ThrowUnexpectedSubtype(typeof(sanguoprotocol.SpecialAttack), obj.GetType());
 		List<sanguoprotocol.SpecialAttack.Item> items = obj.items;
 		if (items != null) {
-			List<sanguoprotocol.SpecialAttack.Item> list = items;
-			using (List<sanguoprotocol.SpecialAttack.Item>.Enumerator enumerator = list.GetEnumerator()) {
+			using (List<sanguoprotocol.SpecialAttack.Item>.Enumerator enumerator = items.GetEnumerator()) {
 				while (enumerator.MoveNext()) {
 					sanguoprotocol.SpecialAttack.Item current = enumerator.Current;
 					ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
@@ -263,8 +259,7 @@ public sealed partial class sanguoSerializer : TypeModel {
 		if (obj.GetType() != typeof(sanguoprotocol.Zhanfa)) ThrowUnexpectedSubtype(typeof(sanguoprotocol.Zhanfa), obj.GetType());
 		List<sanguoprotocol.Zhanfa.Item> items = obj.items;
 		if (items != null) {
-			List<sanguoprotocol.Zhanfa.Item> list = items;
-			using (List<sanguoprotocol.Zhanfa.Item>.Enumerator enumerator = list.GetEnumerator()) {
+			using (List<sanguoprotocol.Zhanfa.Item>.Enumerator enumerator = items.GetEnumerator()) {
 				while (enumerator.MoveNext()) {
 					sanguoprotocol.Zhanfa.Item current = enumerator.Current;
 					ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
@@ -379,8 +374,7 @@ public sealed partial class sanguoSerializer : TypeModel {
 		if (obj.GetType() != typeof(sanguoprotocol.SkillCastQueue)) ThrowUnexpectedSubtype(typeof(sanguoprotocol.SkillCastQueue), obj.GetType());
 		List<sanguoprotocol.SkillCastQueue.Item> items = obj.items;
 		if (items != null) {
-			List<sanguoprotocol.SkillCastQueue.Item> list = items;
-			using (List<sanguoprotocol.SkillCastQueue.Item>.Enumerator enumerator = list.GetEnumerator()) {
+			using (List<sanguoprotocol.SkillCastQueue.Item>.Enumerator enumerator = items.GetEnumerator()) {
 				while (enumerator.MoveNext()) {
 					sanguoprotocol.SkillCastQueue.Item current = enumerator.Current;
 					ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
@@ -635,20 +629,19 @@ public sealed partial class sanguoSerializer : TypeModel {
 		sanguoprotocol.SkillCastQueue skillQueue = obj.skillQueue;
 		if (skillQueue != null) {
 			ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
-			SubItemToken token2 = ProtoWriter.StartSubItem(skillQueue, writer);
+			SubItemToken token = ProtoWriter.StartSubItem(skillQueue, writer);
 			sanguoSerializer.Write(skillQueue, writer);
-			ProtoWriter.EndSubItem(token2, writer);
+			ProtoWriter.EndSubItem(token, writer);
 		}
 		List<sanguoprotocol.WarriorDesc> warriors = obj.warriors;
 		if (warriors != null) {
-			List<sanguoprotocol.WarriorDesc> list = warriors;
-			using (List<sanguoprotocol.WarriorDesc>.Enumerator enumerator = list.GetEnumerator()) {
+			using (List<sanguoprotocol.WarriorDesc>.Enumerator enumerator = warriors.GetEnumerator()) {
 				while (enumerator.MoveNext()) {
 					sanguoprotocol.WarriorDesc current = enumerator.Current;
 					ProtoWriter.WriteFieldHeader(8, WireType.String, writer);
-					SubItemToken token3 = ProtoWriter.StartSubItem(current, writer);
+					SubItemToken token = ProtoWriter.StartSubItem(current, writer);
 					sanguoSerializer.Write(current, writer);
-					ProtoWriter.EndSubItem(token3, writer);
+					ProtoWriter.EndSubItem(token, writer);
 				}
 			}
 		}

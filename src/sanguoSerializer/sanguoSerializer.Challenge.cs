@@ -23,7 +23,7 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     global::System.Collections.Generic.List<int> _IntFlag = instance.IntFlag;
-                    global::System.Collections.Generic.List<int> newList_IntFlag = _IntFlag;
+                    global::System.Collections.Generic.List<int> oldList_IntFlag = _IntFlag;
                     if(_IntFlag == null)
                         _IntFlag = new global::System.Collections.Generic.List<int>();
                     if(source.WireType == global::ProtoBuf.WireType.String)
@@ -33,9 +33,8 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.ProtoReader.EndSubItem(st, source);
                     }
                     else { int fieldNumber__IntFlag = source.FieldNumber; do _IntFlag.Add(source.ReadInt32()); while(source.TryReadFieldHeader(fieldNumber__IntFlag)); }
-                    global::System.Collections.Generic.List<int> send_IntFlag;
-                    if((send_IntFlag = _IntFlag) != newList_IntFlag)
-                        instance.IntFlag = send_IntFlag;
+                    if(_IntFlag != oldList_IntFlag)
+                        instance.IntFlag = _IntFlag;
                     continue;
                 default:
                     if(instance == null)
@@ -55,7 +54,7 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
     }
     private static void Write(sanguoprotocol.EnemyItem instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if((object)instance.GetType() != (object)typeof(sanguoprotocol.EnemyItem))
+        if(instance.GetType() != typeof(sanguoprotocol.EnemyItem))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.EnemyItem), instance.GetType());
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(instance.bNew, dest);
@@ -217,7 +216,7 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
     }
     private static void Write(sanguoprotocol.EnemyAsset instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if((object)instance.GetType() != (object)typeof(sanguoprotocol.EnemyAsset))
+        if(instance.GetType() != typeof(sanguoprotocol.EnemyAsset))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.EnemyAsset), instance.GetType());
         if(instance.arrEnemyItem != null)
         {
@@ -225,10 +224,10 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
             {
                 while (en.MoveNext())
                 {
-                    sanguoprotocol.EnemyItem _ = en.Current;
+                    sanguoprotocol.EnemyItem item = en.Current;
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(_, dest);
-                    sanguoSerializer.Write(_, dest);
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+                    sanguoSerializer.Write(item, dest);
                     global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
@@ -247,12 +246,12 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     global::System.Collections.Generic.List<sanguoprotocol.EnemyItem> _arrEnemyItem = instance.arrEnemyItem;
-                    global::System.Collections.Generic.List<sanguoprotocol.EnemyItem> newList_arrEnemyItem = _arrEnemyItem;
+                    global::System.Collections.Generic.List<sanguoprotocol.EnemyItem> oldList_arrEnemyItem = _arrEnemyItem;
                     if(_arrEnemyItem == null)
                         _arrEnemyItem = new global::System.Collections.Generic.List<sanguoprotocol.EnemyItem>();
                     { int fieldNumber__arrEnemyItem = source.FieldNumber; do { { global::ProtoBuf.SubItemToken int_arrEnemyItem_token = global::ProtoBuf.ProtoReader.StartSubItem(source); _arrEnemyItem.Add(sanguoSerializer.Read((sanguoprotocol.EnemyItem)null, source));global::ProtoBuf.ProtoReader.EndSubItem(int_arrEnemyItem_token, source); } } while(source.TryReadFieldHeader(fieldNumber__arrEnemyItem)); }
                     global::System.Collections.Generic.List<sanguoprotocol.EnemyItem> send_arrEnemyItem;
-                    if((send_arrEnemyItem = _arrEnemyItem) != newList_arrEnemyItem)
+                    if((send_arrEnemyItem = _arrEnemyItem) != oldList_arrEnemyItem)
                         instance.arrEnemyItem = send_arrEnemyItem;
                     continue;
                 default:
@@ -273,7 +272,7 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
     }
     private static void Write(sanguoprotocol.ReservedDataAsset instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if((object)instance.GetType() != (object)typeof(sanguoprotocol.ReservedDataAsset))
+        if(instance.GetType() != typeof(sanguoprotocol.ReservedDataAsset))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.ReservedDataAsset), instance.GetType());
         if(instance.Int32Data != null)
         {
@@ -281,9 +280,9 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
             {
                 while (en.MoveNext())
                 {
-                    int _ = en.Current;
+                    int item = en.Current;
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-                    global::ProtoBuf.ProtoWriter.WriteInt32(_, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(item, dest);
                 }
             }
         }
@@ -293,9 +292,9 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
             {
                 while (en.MoveNext())
                 {
-                    long _ = en.Current;
+                    long item = en.Current;
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-                    global::ProtoBuf.ProtoWriter.WriteInt64(_, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt64(item, dest);
                 }
             }
         }
@@ -313,7 +312,7 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     global::System.Collections.Generic.List<int> _Int32Data = instance.Int32Data;
-                    global::System.Collections.Generic.List<int> newList_Int32Data = _Int32Data;
+                    global::System.Collections.Generic.List<int> oldList_Int32Data = _Int32Data;
                     if(_Int32Data == null)
                         _Int32Data = new global::System.Collections.Generic.List<int>();
                     if(source.WireType == global::ProtoBuf.WireType.String)
@@ -323,9 +322,8 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.ProtoReader.EndSubItem(st, source);
                     }
                     else { int fieldNumber__Int32Data = source.FieldNumber; do _Int32Data.Add(source.ReadInt32()); while(source.TryReadFieldHeader(fieldNumber__Int32Data)); }
-                    global::System.Collections.Generic.List<int> send_Int32Data;
-                    if((send_Int32Data = _Int32Data) != newList_Int32Data)
-                        instance.Int32Data = send_Int32Data;
+                    if(_Int32Data != oldList_Int32Data)
+                        instance.Int32Data = _Int32Data;
                     continue;
                 case 2:
                     if(instance == null)
@@ -334,7 +332,7 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     global::System.Collections.Generic.List<long> _Int64Data = instance.Int64Data;
-                    global::System.Collections.Generic.List<long> newList_Int64Data = _Int64Data;
+                    global::System.Collections.Generic.List<long> oldList_Int64Data = _Int64Data;
                     if(_Int64Data == null)
                         _Int64Data = new global::System.Collections.Generic.List<long>();
                     if(source.WireType == global::ProtoBuf.WireType.String)
@@ -344,9 +342,8 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.ProtoReader.EndSubItem(st, source);
                     }
                     else { int fieldNumber__Int64Data = source.FieldNumber; do _Int64Data.Add(source.ReadInt64()); while(source.TryReadFieldHeader(fieldNumber__Int64Data)); }
-                    global::System.Collections.Generic.List<long> send_Int64Data;
-                    if((send_Int64Data = _Int64Data) != newList_Int64Data)
-                        instance.Int64Data = send_Int64Data;
+                    if(_Int64Data != oldList_Int64Data)
+                        instance.Int64Data = _Int64Data;
                     continue;
                 default:
                     if(instance == null)
@@ -366,7 +363,7 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
     }
     private static void Write(sanguoprotocol.ChallengeDataAsset instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if((object)instance.GetType() != (object)typeof(sanguoprotocol.ChallengeDataAsset))
+        if(instance.GetType() != typeof(sanguoprotocol.ChallengeDataAsset))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.ChallengeDataAsset), instance.GetType());
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(instance.iChallengeCount, dest);
@@ -376,9 +373,9 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
             {
                 while (en.MoveNext())
                 {
-                    int _ = en.Current;
+                    int item = en.Current;
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-                    global::ProtoBuf.ProtoWriter.WriteInt32(_, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(item, dest);
                 }
             }
         }
@@ -388,9 +385,9 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
             {
                 while (en.MoveNext())
                 {
-                    int _ = en.Current;
+                    int item = en.Current;
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-                    global::ProtoBuf.ProtoWriter.WriteInt32(_, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(item, dest);
                 }
             }
         }
@@ -400,9 +397,9 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
             {
                 while (en.MoveNext())
                 {
-                    int _ = en.Current;
+                    int item = en.Current;
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-                    global::ProtoBuf.ProtoWriter.WriteInt32(_, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(item, dest);
                 }
             }
         }
@@ -428,7 +425,7 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     global::System.Collections.Generic.List<int> _iChallengeLevel = instance.iChallengeLevel;
-                    global::System.Collections.Generic.List<int> newList_iChallengeLevel = _iChallengeLevel;
+                    global::System.Collections.Generic.List<int> oldList_iChallengeLevel = _iChallengeLevel;
                     if(_iChallengeLevel == null)
                         _iChallengeLevel = new global::System.Collections.Generic.List<int>();
                     if(source.WireType == global::ProtoBuf.WireType.String)
@@ -438,9 +435,8 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.ProtoReader.EndSubItem(st, source);
                     }
                     else { int fieldNumber__iChallengeLevel = source.FieldNumber; do _iChallengeLevel.Add(source.ReadInt32()); while(source.TryReadFieldHeader(fieldNumber__iChallengeLevel)); }
-                    global::System.Collections.Generic.List<int> send_iChallengeLevel;
-                    if((send_iChallengeLevel = _iChallengeLevel) != newList_iChallengeLevel)
-                        instance.iChallengeLevel = send_iChallengeLevel;
+                    if(_iChallengeLevel != oldList_iChallengeLevel)
+                        instance.iChallengeLevel = _iChallengeLevel;
                     continue;
                 case 3:
                     if(instance == null)
@@ -449,7 +445,7 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     global::System.Collections.Generic.List<int> _iChallengeItems = instance.iChallengeItems;
-                    global::System.Collections.Generic.List<int> newList_iChallengeItems = _iChallengeItems;
+                    global::System.Collections.Generic.List<int> oldList_iChallengeItems = _iChallengeItems;
                     if(_iChallengeItems == null)
                         _iChallengeItems = new global::System.Collections.Generic.List<int>();
                     if(source.WireType == global::ProtoBuf.WireType.String)
@@ -459,9 +455,8 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.ProtoReader.EndSubItem(st, source);
                     }
                     else { int fieldNumber__iChallengeItems = source.FieldNumber; do _iChallengeItems.Add(source.ReadInt32()); while(source.TryReadFieldHeader(fieldNumber__iChallengeItems)); }
-                    global::System.Collections.Generic.List<int> send_iChallengeItems;
-                    if((send_iChallengeItems = _iChallengeItems) != newList_iChallengeItems)
-                        instance.iChallengeItems = send_iChallengeItems;
+                    if(_iChallengeItems != oldList_iChallengeItems)
+                        instance.iChallengeItems = _iChallengeItems;
                     continue;
                 case 4:
                     if(instance == null)
@@ -470,7 +465,7 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     global::System.Collections.Generic.List<int> _iChallengeMaxLevelRecord = instance.iChallengeMaxLevelRecord;
-                    global::System.Collections.Generic.List<int> newList_iChallengeMaxLevelRecord = _iChallengeMaxLevelRecord;
+                    global::System.Collections.Generic.List<int> oldList_iChallengeMaxLevelRecord = _iChallengeMaxLevelRecord;
                     if(_iChallengeMaxLevelRecord == null)
                         _iChallengeMaxLevelRecord = new global::System.Collections.Generic.List<int>();
                     if(source.WireType == global::ProtoBuf.WireType.String)
@@ -480,9 +475,8 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.ProtoReader.EndSubItem(st, source);
                     }
                     else { int fieldNumber__iChallengeMaxLevelRecord = source.FieldNumber; do _iChallengeMaxLevelRecord.Add(source.ReadInt32()); while(source.TryReadFieldHeader(fieldNumber__iChallengeMaxLevelRecord)); }
-                    global::System.Collections.Generic.List<int> send_iChallengeMaxLevelRecord;
-                    if((send_iChallengeMaxLevelRecord = _iChallengeMaxLevelRecord) != newList_iChallengeMaxLevelRecord)
-                        instance.iChallengeMaxLevelRecord = send_iChallengeMaxLevelRecord;
+                    if(_iChallengeMaxLevelRecord != oldList_iChallengeMaxLevelRecord)
+                        instance.iChallengeMaxLevelRecord = _iChallengeMaxLevelRecord;
                     continue;
                 default:
                     if(instance == null)
@@ -502,7 +496,7 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
     }
     private static void Write(sanguoprotocol.CSChallengeIndex instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if((object)instance.GetType() != (object)typeof(sanguoprotocol.CSChallengeIndex))
+        if(instance.GetType() != typeof(sanguoprotocol.CSChallengeIndex))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.CSChallengeIndex), instance.GetType());
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(instance.nChallengeIndex, dest);
@@ -539,7 +533,7 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
     }
     private static void Write(sanguoprotocol.CSPvPFindTarget instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if((object)instance.GetType() != (object)typeof(sanguoprotocol.CSPvPFindTarget))
+        if(instance.GetType() != typeof(sanguoprotocol.CSPvPFindTarget))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.CSPvPFindTarget), instance.GetType());
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(instance.prototype, dest);
@@ -596,7 +590,7 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
     }
     private static void Write(sanguoprotocol.SCPVPBattleRankInfo instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if((object)instance.GetType() != (object)typeof(sanguoprotocol.SCPVPBattleRankInfo))
+        if(instance.GetType() != typeof(sanguoprotocol.SCPVPBattleRankInfo))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.SCPVPBattleRankInfo), instance.GetType());
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(instance.prototype, dest);

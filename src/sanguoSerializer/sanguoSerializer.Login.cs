@@ -1,4 +1,3 @@
-// sanguoSerializer
 using System;
 using System.Collections.Generic;
 using ProtoBuf;
@@ -13,12 +12,12 @@ public sealed partial class sanguoSerializer : TypeModel
   {
     if (value.GetType() != typeof(point2))
       TypeModel.ThrowUnexpectedSubtype(typeof(point2), value.GetType());
-    float single1 = value.x;
+    float x = value.x;
     ProtoWriter.WriteFieldHeader(1, WireType.Fixed32, writer);
-    ProtoWriter.WriteSingle(single1, writer);
-    float single2 = value.z;
+    ProtoWriter.WriteSingle(x, writer);
+    float z = value.z;
     ProtoWriter.WriteFieldHeader(2, WireType.Fixed32, writer);
-    ProtoWriter.WriteSingle(single2, writer);
+    ProtoWriter.WriteSingle(z, writer);
   }
   
   private static point2 Read(point2 instance, ProtoReader reader)
@@ -140,11 +139,10 @@ public sealed partial class sanguoSerializer : TypeModel
             ProtoReader.NoteObject(obj, reader);
             instance = obj;
           }
-          sanguoprotocol.NCSLogin ncsLogin1 = instance;
-          string str1 = reader.ReadString();
-          if (str1 == null)
+          string strMac = reader.ReadString();
+          if (strMac == null)
             continue;
-          ncsLogin1.strMac = str1;
+          instance.strMac = strMac;
           continue;
         case 4:
           if (instance == null)
@@ -180,11 +178,10 @@ public sealed partial class sanguoSerializer : TypeModel
             ProtoReader.NoteObject(obj, reader);
             instance = obj;
           }
-          sanguoprotocol.NCSLogin ncsLogin2 = instance;
-          string str2 = reader.ReadString();
-          if (str2 == null)
+          string strAid = reader.ReadString();
+          if (strAid == null)
             continue;
-          ncsLogin2.strAID = str2;
+          instance.strAID = strAid;
           continue;
         case 8:
           if (instance == null)
@@ -193,11 +190,10 @@ public sealed partial class sanguoSerializer : TypeModel
             ProtoReader.NoteObject(obj, reader);
             instance = obj;
           }
-          sanguoprotocol.NCSLogin ncsLogin3 = instance;
-          string str3 = reader.ReadString();
-          if (str3 == null)
+          string strSesionId = reader.ReadString();
+          if (strSesionId == null)
             continue;
-          ncsLogin3.strSesionID = str3;
+          instance.strSesionID = strSesionId;
           continue;
         case 9:
           if (instance == null)
@@ -206,11 +202,10 @@ public sealed partial class sanguoSerializer : TypeModel
             ProtoReader.NoteObject(obj, reader);
             instance = obj;
           }
-          sanguoprotocol.NCSLogin ncsLogin4 = instance;
-          string str4 = reader.ReadString();
-          if (str4 == null)
+          string jsonParam = reader.ReadString();
+          if (jsonParam == null)
             continue;
-          ncsLogin4.jsonParam = str4;
+          instance.jsonParam = jsonParam;
           continue;
       }
       if (instance == null)
@@ -339,11 +334,10 @@ public sealed partial class sanguoSerializer : TypeModel
             ProtoReader.NoteObject(obj, reader);
             instance = obj;
           }
-          sanguoprotocol.NSCLogin nscLogin1 = instance;
-          string str1 = reader.ReadString();
-          if (str1 == null)
+          string strMac = reader.ReadString();
+          if (strMac == null)
             continue;
-          nscLogin1.strMac = str1;
+          instance.strMac = strMac;
           continue;
         case 8:
           if (instance == null)
@@ -352,11 +346,10 @@ public sealed partial class sanguoSerializer : TypeModel
             ProtoReader.NoteObject(obj, reader);
             instance = obj;
           }
-          sanguoprotocol.NSCLogin nscLogin2 = instance;
-          string str2 = reader.ReadString();
-          if (str2 == null)
+          string accountId = reader.ReadString();
+          if (accountId == null)
             continue;
-          nscLogin2.accountID = str2;
+          instance.accountID = accountId;
           continue;
         case 9:
           if (instance == null)
@@ -365,11 +358,10 @@ public sealed partial class sanguoSerializer : TypeModel
             ProtoReader.NoteObject(obj, reader);
             instance = obj;
           }
-          sanguoprotocol.NSCLogin nscLogin3 = instance;
-          string str3 = reader.ReadString();
-          if (str3 == null)
+          string jsonParam = reader.ReadString();
+          if (jsonParam == null)
             continue;
-          nscLogin3.jsonParam = str3;
+          instance.jsonParam = jsonParam;
           continue;
       }
       if (instance == null)
@@ -468,11 +460,10 @@ public sealed partial class sanguoSerializer : TypeModel
             ProtoReader.NoteObject(obj, reader);
             instance = obj;
           }
-          sanguoprotocol.NEnterGame neg1 = instance;
-          string str1 = reader.ReadString();
-          if (str1 == null)
+          string accountId = reader.ReadString();
+          if (accountId == null)
             continue;
-          neg1.accountID = str1;
+          instance.accountID = accountId;
           continue;
         case 6:
           if (instance == null)
@@ -481,11 +472,10 @@ public sealed partial class sanguoSerializer : TypeModel
             ProtoReader.NoteObject(obj, reader);
             instance = obj;
           }
-          sanguoprotocol.NEnterGame neg2 = instance;
-          string str2 = reader.ReadString();
-          if (str2 == null)
+          string jsonParam = reader.ReadString();
+          if (jsonParam == null)
             continue;
-          neg2.jsonParam = str2;
+          instance.jsonParam = jsonParam;
           continue;
       }
       if (instance == null)
@@ -678,17 +668,16 @@ public sealed partial class sanguoSerializer : TypeModel
             ProtoReader.NoteObject(obj, reader);
             instance = obj;
           }
-          sanguoprotocol.SCViewPlayerRemoveList viewPlayerRemoveList = instance;
-          List<int> original = viewPlayerRemoveList.playerid;
-          List<int> intList = original;
-          if (original == null)
-            original = new List<int>();
+          List<int> list = instance.playerid;
+          List<int> original = list;
+          if (list == null)
+            list = new List<int>();
           if (reader.WireType != WireType.String)
           {
             int fieldNumber = reader.FieldNumber;
             do
             {
-              original.Add(reader.ReadInt32());
+              list.Add(reader.ReadInt32());
             }
             while (reader.TryReadFieldHeader(fieldNumber));
           }
@@ -696,13 +685,13 @@ public sealed partial class sanguoSerializer : TypeModel
           {
             SubItemToken token = ProtoReader.StartSubItem(reader);
             while (ProtoReader.HasSubValue(WireType.Variant, reader))
-              original.Add(reader.ReadInt32());
+              list.Add(reader.ReadInt32());
             ProtoReader.EndSubItem(token, reader);
           }
-          List<int> intList1 = intList == original ? null : original;
-          if (intList1 == null)
+          List<int> assigned = original == list ? null : list;
+          if (assigned == null)
             continue;
-          viewPlayerRemoveList.playerid = intList1;
+          instance.playerid = assigned;
           continue;
       }
       if (instance == null)

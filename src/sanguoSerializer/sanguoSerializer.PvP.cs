@@ -286,17 +286,17 @@ public sealed partial class sanguoSerializer : global::ProtoBuf.Meta.TypeModel
                     global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                 }
                 var __value = obj.kWarriorInfo;
-                var __field = __value;
+                var __original = __value;
                 if(__value == null) __value = new global::System.Collections.Generic.List<global::sanguoprotocol.SPvPWarriorInfo>();
-                int __fieldNumber = source.FieldNumber;
+                int __originalNumber = source.FieldNumber;
                 do
                 {
                     var oldToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     global::sanguoprotocol.SPvPWarriorInfo __sub_value = Read((global::sanguoprotocol.SPvPWarriorInfo)null, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(oldToken, source);
                     __value.Add(__sub_value);
-                } while(source.TryReadFieldHeader(__fieldNumber));
-                if(!object.ReferenceEquals(__field, __value))
+                } while(source.TryReadFieldHeader(__originalNumber));
+                if(!object.ReferenceEquals(__original, __value))
                 {
                     obj.kWarriorInfo = __value;
                 }
@@ -452,14 +452,14 @@ public sealed partial class sanguoSerializer : global::ProtoBuf.Meta.TypeModel
                     global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                 }
                 var __value = obj.intparam;
-                var __field = __value;
+                var __original = __value;
                 if(__value == null) __value = new global::System.Collections.Generic.List<int>();
                 if (source.WireType != global::ProtoBuf.WireType.String) {
-                    int __fieldNumber = source.FieldNumber;
+                    int __originalNumber = source.FieldNumber;
                     do
                     {
                         __value.Add(source.ReadInt32());
-                    } while(source.TryReadFieldHeader(__fieldNumber));
+                    } while(source.TryReadFieldHeader(__originalNumber));
                 }
                 else
                 {
@@ -470,7 +470,7 @@ public sealed partial class sanguoSerializer : global::ProtoBuf.Meta.TypeModel
                     }
                     global::ProtoBuf.ProtoReader.EndSubItem(oldToken, source);
                 }
-                if(!object.ReferenceEquals(__field, __value))
+                if(!object.ReferenceEquals(__original, __value))
                 {
                     obj.intparam = __value;
                 }
@@ -481,14 +481,14 @@ public sealed partial class sanguoSerializer : global::ProtoBuf.Meta.TypeModel
                     global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                 }
                 var __value = obj.strparam;
-                var __field = __value;
+                var __original = __value;
                 if(__value == null) __value = new global::System.Collections.Generic.List<string>();
-                int __fieldNumber = source.FieldNumber;
+                int __originalNumber = source.FieldNumber;
                 do
                 {
                     __value.Add(source.ReadString());
-                } while(source.TryReadFieldHeader(__fieldNumber));
-                if(!object.ReferenceEquals(__field, __value))
+                } while(source.TryReadFieldHeader(__originalNumber));
+                if(!object.ReferenceEquals(__original, __value))
                 {
                     obj.strparam = __value;
                 }
@@ -499,14 +499,14 @@ public sealed partial class sanguoSerializer : global::ProtoBuf.Meta.TypeModel
                     global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                 }
                 var __value = obj.int64param;
-                var __field = __value;
+                var __original = __value;
                 if(__value == null) __value = new global::System.Collections.Generic.List<long>();
                 if (source.WireType != global::ProtoBuf.WireType.String) {
-                    int __fieldNumber = source.FieldNumber;
+                    int __originalNumber = source.FieldNumber;
                     do
                     {
                         __value.Add(source.ReadInt64());
-                    } while(source.TryReadFieldHeader(__fieldNumber));
+                    } while(source.TryReadFieldHeader(__originalNumber));
                 }
                 else
                 {
@@ -517,7 +517,7 @@ public sealed partial class sanguoSerializer : global::ProtoBuf.Meta.TypeModel
                     }
                     global::ProtoBuf.ProtoReader.EndSubItem(oldToken, source);
                 }
-                if(!object.ReferenceEquals(__field, __value))
+                if(!object.ReferenceEquals(__original, __value))
                 {
                     obj.int64param = __value;
                 }
@@ -528,14 +528,14 @@ public sealed partial class sanguoSerializer : global::ProtoBuf.Meta.TypeModel
                     global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                 }
                 var __value = obj.uintparam;
-                var __field = __value;
+                var __original = __value;
                 if(__value == null) __value = new global::System.Collections.Generic.List<uint>();
                 if (source.WireType != global::ProtoBuf.WireType.String) {
-                    int __fieldNumber = source.FieldNumber;
+                    int __originalNumber = source.FieldNumber;
                     do
                     {
                         __value.Add(source.ReadUInt32());
-                    } while(source.TryReadFieldHeader(__fieldNumber));
+                    } while(source.TryReadFieldHeader(__originalNumber));
                 }
                 else
                 {
@@ -546,7 +546,7 @@ public sealed partial class sanguoSerializer : global::ProtoBuf.Meta.TypeModel
                     }
                     global::ProtoBuf.ProtoReader.EndSubItem(oldToken, source);
                 }
-                if(!object.ReferenceEquals(__field, __value))
+                if(!object.ReferenceEquals(__original, __value))
                 {
                     obj.uintparam = __value;
                 }
@@ -557,14 +557,14 @@ public sealed partial class sanguoSerializer : global::ProtoBuf.Meta.TypeModel
                     global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                 }
                 var __value = obj.uint64param;
-                var __field = __value;
+                var __original = __value;
                 if(__value == null) __value = new global::System.Collections.Generic.List<ulong>();
                 if (source.WireType != global::ProtoBuf.WireType.String) {
-                    int __fieldNumber = source.FieldNumber;
+                    int __originalNumber = source.FieldNumber;
                     do
                     {
                         __value.Add(source.ReadUInt64());
-                    } while(source.TryReadFieldHeader(__fieldNumber));
+                    } while(source.TryReadFieldHeader(__originalNumber));
                 }
                 else
                 {
@@ -575,7 +575,7 @@ public sealed partial class sanguoSerializer : global::ProtoBuf.Meta.TypeModel
                     }
                     global::ProtoBuf.ProtoReader.EndSubItem(oldToken, source);
                 }
-                if(!object.ReferenceEquals(__field, __value))
+                if(!object.ReferenceEquals(__original, __value))
                 {
                     obj.uint64param = __value;
                 }
